@@ -71,18 +71,6 @@ public class MoMa1TAPClient : System.ServiceModel.ClientBase<IMoMa1TAP>, IMoMa1T
     public MoMa1TAPClient() {
     }
     
-    public MoMa1TAPClient(string endpointConfigurationName) : 
-            base(endpointConfigurationName) {
-    }
-    
-    public MoMa1TAPClient(string endpointConfigurationName, string remoteAddress) : 
-            base(endpointConfigurationName, remoteAddress) {
-    }
-    
-    public MoMa1TAPClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-            base(endpointConfigurationName, remoteAddress) {
-    }
-    
     public MoMa1TAPClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
             base(binding, remoteAddress) {
     }

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.ServiceModel;
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
 public partial class Service1TAPClient : System.ServiceModel.ClientBase<IService1TAP>, IService1TAP
 {
     

@@ -4,9 +4,9 @@ using System;
 public partial class Service1TAPClient : System.ServiceModel.ClientBase<IService1TAP>, IService1TAP {
     
     private void OnOpenCompleted(object state) {
-        if ((this.jx != null)) {
+        if ((this.OpenCompleted != null)) {
             System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
-            this.jx(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -37,9 +37,9 @@ public partial class Service1TAPClient : System.ServiceModel.ClientBase<IService
     }
     
     private void OnCloseCompleted(object state) {
-        if ((this.jy != null)) {
+        if ((this.CloseCompleted != null)) {
             System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
-            this.jy(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
         }
     }
     

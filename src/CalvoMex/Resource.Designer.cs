@@ -33,6 +33,9 @@ namespace CalvoMex {
             // aapt resource value: 0x7f0b0000
             public const int payoutAccountType = 2131427328;
             
+            // aapt resource value: 0x7f0b0001
+            public const int accountNames = 2131427329;
+            
             static Array() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
@@ -206,6 +209,27 @@ namespace CalvoMex {
             // aapt resource value: 0x7f080005
             public const int common_plus_signin_btn_text_light_pressed = 2131230725;
             
+            // aapt resource value: 0x7f08002a
+            public const int grapes = 2131230762;
+            
+            // aapt resource value: 0x7f08002b
+            public const int grey_text = 2131230763;
+            
+            // aapt resource value: 0x7f08002c
+            public const int panel_black = 2131230764;
+            
+            // aapt resource value: 0x7f08002d
+            public const int panel_black_light = 2131230765;
+            
+            // aapt resource value: 0x7f08002e
+            public const int panel_black_lighter = 2131230766;
+            
+            // aapt resource value: 0x7f08002f
+            public const int rewards_item_color_1 = 2131230767;
+            
+            // aapt resource value: 0x7f080030
+            public const int rewards_item_color_2 = 2131230768;
+            
             static Color() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
@@ -224,6 +248,12 @@ namespace CalvoMex {
             
             // aapt resource value: 0x7f0a0000
             public const int floatingActionButtonSize = 2131361792;
+            
+            // aapt resource value: 0x7f0a0003
+            public const int FloatingButtonSize = 2131361795;
+            
+            // aapt resource value: 0x7f0a0004
+            public const int fab_size = 2131361796;
             
             static Dimension() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -747,6 +777,162 @@ namespace CalvoMex {
             
             // aapt resource value: 0x7f0200aa
             public const int wifi = 2130837674;
+            
+            // aapt resource value: 0x7f0200ab
+            public const int A_ArrowBack_Up = 2130837675;
+            
+            // aapt resource value: 0x7f0200ac
+            public const int A_Background = 2130837676;
+            
+            // aapt resource value: 0x7f0200ad
+            public const int BGBlue = 2130837677;
+            
+            // aapt resource value: 0x7f0200ae
+            public const int BGTeal = 2130837678;
+            
+            // aapt resource value: 0x7f0200af
+            public const int MaterialDesignBackground_BlurMinovan = 2130837679;
+            
+            // aapt resource value: 0x7f0200b0
+            public const int actionbar_background = 2130837680;
+            
+            // aapt resource value: 0x7f0200b1
+            public const int amc_c_view = 2130837681;
+            
+            // aapt resource value: 0x7f0200b2
+            public const int amc_cpa_view = 2130837682;
+            
+            // aapt resource value: 0x7f0200b3
+            public const int amc_seller_view = 2130837683;
+            
+            // aapt resource value: 0x7f0200b4
+            public const int amc_vip_view = 2130837684;
+            
+            // aapt resource value: 0x7f0200b5
+            public const int amcustlogo = 2130837685;
+            
+            // aapt resource value: 0x7f0200b6
+            public const int appbackground = 2130837686;
+            
+            // aapt resource value: 0x7f0200b7
+            public const int background_landscape_highres = 2130837687;
+            
+            // aapt resource value: 0x7f0200b8
+            public const int bgStartup = 2130837688;
+            
+            // aapt resource value: 0x7f0200b9
+            public const int bg_3 = 2130837689;
+            
+            // aapt resource value: 0x7f0200ba
+            public const int bg_home = 2130837690;
+            
+            // aapt resource value: 0x7f0200bb
+            public const int bg_scanner = 2130837691;
+            
+            // aapt resource value: 0x7f0200bc
+            public const int coursespecial = 2130837692;
+            
+            // aapt resource value: 0x7f0200bd
+            public const int expense = 2130837693;
+            
+            // aapt resource value: 0x7f0200be
+            public const int female_user = 2130837694;
+            
+            // aapt resource value: 0x7f0200bf
+            public const int icoCashwallet = 2130837695;
+            
+            // aapt resource value: 0x7f0200c0
+            public const int icon = 2130837696;
+            
+            // aapt resource value: 0x7f0200c1
+            public const int icon_cashout = 2130837697;
+            
+            // aapt resource value: 0x7f0200c2
+            public const int icon_deposit = 2130837698;
+            
+            // aapt resource value: 0x7f0200c3
+            public const int icon_income = 2130837699;
+            
+            // aapt resource value: 0x7f0200c4
+            public const int icon_receipt_dark = 2130837700;
+            
+            // aapt resource value: 0x7f0200c5
+            public const int icon_voucher = 2130837701;
+            
+            // aapt resource value: 0x7f0200c6
+            public const int icon_walletdown = 2130837702;
+            
+            // aapt resource value: 0x7f0200c7
+            public const int icon_walletup = 2130837703;
+            
+            // aapt resource value: 0x7f0200c8
+            public const int icon_withdraw = 2130837704;
+            
+            // aapt resource value: 0x7f0200c9
+            public const int imgCustomer1TAP = 2130837705;
+            
+            // aapt resource value: 0x7f0200ca
+            public const int imgPOS1TAP = 2130837706;
+            
+            // aapt resource value: 0x7f0200cb
+            public const int income = 2130837707;
+            
+            // aapt resource value: 0x7f0200cc
+            public const int main_activity_background = 2130837708;
+            
+            // aapt resource value: 0x7f0200cd
+            public const int main_background = 2130837709;
+            
+            // aapt resource value: 0x7f0200ce
+            public const int male_user = 2130837710;
+            
+            // aapt resource value: 0x7f0200cf
+            public const int mdpi_female = 2130837711;
+            
+            // aapt resource value: 0x7f0200d0
+            public const int mdpi_icon_android = 2130837712;
+            
+            // aapt resource value: 0x7f0200d1
+            public const int mdpi_icon_web = 2130837713;
+            
+            // aapt resource value: 0x7f0200d2
+            public const int mdpi_male = 2130837714;
+            
+            // aapt resource value: 0x7f0200d3
+            public const int mdpi_trans_credit = 2130837715;
+            
+            // aapt resource value: 0x7f0200d4
+            public const int mdpi_trans_redeem = 2130837716;
+            
+            // aapt resource value: 0x7f0200d5
+            public const int placeholder = 2130837717;
+            
+            // aapt resource value: 0x7f0200d6
+            public const int placeholder_profile_female = 2130837718;
+            
+            // aapt resource value: 0x7f0200d7
+            public const int placeholder_profile_male = 2130837719;
+            
+            // aapt resource value: 0x7f0200d8
+            public const int productspecial = 2130837720;
+            
+            // aapt resource value: 0x7f0200d9
+            public const int siteHelp_ra_1 = 2130837721;
+            
+            // aapt resource value: 0x7f0200da
+            public const int siteHelp_ra_2 = 2130837722;
+            
+            // aapt resource value: 0x7f0200db
+            public const int siteHelp_ra_3 = 2130837723;
+            
+            // aapt resource value: 0x7f0200dc
+            public const int status_minus = 2130837724;
+            
+            // aapt resource value: 0x7f0200dd
+            public const int status_plus = 2130837725;
+            
+            // aapt resource value: 0x7f0200de
+            public const int sun = 2130837726;
             
             static Drawable() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2426,6 +2612,1494 @@ namespace CalvoMex {
             // aapt resource value: 0x7f0d01ea
             public const int windowWalletManager = 2131558890;
             
+            // aapt resource value: 0x7f0d022c
+            public const int AlmostRegistered = 2131558956;
+            
+            // aapt resource value: 0x7f0d022d
+            public const int Caption = 2131558957;
+            
+            // aapt resource value: 0x7f0d022e
+            public const int DateDay = 2131558958;
+            
+            // aapt resource value: 0x7f0d022f
+            public const int DateMonth = 2131558959;
+            
+            // aapt resource value: 0x7f0d0230
+            public const int DatePickerHeader = 2131558960;
+            
+            // aapt resource value: 0x7f0d0231
+            public const int DateWeek = 2131558961;
+            
+            // aapt resource value: 0x7f0d0232
+            public const int Date_EndValue = 2131558962;
+            
+            // aapt resource value: 0x7f0d0233
+            public const int Date_IconEnd = 2131558963;
+            
+            // aapt resource value: 0x7f0d0234
+            public const int Date_IconSearch = 2131558964;
+            
+            // aapt resource value: 0x7f0d0235
+            public const int Date_IconStart = 2131558965;
+            
+            // aapt resource value: 0x7f0d0236
+            public const int Date_StartValue = 2131558966;
+            
+            // aapt resource value: 0x7f0d0237
+            public const int DimmerScreen = 2131558967;
+            
+            // aapt resource value: 0x7f0d0238
+            public const int IconNavigateBack = 2131558968;
+            
+            // aapt resource value: 0x7f0d0239
+            public const int IconNavigateTop = 2131558969;
+            
+            // aapt resource value: 0x7f0d023a
+            public const int IconSearchUserName = 2131558970;
+            
+            // aapt resource value: 0x7f0d023b
+            public const int ItemIcon = 2131558971;
+            
+            // aapt resource value: 0x7f0d023c
+            public const int ItemLine1 = 2131558972;
+            
+            // aapt resource value: 0x7f0d023d
+            public const int ItemLine2 = 2131558973;
+            
+            // aapt resource value: 0x7f0d023e
+            public const int ItemLine3 = 2131558974;
+            
+            // aapt resource value: 0x7f0d023f
+            public const int LevelCount = 2131558975;
+            
+            // aapt resource value: 0x7f0d0240
+            public const int LoaderBackground = 2131558976;
+            
+            // aapt resource value: 0x7f0d0241
+            public const int LoaderFront = 2131558977;
+            
+            // aapt resource value: 0x7f0d0242
+            public const int MatrixNumber = 2131558978;
+            
+            // aapt resource value: 0x7f0d0243
+            public const int MemberName = 2131558979;
+            
+            // aapt resource value: 0x7f0d0244
+            public const int MerchantList = 2131558980;
+            
+            // aapt resource value: 0x7f0d0245
+            public const int POSTabMenuMoMaAccountDeleteButton = 2131558981;
+            
+            // aapt resource value: 0x7f0d0246
+            public const int POSTabMenuMoMaAccountUpdateButton = 2131558982;
+            
+            // aapt resource value: 0x7f0d0247
+            public const int POSTabMenuMoMaChartButton = 2131558983;
+            
+            // aapt resource value: 0x7f0d0248
+            public const int POSTabMenuMoMaListButton = 2131558984;
+            
+            // aapt resource value: 0x7f0d0249
+            public const int PanelHelpDetails = 2131558985;
+            
+            // aapt resource value: 0x7f0d024a
+            public const int PanelItemDetails = 2131558986;
+            
+            // aapt resource value: 0x7f0d024b
+            public const int PanelPreloader = 2131558987;
+            
+            // aapt resource value: 0x7f0d024c
+            public const int PanelTopSubTitle = 2131558988;
+            
+            // aapt resource value: 0x7f0d024d
+            public const int PopupContainer = 2131558989;
+            
+            // aapt resource value: 0x7f0d024e
+            public const int PreloaderScreen = 2131558990;
+            
+            // aapt resource value: 0x7f0d024f
+            public const int SearchUserName = 2131558991;
+            
+            // aapt resource value: 0x7f0d0250
+            public const int SpecialOffersListView = 2131558992;
+            
+            // aapt resource value: 0x7f0d0251
+            public const int SubTitle = 2131558993;
+            
+            // aapt resource value: 0x7f0d0252
+            public const int Title = 2131558994;
+            
+            // aapt resource value: 0x7f0d0253
+            public const int TotalDownlines = 2131558995;
+            
+            // aapt resource value: 0x7f0d0254
+            public const int TransactionHistory_Amount = 2131558996;
+            
+            // aapt resource value: 0x7f0d0255
+            public const int TransactionHistory_Close = 2131558997;
+            
+            // aapt resource value: 0x7f0d0256
+            public const int TransactionHistory_Date = 2131558998;
+            
+            // aapt resource value: 0x7f0d0257
+            public const int TransactionHistory_Description = 2131558999;
+            
+            // aapt resource value: 0x7f0d0258
+            public const int TransactionHistory_Empty = 2131559000;
+            
+            // aapt resource value: 0x7f0d0259
+            public const int TransactionHistory_ID = 2131559001;
+            
+            // aapt resource value: 0x7f0d025a
+            public const int TransactionHistory_Image = 2131559002;
+            
+            // aapt resource value: 0x7f0d025b
+            public const int TransactionHistory_ListView = 2131559003;
+            
+            // aapt resource value: 0x7f0d025c
+            public const int TransactionHistory_Name = 2131559004;
+            
+            // aapt resource value: 0x7f0d025d
+            public const int TransactionHistory_PanelDetails = 2131559005;
+            
+            // aapt resource value: 0x7f0d025e
+            public const int TransactionHistory_Points = 2131559006;
+            
+            // aapt resource value: 0x7f0d025f
+            public const int TransactionHistory_Status = 2131559007;
+            
+            // aapt resource value: 0x7f0d0260
+            public const int TransactionHistory_Title = 2131559008;
+            
+            // aapt resource value: 0x7f0d0261
+            public const int UImage = 2131559009;
+            
+            // aapt resource value: 0x7f0d0262
+            public const int UniMatrixTree_AffiliateStatus = 2131559010;
+            
+            // aapt resource value: 0x7f0d0263
+            public const int UniMatrixTree_CashPurchase = 2131559011;
+            
+            // aapt resource value: 0x7f0d0264
+            public const int UniMatrixTree_Close = 2131559012;
+            
+            // aapt resource value: 0x7f0d0265
+            public const int UniMatrixTree_DateRegistered = 2131559013;
+            
+            // aapt resource value: 0x7f0d0266
+            public const int UniMatrixTree_ListRoot = 2131559014;
+            
+            // aapt resource value: 0x7f0d0267
+            public const int UniMatrixTree_Name = 2131559015;
+            
+            // aapt resource value: 0x7f0d0268
+            public const int UniMatrixTree_RootNode_Description = 2131559016;
+            
+            // aapt resource value: 0x7f0d0269
+            public const int UniMatrixTree_RootNode_Title = 2131559017;
+            
+            // aapt resource value: 0x7f0d026a
+            public const int UniMatrixTree_SponsorName = 2131559018;
+            
+            // aapt resource value: 0x7f0d026b
+            public const int UniMatrixTree_SponsorUSerID = 2131559019;
+            
+            // aapt resource value: 0x7f0d026c
+            public const int UniMatrixTree_TotalAffiliates = 2131559020;
+            
+            // aapt resource value: 0x7f0d026d
+            public const int UniMatrixTree_TotalDownlines = 2131559021;
+            
+            // aapt resource value: 0x7f0d026e
+            public const int UniMatrixTree_TotalMatrixes = 2131559022;
+            
+            // aapt resource value: 0x7f0d026f
+            public const int UniMatrixTree_TotalReferrals = 2131559023;
+            
+            // aapt resource value: 0x7f0d0270
+            public const int UniMatrixTree_UnplacedCount = 2131559024;
+            
+            // aapt resource value: 0x7f0d0271
+            public const int UniMatrixTree_UserID = 2131559025;
+            
+            // aapt resource value: 0x7f0d0272
+            public const int about = 2131559026;
+            
+            // aapt resource value: 0x7f0d0273
+            public const int accountType = 2131559027;
+            
+            // aapt resource value: 0x7f0d0274
+            public const int acctName = 2131559028;
+            
+            // aapt resource value: 0x7f0d0275
+            public const int acctNameHeader = 2131559029;
+            
+            // aapt resource value: 0x7f0d0276
+            public const int acctNumber = 2131559030;
+            
+            // aapt resource value: 0x7f0d0277
+            public const int acctNumberHeader = 2131559031;
+            
+            // aapt resource value: 0x7f0d0278
+            public const int action_About = 2131559032;
+            
+            // aapt resource value: 0x7f0d0279
+            public const int action_Close = 2131559033;
+            
+            // aapt resource value: 0x7f0d027a
+            public const int action_QRCodeGenerator = 2131559034;
+            
+            // aapt resource value: 0x7f0d027b
+            public const int action_home = 2131559035;
+            
+            // aapt resource value: 0x7f0d027c
+            public const int activity_layout = 2131559036;
+            
+            // aapt resource value: 0x7f0d027d
+            public const int adView = 2131559037;
+            
+            // aapt resource value: 0x7f0d027e
+            public const int affiliateToolbar = 2131559038;
+            
+            // aapt resource value: 0x7f0d027f
+            public const int appList = 2131559039;
+            
+            // aapt resource value: 0x7f0d0280
+            public const int bannerAd = 2131559040;
+            
+            // aapt resource value: 0x7f0d0281
+            public const int branchName = 2131559041;
+            
+            // aapt resource value: 0x7f0d0282
+            public const int branchNameHeader = 2131559042;
+            
+            // aapt resource value: 0x7f0d0283
+            public const int btnActivate = 2131559043;
+            
+            // aapt resource value: 0x7f0d0284
+            public const int btnApply = 2131559044;
+            
+            // aapt resource value: 0x7f0d0285
+            public const int btnAskMoney = 2131559045;
+            
+            // aapt resource value: 0x7f0d0286
+            public const int btnBasic = 2131559046;
+            
+            // aapt resource value: 0x7f0d0287
+            public const int btnCameraPhoto = 2131559047;
+            
+            // aapt resource value: 0x7f0d0288
+            public const int btnCancel = 2131559048;
+            
+            // aapt resource value: 0x7f0d0289
+            public const int btnCardless = 2131559049;
+            
+            // aapt resource value: 0x7f0d028a
+            public const int btnClose = 2131559050;
+            
+            // aapt resource value: 0x7f0d028b
+            public const int btnCloseDetails = 2131559051;
+            
+            // aapt resource value: 0x7f0d028c
+            public const int btnContactCall = 2131559052;
+            
+            // aapt resource value: 0x7f0d028d
+            public const int btnConvertPoints = 2131559053;
+            
+            // aapt resource value: 0x7f0d028e
+            public const int btnCopyLink = 2131559054;
+            
+            // aapt resource value: 0x7f0d028f
+            public const int btnCredit = 2131559055;
+            
+            // aapt resource value: 0x7f0d0290
+            public const int btnCustomerMgmt = 2131559056;
+            
+            // aapt resource value: 0x7f0d0291
+            public const int btnDatePickerFrom = 2131559057;
+            
+            // aapt resource value: 0x7f0d0292
+            public const int btnDatePickerGo = 2131559058;
+            
+            // aapt resource value: 0x7f0d0293
+            public const int btnDatePickerTo = 2131559059;
+            
+            // aapt resource value: 0x7f0d0294
+            public const int btnDebit = 2131559060;
+            
+            // aapt resource value: 0x7f0d0295
+            public const int btnEmail = 2131559061;
+            
+            // aapt resource value: 0x7f0d0296
+            public const int btnGalleryPhoto = 2131559062;
+            
+            // aapt resource value: 0x7f0d0297
+            public const int btnGrabOffer = 2131559063;
+            
+            // aapt resource value: 0x7f0d0298
+            public const int btnHelp = 2131559064;
+            
+            // aapt resource value: 0x7f0d0299
+            public const int btnHistory = 2131559065;
+            
+            // aapt resource value: 0x7f0d029a
+            public const int btnLearnMore = 2131559066;
+            
+            // aapt resource value: 0x7f0d029b
+            public const int btnMerchants = 2131559067;
+            
+            // aapt resource value: 0x7f0d029c
+            public const int btnMoMaAddDetailsChangeDate = 2131559068;
+            
+            // aapt resource value: 0x7f0d029d
+            public const int btnMoMaDeleteAccountGo = 2131559069;
+            
+            // aapt resource value: 0x7f0d029e
+            public const int btnMoMaDetailsAdd = 2131559070;
+            
+            // aapt resource value: 0x7f0d029f
+            public const int btnMoMaDetailsEditCancel = 2131559071;
+            
+            // aapt resource value: 0x7f0d02a0
+            public const int btnMoMaDetailsEditDelete = 2131559072;
+            
+            // aapt resource value: 0x7f0d02a1
+            public const int btnMoMaDetailsEditGo = 2131559073;
+            
+            // aapt resource value: 0x7f0d02a2
+            public const int btnMoMaHeaderCancel = 2131559074;
+            
+            // aapt resource value: 0x7f0d02a3
+            public const int btnMoMaHeaderCreate = 2131559075;
+            
+            // aapt resource value: 0x7f0d02a4
+            public const int btnMoMaHeaderDateStarted = 2131559076;
+            
+            // aapt resource value: 0x7f0d02a5
+            public const int btnMoMaHeaderEditChangeDate = 2131559077;
+            
+            // aapt resource value: 0x7f0d02a6
+            public const int btnMoMaHeaderEditGo = 2131559078;
+            
+            // aapt resource value: 0x7f0d02a7
+            public const int btnNumbers = 2131559079;
+            
+            // aapt resource value: 0x7f0d02a8
+            public const int btnPaid = 2131559080;
+            
+            // aapt resource value: 0x7f0d02a9
+            public const int btnPassSubmit = 2131559081;
+            
+            // aapt resource value: 0x7f0d02aa
+            public const int btnPlayRedeem = 2131559082;
+            
+            // aapt resource value: 0x7f0d02ab
+            public const int btnProfileClose = 2131559083;
+            
+            // aapt resource value: 0x7f0d02ac
+            public const int btnRestore = 2131559084;
+            
+            // aapt resource value: 0x7f0d02ad
+            public const int btnRetry = 2131559085;
+            
+            // aapt resource value: 0x7f0d02ae
+            public const int btnSMS = 2131559086;
+            
+            // aapt resource value: 0x7f0d02af
+            public const int btnScancard = 2131559087;
+            
+            // aapt resource value: 0x7f0d02b0
+            public const int btnShare = 2131559088;
+            
+            // aapt resource value: 0x7f0d02b1
+            public const int btnShareAppLink = 2131559089;
+            
+            // aapt resource value: 0x7f0d02b2
+            public const int btnSms = 2131559090;
+            
+            // aapt resource value: 0x7f0d02b3
+            public const int btnTwitter = 2131559091;
+            
+            // aapt resource value: 0x7f0d02b4
+            public const int btnUserAffiliates = 2131559092;
+            
+            // aapt resource value: 0x7f0d02b5
+            public const int btnUserQueue = 2131559093;
+            
+            // aapt resource value: 0x7f0d02b6
+            public const int btnUserReferrals = 2131559094;
+            
+            // aapt resource value: 0x7f0d02b7
+            public const int btnUserTools = 2131559095;
+            
+            // aapt resource value: 0x7f0d02b8
+            public const int btnWalletConfigure = 2131559096;
+            
+            // aapt resource value: 0x7f0d02b9
+            public const int btnWalletConvert = 2131559097;
+            
+            // aapt resource value: 0x7f0d02ba
+            public const int btnWalletConvertCancel = 2131559098;
+            
+            // aapt resource value: 0x7f0d02bb
+            public const int btnWalletTransferCashRewards = 2131559099;
+            
+            // aapt resource value: 0x7f0d02bc
+            public const int btnWalletTransferClose = 2131559100;
+            
+            // aapt resource value: 0x7f0d02bd
+            public const int caption_label = 2131559101;
+            
+            // aapt resource value: 0x7f0d02be
+            public const int cardNumber = 2131559102;
+            
+            // aapt resource value: 0x7f0d02bf
+            public const int cashBalance = 2131559103;
+            
+            // aapt resource value: 0x7f0d02c0
+            public const int cashPurchases = 2131559104;
+            
+            // aapt resource value: 0x7f0d02c1
+            public const int close = 2131559105;
+            
+            // aapt resource value: 0x7f0d02c2
+            public const int close_btn = 2131559106;
+            
+            // aapt resource value: 0x7f0d02c3
+            public const int contactus = 2131559107;
+            
+            // aapt resource value: 0x7f0d02c4
+            public const int customer_cardnumber = 2131559108;
+            
+            // aapt resource value: 0x7f0d02c5
+            public const int customer_desc = 2131559109;
+            
+            // aapt resource value: 0x7f0d02c6
+            public const int customer_email = 2131559110;
+            
+            // aapt resource value: 0x7f0d02c7
+            public const int customer_info_layout = 2131559111;
+            
+            // aapt resource value: 0x7f0d02c8
+            public const int customer_merchant = 2131559112;
+            
+            // aapt resource value: 0x7f0d02c9
+            public const int customer_name = 2131559113;
+            
+            // aapt resource value: 0x7f0d02ca
+            public const int customer_phonenumber = 2131559114;
+            
+            // aapt resource value: 0x7f0d02cb
+            public const int customers_listview = 2131559115;
+            
+            // aapt resource value: 0x7f0d02cc
+            public const int cycleRecord = 2131559116;
+            
+            // aapt resource value: 0x7f0d02cd
+            public const int divPreloaderInner = 2131559117;
+            
+            // aapt resource value: 0x7f0d02ce
+            public const int divPreloaderOuter = 2131559118;
+            
+            // aapt resource value: 0x7f0d02cf
+            public const int divWalletTransferForm = 2131559119;
+            
+            // aapt resource value: 0x7f0d02d0
+            public const int divWalletTransferList = 2131559120;
+            
+            // aapt resource value: 0x7f0d02d1
+            public const int divWalletTransferListNoResults = 2131559121;
+            
+            // aapt resource value: 0x7f0d02d2
+            public const int editProfilePhoto = 2131559122;
+            
+            // aapt resource value: 0x7f0d02d3
+            public const int email = 2131559123;
+            
+            // aapt resource value: 0x7f0d02d4
+            public const int errorMsg = 2131559124;
+            
+            // aapt resource value: 0x7f0d02d5
+            public const int exit = 2131559125;
+            
+            // aapt resource value: 0x7f0d02d6
+            public const int frmOne = 2131559126;
+            
+            // aapt resource value: 0x7f0d02d7
+            public const int frmThree = 2131559127;
+            
+            // aapt resource value: 0x7f0d02d8
+            public const int frmTwo = 2131559128;
+            
+            // aapt resource value: 0x7f0d02d9
+            public const int generatecards = 2131559129;
+            
+            // aapt resource value: 0x7f0d02da
+            public const int help = 2131559130;
+            
+            // aapt resource value: 0x7f0d02db
+            public const int iconDatePickerEnd = 2131559131;
+            
+            // aapt resource value: 0x7f0d02dc
+            public const int iconDatePickerStart = 2131559132;
+            
+            // aapt resource value: 0x7f0d02dd
+            public const int iconFilterDateRange = 2131559133;
+            
+            // aapt resource value: 0x7f0d02de
+            public const int iconHelpCategoryBack = 2131559134;
+            
+            // aapt resource value: 0x7f0d02df
+            public const int iconSearchSelf = 2131559135;
+            
+            // aapt resource value: 0x7f0d02e0
+            public const int iconSearchUpline = 2131559136;
+            
+            // aapt resource value: 0x7f0d02e1
+            public const int image_capture = 2131559137;
+            
+            // aapt resource value: 0x7f0d02e2
+            public const int imgBarcodeScan = 2131559138;
+            
+            // aapt resource value: 0x7f0d02e3
+            public const int imgCH = 2131559139;
+            
+            // aapt resource value: 0x7f0d02e4
+            public const int imgColor1 = 2131559140;
+            
+            // aapt resource value: 0x7f0d02e5
+            public const int imgColor2 = 2131559141;
+            
+            // aapt resource value: 0x7f0d02e6
+            public const int imgColor3 = 2131559142;
+            
+            // aapt resource value: 0x7f0d02e7
+            public const int imgDateSearch = 2131559143;
+            
+            // aapt resource value: 0x7f0d02e8
+            public const int imgEndPicker = 2131559144;
+            
+            // aapt resource value: 0x7f0d02e9
+            public const int imgLO = 2131559145;
+            
+            // aapt resource value: 0x7f0d02ea
+            public const int imgMM = 2131559146;
+            
+            // aapt resource value: 0x7f0d02eb
+            public const int imgMMM = 2131559147;
+            
+            // aapt resource value: 0x7f0d02ec
+            public const int imgMember = 2131559148;
+            
+            // aapt resource value: 0x7f0d02ed
+            public const int imgMemberType = 2131559149;
+            
+            // aapt resource value: 0x7f0d02ee
+            public const int imgMerchantMember = 2131559150;
+            
+            // aapt resource value: 0x7f0d02ef
+            public const int imgPW = 2131559151;
+            
+            // aapt resource value: 0x7f0d02f0
+            public const int imgQRCode = 2131559152;
+            
+            // aapt resource value: 0x7f0d02f1
+            public const int imgS1T = 2131559153;
+            
+            // aapt resource value: 0x7f0d02f2
+            public const int imgSO = 2131559154;
+            
+            // aapt resource value: 0x7f0d02f3
+            public const int imgScanQR = 2131559155;
+            
+            // aapt resource value: 0x7f0d02f4
+            public const int imgSecurity = 2131559156;
+            
+            // aapt resource value: 0x7f0d02f5
+            public const int imgSource = 2131559157;
+            
+            // aapt resource value: 0x7f0d02f6
+            public const int imgStartPicker = 2131559158;
+            
+            // aapt resource value: 0x7f0d02f7
+            public const int imgTH = 2131559159;
+            
+            // aapt resource value: 0x7f0d02f8
+            public const int imgThumbnail = 2131559160;
+            
+            // aapt resource value: 0x7f0d02f9
+            public const int imgTopic = 2131559161;
+            
+            // aapt resource value: 0x7f0d02fa
+            public const int incPreloaderChild = 2131559162;
+            
+            // aapt resource value: 0x7f0d02fb
+            public const int incPreloaderParent = 2131559163;
+            
+            // aapt resource value: 0x7f0d02fc
+            public const int incomeList = 2131559164;
+            
+            // aapt resource value: 0x7f0d02fd
+            public const int labelAmountHeader = 2131559165;
+            
+            // aapt resource value: 0x7f0d02fe
+            public const int labelBackToMainTopics = 2131559166;
+            
+            // aapt resource value: 0x7f0d02ff
+            public const int labelCardBalances = 2131559167;
+            
+            // aapt resource value: 0x7f0d0300
+            public const int labelCashRebates = 2131559168;
+            
+            // aapt resource value: 0x7f0d0301
+            public const int labelContactNumber = 2131559169;
+            
+            // aapt resource value: 0x7f0d0302
+            public const int labelDetailsInfo = 2131559170;
+            
+            // aapt resource value: 0x7f0d0303
+            public const int labelDetailsTitle = 2131559171;
+            
+            // aapt resource value: 0x7f0d0304
+            public const int labelNoHelpTopics = 2131559172;
+            
+            // aapt resource value: 0x7f0d0305
+            public const int labelTransferMerchantCash = 2131559173;
+            
+            // aapt resource value: 0x7f0d0306
+            public const int labelTransferMerchantName = 2131559174;
+            
+            // aapt resource value: 0x7f0d0307
+            public const int labelTransferMerchantPoints = 2131559175;
+            
+            // aapt resource value: 0x7f0d0308
+            public const int labelWalletCash = 2131559176;
+            
+            // aapt resource value: 0x7f0d0309
+            public const int labelWalletPayoutAccount = 2131559177;
+            
+            // aapt resource value: 0x7f0d030a
+            public const int labelWalletPayoutAccountType = 2131559178;
+            
+            // aapt resource value: 0x7f0d030b
+            public const int labelWalletTransferCashHeader = 2131559179;
+            
+            // aapt resource value: 0x7f0d030c
+            public const int labelWalletTransferMerchantCash = 2131559180;
+            
+            // aapt resource value: 0x7f0d030d
+            public const int labelWalletTransferMerchantName = 2131559181;
+            
+            // aapt resource value: 0x7f0d030e
+            public const int labelWalletTransferMerchantPoints = 2131559182;
+            
+            // aapt resource value: 0x7f0d030f
+            public const int labelWalletTransferMessage = 2131559183;
+            
+            // aapt resource value: 0x7f0d0310
+            public const int labelWalletWithdrawMessage = 2131559184;
+            
+            // aapt resource value: 0x7f0d0311
+            public const int layAffiliates = 2131559185;
+            
+            // aapt resource value: 0x7f0d0312
+            public const int layMainMember = 2131559186;
+            
+            // aapt resource value: 0x7f0d0313
+            public const int layMoneyMainPanel = 2131559187;
+            
+            // aapt resource value: 0x7f0d0314
+            public const int layPreloaderContainer = 2131559188;
+            
+            // aapt resource value: 0x7f0d0315
+            public const int layStepOne = 2131559189;
+            
+            // aapt resource value: 0x7f0d0316
+            public const int layStepThree = 2131559190;
+            
+            // aapt resource value: 0x7f0d0317
+            public const int layStepTwo = 2131559191;
+            
+            // aapt resource value: 0x7f0d0318
+            public const int layUserTools = 2131559192;
+            
+            // aapt resource value: 0x7f0d0319
+            public const int layout_preloader = 2131559193;
+            
+            // aapt resource value: 0x7f0d031a
+            public const int lblActivateResult = 2131559194;
+            
+            // aapt resource value: 0x7f0d031b
+            public const int lblAppVersion = 2131559195;
+            
+            // aapt resource value: 0x7f0d031c
+            public const int lblCardError = 2131559196;
+            
+            // aapt resource value: 0x7f0d031d
+            public const int lblCashAmount = 2131559197;
+            
+            // aapt resource value: 0x7f0d031e
+            public const int lblConfirmResult = 2131559198;
+            
+            // aapt resource value: 0x7f0d031f
+            public const int lblCurrentPoints = 2131559199;
+            
+            // aapt resource value: 0x7f0d0320
+            public const int lblCycleBonus = 2131559200;
+            
+            // aapt resource value: 0x7f0d0321
+            public const int lblDatePickerFrom = 2131559201;
+            
+            // aapt resource value: 0x7f0d0322
+            public const int lblDatePickerTo = 2131559202;
+            
+            // aapt resource value: 0x7f0d0323
+            public const int lblDateReleased = 2131559203;
+            
+            // aapt resource value: 0x7f0d0324
+            public const int lblDetailsAmountTitle2 = 2131559204;
+            
+            // aapt resource value: 0x7f0d0325
+            public const int lblHelp = 2131559205;
+            
+            // aapt resource value: 0x7f0d0326
+            public const int lblIncomeDate = 2131559206;
+            
+            // aapt resource value: 0x7f0d0327
+            public const int lblIncomeReport = 2131559207;
+            
+            // aapt resource value: 0x7f0d0328
+            public const int lblInfinityBonus = 2131559208;
+            
+            // aapt resource value: 0x7f0d0329
+            public const int lblMatrixBonus = 2131559209;
+            
+            // aapt resource value: 0x7f0d032a
+            public const int lblMaxLimits = 2131559210;
+            
+            // aapt resource value: 0x7f0d032b
+            public const int lblMerchantCash = 2131559211;
+            
+            // aapt resource value: 0x7f0d032c
+            public const int lblMoMaAddDetailsTitle = 2131559212;
+            
+            // aapt resource value: 0x7f0d032d
+            public const int lblNetAmt = 2131559213;
+            
+            // aapt resource value: 0x7f0d032e
+            public const int lblPointsEarned = 2131559214;
+            
+            // aapt resource value: 0x7f0d032f
+            public const int lblReferralBonus = 2131559215;
+            
+            // aapt resource value: 0x7f0d0330
+            public const int lblRewardPoints = 2131559216;
+            
+            // aapt resource value: 0x7f0d0331
+            public const int lblRoyaltyBonus = 2131559217;
+            
+            // aapt resource value: 0x7f0d0332
+            public const int lblSponsorUsername = 2131559218;
+            
+            // aapt resource value: 0x7f0d0333
+            public const int lblSubErrorMessage = 2131559219;
+            
+            // aapt resource value: 0x7f0d0334
+            public const int lblTaxAmt = 2131559220;
+            
+            // aapt resource value: 0x7f0d0335
+            public const int lblTopTitle = 2131559221;
+            
+            // aapt resource value: 0x7f0d0336
+            public const int lblTransactionHistory = 2131559222;
+            
+            // aapt resource value: 0x7f0d0337
+            public const int lblVerifyAccount = 2131559223;
+            
+            // aapt resource value: 0x7f0d0338
+            public const int lblVerifyCode = 2131559224;
+            
+            // aapt resource value: 0x7f0d0339
+            public const int lblsummFullName = 2131559225;
+            
+            // aapt resource value: 0x7f0d033a
+            public const int levelholder = 2131559226;
+            
+            // aapt resource value: 0x7f0d033b
+            public const int link_ID = 2131559227;
+            
+            // aapt resource value: 0x7f0d033c
+            public const int link_Type = 2131559228;
+            
+            // aapt resource value: 0x7f0d033d
+            public const int link_icon = 2131559229;
+            
+            // aapt resource value: 0x7f0d033e
+            public const int listMoMaDetails = 2131559230;
+            
+            // aapt resource value: 0x7f0d033f
+            public const int listViewHelpItems = 2131559231;
+            
+            // aapt resource value: 0x7f0d0340
+            public const int listViewRewards = 2131559232;
+            
+            // aapt resource value: 0x7f0d0341
+            public const int list_info = 2131559233;
+            
+            // aapt resource value: 0x7f0d0342
+            public const int lltCardNumber = 2131559234;
+            
+            // aapt resource value: 0x7f0d0343
+            public const int lltEmailVerification = 2131559235;
+            
+            // aapt resource value: 0x7f0d0344
+            public const int lltPhotoVerification = 2131559236;
+            
+            // aapt resource value: 0x7f0d0345
+            public const int lltPreloader = 2131559237;
+            
+            // aapt resource value: 0x7f0d0346
+            public const int lltScroll = 2131559238;
+            
+            // aapt resource value: 0x7f0d0347
+            public const int lltUserCredentials = 2131559239;
+            
+            // aapt resource value: 0x7f0d0348
+            public const int loadingPanel = 2131559240;
+            
+            // aapt resource value: 0x7f0d0349
+            public const int loginRegistrationToolbar = 2131559241;
+            
+            // aapt resource value: 0x7f0d034a
+            public const int lvDownline = 2131559242;
+            
+            // aapt resource value: 0x7f0d034b
+            public const int lvPurchases = 2131559243;
+            
+            // aapt resource value: 0x7f0d034c
+            public const int mainContainer = 2131559244;
+            
+            // aapt resource value: 0x7f0d034d
+            public const int mainScrollMenuView = 2131559245;
+            
+            // aapt resource value: 0x7f0d034e
+            public const int member_name = 2131559246;
+            
+            // aapt resource value: 0x7f0d034f
+            public const int menuAbout = 2131559247;
+            
+            // aapt resource value: 0x7f0d0350
+            public const int menuChangePassword = 2131559248;
+            
+            // aapt resource value: 0x7f0d0351
+            public const int menuContactUs = 2131559249;
+            
+            // aapt resource value: 0x7f0d0352
+            public const int menuExit = 2131559250;
+            
+            // aapt resource value: 0x7f0d0353
+            public const int menuHelpTopics = 2131559251;
+            
+            // aapt resource value: 0x7f0d0354
+            public const int menuLogout = 2131559252;
+            
+            // aapt resource value: 0x7f0d0355
+            public const int menuMainMenu = 2131559253;
+            
+            // aapt resource value: 0x7f0d0356
+            public const int menuMyQR = 2131559254;
+            
+            // aapt resource value: 0x7f0d0357
+            public const int menuProfile = 2131559255;
+            
+            // aapt resource value: 0x7f0d0358
+            public const int menuShop = 2131559256;
+            
+            // aapt resource value: 0x7f0d0359
+            public const int menuVisitWeb = 2131559257;
+            
+            // aapt resource value: 0x7f0d035a
+            public const int momaAccountCreateButton = 2131559258;
+            
+            // aapt resource value: 0x7f0d035b
+            public const int momaAccountListView = 2131559259;
+            
+            // aapt resource value: 0x7f0d035c
+            public const int myProgressInner = 2131559260;
+            
+            // aapt resource value: 0x7f0d035d
+            public const int myProgressOuter = 2131559261;
+            
+            // aapt resource value: 0x7f0d035e
+            public const int my_toolbar = 2131559262;
+            
+            // aapt resource value: 0x7f0d035f
+            public const int myoptions = 2131559263;
+            
+            // aapt resource value: 0x7f0d0360
+            public const int noDataString = 2131559264;
+            
+            // aapt resource value: 0x7f0d0361
+            public const int noMerchant = 2131559265;
+            
+            // aapt resource value: 0x7f0d0362
+            public const int offerImageDetailsView = 2131559266;
+            
+            // aapt resource value: 0x7f0d0363
+            public const int openLink_btn = 2131559267;
+            
+            // aapt resource value: 0x7f0d0364
+            public const int orderIDDetailsView = 2131559268;
+            
+            // aapt resource value: 0x7f0d0365
+            public const int panelMoMaDeleteAccount = 2131559269;
+            
+            // aapt resource value: 0x7f0d0366
+            public const int panelMoMaDetailsChart = 2131559270;
+            
+            // aapt resource value: 0x7f0d0367
+            public const int panelMoMaDetailsEditAmount = 2131559271;
+            
+            // aapt resource value: 0x7f0d0368
+            public const int panelMoMaDetailsPreloader = 2131559272;
+            
+            // aapt resource value: 0x7f0d0369
+            public const int panelMoMaHeadersBlank = 2131559273;
+            
+            // aapt resource value: 0x7f0d036a
+            public const int panelPreloaderBackground = 2131559274;
+            
+            // aapt resource value: 0x7f0d036b
+            public const int panelPreloaderForeground = 2131559275;
+            
+            // aapt resource value: 0x7f0d036c
+            public const int phoneNumber = 2131559276;
+            
+            // aapt resource value: 0x7f0d036d
+            public const int pnlCoverPanel = 2131559277;
+            
+            // aapt resource value: 0x7f0d036e
+            public const int pnlDateRange = 2131559278;
+            
+            // aapt resource value: 0x7f0d036f
+            public const int pnlDetails = 2131559279;
+            
+            // aapt resource value: 0x7f0d0370
+            public const int pnlFilter = 2131559280;
+            
+            // aapt resource value: 0x7f0d0371
+            public const int pnlHeader = 2131559281;
+            
+            // aapt resource value: 0x7f0d0372
+            public const int pnlMerchantHistoryDetails = 2131559282;
+            
+            // aapt resource value: 0x7f0d0373
+            public const int pnlPreload = 2131559283;
+            
+            // aapt resource value: 0x7f0d0374
+            public const int pnlPreloader = 2131559284;
+            
+            // aapt resource value: 0x7f0d0375
+            public const int pnlResetPassHint = 2131559285;
+            
+            // aapt resource value: 0x7f0d0376
+            public const int pnlResetPassUserName = 2131559286;
+            
+            // aapt resource value: 0x7f0d0377
+            public const int popupElement = 2131559287;
+            
+            // aapt resource value: 0x7f0d0378
+            public const int preloader = 2131559288;
+            
+            // aapt resource value: 0x7f0d0379
+            public const int preloaderBackground = 2131559289;
+            
+            // aapt resource value: 0x7f0d037a
+            public const int preloader_layout = 2131559290;
+            
+            // aapt resource value: 0x7f0d037b
+            public const int profile_image = 2131559291;
+            
+            // aapt resource value: 0x7f0d037c
+            public const int purchaseButton = 2131559292;
+            
+            // aapt resource value: 0x7f0d037d
+            public const int queueList = 2131559293;
+            
+            // aapt resource value: 0x7f0d037e
+            public const int rbAddDetailsExpense = 2131559294;
+            
+            // aapt resource value: 0x7f0d037f
+            public const int rbAddDetailsIncome = 2131559295;
+            
+            // aapt resource value: 0x7f0d0380
+            public const int rbMale = 2131559296;
+            
+            // aapt resource value: 0x7f0d0381
+            public const int rdGenderMale = 2131559297;
+            
+            // aapt resource value: 0x7f0d0382
+            public const int relMainContainer = 2131559298;
+            
+            // aapt resource value: 0x7f0d0383
+            public const int reportIncomeRangeTitle = 2131559299;
+            
+            // aapt resource value: 0x7f0d0384
+            public const int rewardPoints = 2131559300;
+            
+            // aapt resource value: 0x7f0d0385
+            public const int rlItemIcon = 2131559301;
+            
+            // aapt resource value: 0x7f0d0386
+            public const int search = 2131559302;
+            
+            // aapt resource value: 0x7f0d0387
+            public const int sinceDate = 2131559303;
+            
+            // aapt resource value: 0x7f0d0388
+            public const int spinnerMoMaDetailsCategory = 2131559304;
+            
+            // aapt resource value: 0x7f0d0389
+            public const int sponsor = 2131559305;
+            
+            // aapt resource value: 0x7f0d038a
+            public const int sponsorName = 2131559306;
+            
+            // aapt resource value: 0x7f0d038b
+            public const int sponsorUsername = 2131559307;
+            
+            // aapt resource value: 0x7f0d038c
+            public const int status_caption_label = 2131559308;
+            
+            // aapt resource value: 0x7f0d038d
+            public const int tbPOSTabMenu = 2131559309;
+            
+            // aapt resource value: 0x7f0d038e
+            public const int toolBar = 2131559310;
+            
+            // aapt resource value: 0x7f0d038f
+            public const int toolBarTop = 2131559311;
+            
+            // aapt resource value: 0x7f0d0390
+            public const int toolbar = 2131559312;
+            
+            // aapt resource value: 0x7f0d0391
+            public const int toolbarAction = 2131559313;
+            
+            // aapt resource value: 0x7f0d0392
+            public const int toolbar_f = 2131559314;
+            
+            // aapt resource value: 0x7f0d0393
+            public const int toolbar_view = 2131559315;
+            
+            // aapt resource value: 0x7f0d0394
+            public const int totalAffiliates = 2131559316;
+            
+            // aapt resource value: 0x7f0d0395
+            public const int totalEarnings = 2131559317;
+            
+            // aapt resource value: 0x7f0d0396
+            public const int totalReferrals = 2131559318;
+            
+            // aapt resource value: 0x7f0d0397
+            public const int trans_caption_label = 2131559319;
+            
+            // aapt resource value: 0x7f0d0398
+            public const int transactionCount = 2131559320;
+            
+            // aapt resource value: 0x7f0d0399
+            public const int transaction_listview = 2131559321;
+            
+            // aapt resource value: 0x7f0d039a
+            public const int txtAmount = 2131559322;
+            
+            // aapt resource value: 0x7f0d039b
+            public const int txtAppLink = 2131559323;
+            
+            // aapt resource value: 0x7f0d039c
+            public const int txtAvailableOfferCount = 2131559324;
+            
+            // aapt resource value: 0x7f0d039d
+            public const int txtAvailableOfferDescription = 2131559325;
+            
+            // aapt resource value: 0x7f0d039e
+            public const int txtBonusName = 2131559326;
+            
+            // aapt resource value: 0x7f0d039f
+            public const int txtCashCurrency = 2131559327;
+            
+            // aapt resource value: 0x7f0d03a0
+            public const int txtCashRebates = 2131559328;
+            
+            // aapt resource value: 0x7f0d03a1
+            public const int txtCommissionDate = 2131559329;
+            
+            // aapt resource value: 0x7f0d03a2
+            public const int txtCount = 2131559330;
+            
+            // aapt resource value: 0x7f0d03a3
+            public const int txtCountry = 2131559331;
+            
+            // aapt resource value: 0x7f0d03a4
+            public const int txtDatePosted = 2131559332;
+            
+            // aapt resource value: 0x7f0d03a5
+            public const int txtDay = 2131559333;
+            
+            // aapt resource value: 0x7f0d03a6
+            public const int txtDesc = 2131559334;
+            
+            // aapt resource value: 0x7f0d03a7
+            public const int txtDetailsAmountValue = 2131559335;
+            
+            // aapt resource value: 0x7f0d03a8
+            public const int txtDetailsDescriptionValue = 2131559336;
+            
+            // aapt resource value: 0x7f0d03a9
+            public const int txtEmail = 2131559337;
+            
+            // aapt resource value: 0x7f0d03aa
+            public const int txtEmailVerificationCode = 2131559338;
+            
+            // aapt resource value: 0x7f0d03ab
+            public const int txtExpenses = 2131559339;
+            
+            // aapt resource value: 0x7f0d03ac
+            public const int txtForgotError = 2131559340;
+            
+            // aapt resource value: 0x7f0d03ad
+            public const int txtForgotPassword = 2131559341;
+            
+            // aapt resource value: 0x7f0d03ae
+            public const int txtForgotResult = 2131559342;
+            
+            // aapt resource value: 0x7f0d03af
+            public const int txtForgotSecurityAnswer = 2131559343;
+            
+            // aapt resource value: 0x7f0d03b0
+            public const int txtForgotSecurityQuestion = 2131559344;
+            
+            // aapt resource value: 0x7f0d03b1
+            public const int txtIncome = 2131559345;
+            
+            // aapt resource value: 0x7f0d03b2
+            public const int txtIncomeNotice = 2131559346;
+            
+            // aapt resource value: 0x7f0d03b3
+            public const int txtInvoice = 2131559347;
+            
+            // aapt resource value: 0x7f0d03b4
+            public const int txtItemDesc = 2131559348;
+            
+            // aapt resource value: 0x7f0d03b5
+            public const int txtItemTitle = 2131559349;
+            
+            // aapt resource value: 0x7f0d03b6
+            public const int txtLearnMore = 2131559350;
+            
+            // aapt resource value: 0x7f0d03b7
+            public const int txtLevel = 2131559351;
+            
+            // aapt resource value: 0x7f0d03b8
+            public const int txtLoginError = 2131559352;
+            
+            // aapt resource value: 0x7f0d03b9
+            public const int txtLoginUserName = 2131559353;
+            
+            // aapt resource value: 0x7f0d03ba
+            public const int txtMemberCity = 2131559354;
+            
+            // aapt resource value: 0x7f0d03bb
+            public const int txtMemberEmail = 2131559355;
+            
+            // aapt resource value: 0x7f0d03bc
+            public const int txtMemberID = 2131559356;
+            
+            // aapt resource value: 0x7f0d03bd
+            public const int txtMemberName = 2131559357;
+            
+            // aapt resource value: 0x7f0d03be
+            public const int txtMerchantBusinessName = 2131559358;
+            
+            // aapt resource value: 0x7f0d03bf
+            public const int txtMerchantHistoryCaption = 2131559359;
+            
+            // aapt resource value: 0x7f0d03c0
+            public const int txtMerchantHistoryCardNumber = 2131559360;
+            
+            // aapt resource value: 0x7f0d03c1
+            public const int txtMerchantHistoryDateTime = 2131559361;
+            
+            // aapt resource value: 0x7f0d03c2
+            public const int txtMerchantHistoryPoints = 2131559362;
+            
+            // aapt resource value: 0x7f0d03c3
+            public const int txtMerchantHistoryRemarks = 2131559363;
+            
+            // aapt resource value: 0x7f0d03c4
+            public const int txtMerchantHistoryTitle = 2131559364;
+            
+            // aapt resource value: 0x7f0d03c5
+            public const int txtMerchantHistoryTransactionNumber = 2131559365;
+            
+            // aapt resource value: 0x7f0d03c6
+            public const int txtMerchantHistoryValue = 2131559366;
+            
+            // aapt resource value: 0x7f0d03c7
+            public const int txtMerchantName = 2131559367;
+            
+            // aapt resource value: 0x7f0d03c8
+            public const int txtMessageValue = 2131559368;
+            
+            // aapt resource value: 0x7f0d03c9
+            public const int txtMoMaAddDetailsAmountValidation = 2131559369;
+            
+            // aapt resource value: 0x7f0d03ca
+            public const int txtMoMaAddDetailsDateValue = 2131559370;
+            
+            // aapt resource value: 0x7f0d03cb
+            public const int txtMoMaDetailsListEmpty = 2131559371;
+            
+            // aapt resource value: 0x7f0d03cc
+            public const int txtMoMaDetailsPreloadText = 2131559372;
+            
+            // aapt resource value: 0x7f0d03cd
+            public const int txtMoMaHeaderBalance = 2131559373;
+            
+            // aapt resource value: 0x7f0d03ce
+            public const int txtMoMaHeaderCurrency = 2131559374;
+            
+            // aapt resource value: 0x7f0d03cf
+            public const int txtMoMaHeaderEditBalanceValue = 2131559375;
+            
+            // aapt resource value: 0x7f0d03d0
+            public const int txtMoMaHeaderEditCurrencyValue = 2131559376;
+            
+            // aapt resource value: 0x7f0d03d1
+            public const int txtMoMaHeaderEditDateValue = 2131559377;
+            
+            // aapt resource value: 0x7f0d03d2
+            public const int txtMoMaHeaderEditNameValue = 2131559378;
+            
+            // aapt resource value: 0x7f0d03d3
+            public const int txtMoMaHeaderEditValidation = 2131559379;
+            
+            // aapt resource value: 0x7f0d03d4
+            public const int txtMoMaHeaderMessage = 2131559380;
+            
+            // aapt resource value: 0x7f0d03d5
+            public const int txtMoneyCardNumber = 2131559381;
+            
+            // aapt resource value: 0x7f0d03d6
+            public const int txtMoneyCashRebate = 2131559382;
+            
+            // aapt resource value: 0x7f0d03d7
+            public const int txtMoneyHeaderCredit = 2131559383;
+            
+            // aapt resource value: 0x7f0d03d8
+            public const int txtMoneyREDPoints = 2131559384;
+            
+            // aapt resource value: 0x7f0d03d9
+            public const int txtMoneyRewardsHelp = 2131559385;
+            
+            // aapt resource value: 0x7f0d03da
+            public const int txtMonth = 2131559386;
+            
+            // aapt resource value: 0x7f0d03db
+            public const int txtName = 2131559387;
+            
+            // aapt resource value: 0x7f0d03dc
+            public const int txtOfferExpiry = 2131559388;
+            
+            // aapt resource value: 0x7f0d03dd
+            public const int txtOfferNote = 2131559389;
+            
+            // aapt resource value: 0x7f0d03de
+            public const int txtOfferPrice = 2131559390;
+            
+            // aapt resource value: 0x7f0d03df
+            public const int txtPassAlertMessage = 2131559391;
+            
+            // aapt resource value: 0x7f0d03e0
+            public const int txtPassConfirmPassword = 2131559392;
+            
+            // aapt resource value: 0x7f0d03e1
+            public const int txtPassNewPassword = 2131559393;
+            
+            // aapt resource value: 0x7f0d03e2
+            public const int txtPassOldPassword = 2131559394;
+            
+            // aapt resource value: 0x7f0d03e3
+            public const int txtPassSecurityAnswer = 2131559395;
+            
+            // aapt resource value: 0x7f0d03e4
+            public const int txtPassSecurityQuestion = 2131559396;
+            
+            // aapt resource value: 0x7f0d03e5
+            public const int txtPhotoVerification = 2131559397;
+            
+            // aapt resource value: 0x7f0d03e6
+            public const int txtPrice = 2131559398;
+            
+            // aapt resource value: 0x7f0d03e7
+            public const int txtProfileCashPurchases = 2131559399;
+            
+            // aapt resource value: 0x7f0d03e8
+            public const int txtProfileDateRegistered = 2131559400;
+            
+            // aapt resource value: 0x7f0d03e9
+            public const int txtProfileMemberName = 2131559401;
+            
+            // aapt resource value: 0x7f0d03ea
+            public const int txtProfileSponsorName = 2131559402;
+            
+            // aapt resource value: 0x7f0d03eb
+            public const int txtProfileSponsorUserName = 2131559403;
+            
+            // aapt resource value: 0x7f0d03ec
+            public const int txtProfileTotalAffiliates = 2131559404;
+            
+            // aapt resource value: 0x7f0d03ed
+            public const int txtProfileTotalReferrals = 2131559405;
+            
+            // aapt resource value: 0x7f0d03ee
+            public const int txtProfileUniMatrixAccounts = 2131559406;
+            
+            // aapt resource value: 0x7f0d03ef
+            public const int txtProfileUniMatrixDownlines = 2131559407;
+            
+            // aapt resource value: 0x7f0d03f0
+            public const int txtProfileUniMatrixQueuedMembers = 2131559408;
+            
+            // aapt resource value: 0x7f0d03f1
+            public const int txtProfileUniMatrixStatus = 2131559409;
+            
+            // aapt resource value: 0x7f0d03f2
+            public const int txtProfileUserName = 2131559410;
+            
+            // aapt resource value: 0x7f0d03f3
+            public const int txtPromoPrice = 2131559411;
+            
+            // aapt resource value: 0x7f0d03f4
+            public const int txtQRMemberMessage = 2131559412;
+            
+            // aapt resource value: 0x7f0d03f5
+            public const int txtQRMemberName = 2131559413;
+            
+            // aapt resource value: 0x7f0d03f6
+            public const int txtQueueDate = 2131559414;
+            
+            // aapt resource value: 0x7f0d03f7
+            public const int txtREDPoints = 2131559415;
+            
+            // aapt resource value: 0x7f0d03f8
+            public const int txtResetPassHint = 2131559416;
+            
+            // aapt resource value: 0x7f0d03f9
+            public const int txtRewardPoints = 2131559417;
+            
+            // aapt resource value: 0x7f0d03fa
+            public const int txtRewardsCode = 2131559418;
+            
+            // aapt resource value: 0x7f0d03fb
+            public const int txtRewardsError = 2131559419;
+            
+            // aapt resource value: 0x7f0d03fc
+            public const int txtSecurityTitle = 2131559420;
+            
+            // aapt resource value: 0x7f0d03fd
+            public const int txtSlogan = 2131559421;
+            
+            // aapt resource value: 0x7f0d03fe
+            public const int txtSubjectValue = 2131559422;
+            
+            // aapt resource value: 0x7f0d03ff
+            public const int txtTitle = 2131559423;
+            
+            // aapt resource value: 0x7f0d0400
+            public const int txtTopic = 2131559424;
+            
+            // aapt resource value: 0x7f0d0401
+            public const int txtUserNameError = 2131559425;
+            
+            // aapt resource value: 0x7f0d0402
+            public const int txtUserPass = 2131559426;
+            
+            // aapt resource value: 0x7f0d0403
+            public const int txtUsername = 2131559427;
+            
+            // aapt resource value: 0x7f0d0404
+            public const int txtWalletCashRebates = 2131559428;
+            
+            // aapt resource value: 0x7f0d0405
+            public const int txtWalletConvertHelp = 2131559429;
+            
+            // aapt resource value: 0x7f0d0406
+            public const int txtWalletConvertMsg = 2131559430;
+            
+            // aapt resource value: 0x7f0d0407
+            public const int txtWalletMinConvertible = 2131559431;
+            
+            // aapt resource value: 0x7f0d0408
+            public const int txtWalletRewardPoints = 2131559432;
+            
+            // aapt resource value: 0x7f0d0409
+            public const int txtWalletTransferCash = 2131559433;
+            
+            // aapt resource value: 0x7f0d040a
+            public const int txtWalletTransferPoints = 2131559434;
+            
+            // aapt resource value: 0x7f0d040b
+            public const int txtWeekDay = 2131559435;
+            
+            // aapt resource value: 0x7f0d040c
+            public const int txt_date = 2131559436;
+            
+            // aapt resource value: 0x7f0d040d
+            public const int txt_description = 2131559437;
+            
+            // aapt resource value: 0x7f0d040e
+            public const int txt_referrerID = 2131559438;
+            
+            // aapt resource value: 0x7f0d040f
+            public const int txt_title = 2131559439;
+            
+            // aapt resource value: 0x7f0d0410
+            public const int uniMatrixAccounts = 2131559440;
+            
+            // aapt resource value: 0x7f0d0411
+            public const int uniMatrixDownlines = 2131559441;
+            
+            // aapt resource value: 0x7f0d0412
+            public const int uniMatrixQueueCount = 2131559442;
+            
+            // aapt resource value: 0x7f0d0413
+            public const int uniMatrixStatus = 2131559443;
+            
+            // aapt resource value: 0x7f0d0414
+            public const int upgrade = 2131559444;
+            
+            // aapt resource value: 0x7f0d0415
+            public const int userName = 2131559445;
+            
+            // aapt resource value: 0x7f0d0416
+            public const int viewMoMaDetailsLineChart = 2131559446;
+            
+            // aapt resource value: 0x7f0d0417
+            public const int viewMoMaDetailsPieChart = 2131559447;
+            
+            // aapt resource value: 0x7f0d0418
+            public const int walletBalance = 2131559448;
+            
+            // aapt resource value: 0x7f0d0419
+            public const int walletHeader = 2131559449;
+            
+            // aapt resource value: 0x7f0d041a
+            public const int webView = 2131559450;
+            
+            // aapt resource value: 0x7f0d041b
+            public const int web_view = 2131559451;
+            
             static Id() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
@@ -2644,6 +4318,138 @@ namespace CalvoMex {
             // aapt resource value: 0x7f030040
             public const int zxingscannerfragmentlayout = 2130903104;
             
+            // aapt resource value: 0x7f030041
+            public const int Activate = 2130903105;
+            
+            // aapt resource value: 0x7f030042
+            public const int AffiliationItem = 2130903106;
+            
+            // aapt resource value: 0x7f030043
+            public const int ExtLinkItem = 2130903107;
+            
+            // aapt resource value: 0x7f030044
+            public const int HelpTopicItem = 2130903108;
+            
+            // aapt resource value: 0x7f030045
+            public const int IncomeListItem = 2130903109;
+            
+            // aapt resource value: 0x7f030047
+            public const int NewsItem = 2130903111;
+            
+            // aapt resource value: 0x7f030048
+            public const int OffersLinkItem = 2130903112;
+            
+            // aapt resource value: 0x7f030049
+            public const int RecruitListItem = 2130903113;
+            
+            // aapt resource value: 0x7f03004a
+            public const int RewardsListItemLayout = 2130903114;
+            
+            // aapt resource value: 0x7f03004b
+            public const int RewardsListItemLayoutBlue = 2130903115;
+            
+            // aapt resource value: 0x7f03004c
+            public const int Summary = 2130903116;
+            
+            // aapt resource value: 0x7f03004d
+            public const int TreeListItemLayout = 2130903117;
+            
+            // aapt resource value: 0x7f03004e
+            public const int UniLineQueueItems = 2130903118;
+            
+            // aapt resource value: 0x7f03004f
+            public const int UniMatrixTree_Summary = 2130903119;
+            
+            // aapt resource value: 0x7f030050
+            public const int WaitingQueueItem = 2130903120;
+            
+            // aapt resource value: 0x7f030051
+            public const int actAbout = 2130903121;
+            
+            // aapt resource value: 0x7f030052
+            public const int actActivateCard = 2130903122;
+            
+            // aapt resource value: 0x7f030053
+            public const int actActivateCardless = 2130903123;
+            
+            // aapt resource value: 0x7f030054
+            public const int actActivateOptions = 2130903124;
+            
+            // aapt resource value: 0x7f030055
+            public const int actMoMaAccounts = 2130903125;
+            
+            // aapt resource value: 0x7f030056
+            public const int actWalletConvert = 2130903126;
+            
+            // aapt resource value: 0x7f030057
+            public const int act_customermanagement = 2130903127;
+            
+            // aapt resource value: 0x7f030058
+            public const int act_money_making_programs = 2130903128;
+            
+            // aapt resource value: 0x7f030059
+            public const int balancetransfer = 2130903129;
+            
+            // aapt resource value: 0x7f03005a
+            public const int layout_contact_form = 2130903130;
+            
+            // aapt resource value: 0x7f03005b
+            public const int layout_merchant_apply = 2130903131;
+            
+            // aapt resource value: 0x7f03005c
+            public const int layout_merchant_history = 2130903132;
+            
+            // aapt resource value: 0x7f03005d
+            public const int layout_photo = 2130903133;
+            
+            // aapt resource value: 0x7f03005e
+            public const int layout_wallet_account = 2130903134;
+            
+            // aapt resource value: 0x7f03005f
+            public const int layout_wallet_manager = 2130903135;
+            
+            // aapt resource value: 0x7f030060
+            public const int login_Forgot = 2130903136;
+            
+            // aapt resource value: 0x7f030061
+            public const int main = 2130903137;
+            
+            // aapt resource value: 0x7f030062
+            public const int mainmenu_qrcodegenerator = 2130903138;
+            
+            // aapt resource value: 0x7f030063
+            public const int merchant_debit = 2130903139;
+            
+            // aapt resource value: 0x7f030064
+            public const int momaDetails = 2130903140;
+            
+            // aapt resource value: 0x7f030065
+            public const int momaHeader = 2130903141;
+            
+            // aapt resource value: 0x7f030066
+            public const int noInternet = 2130903142;
+            
+            // aapt resource value: 0x7f030067
+            public const int panel_shareskeleton = 2130903143;
+            
+            // aapt resource value: 0x7f030068
+            public const int popup_main_member = 2130903144;
+            
+            // aapt resource value: 0x7f030069
+            public const int popup_user_tools = 2130903145;
+            
+            // aapt resource value: 0x7f03006a
+            public const int requestpayout = 2130903146;
+            
+            // aapt resource value: 0x7f03006b
+            public const int share_applink = 2130903147;
+            
+            // aapt resource value: 0x7f03006c
+            public const int shop = 2130903148;
+            
+            // aapt resource value: 0x7f03006d
+            public const int special_offers = 2130903149;
+            
             static Layout() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
@@ -2666,11 +4472,51 @@ namespace CalvoMex {
             // aapt resource value: 0x7f0c0003
             public const int top_menu = 2131492867;
             
+            // aapt resource value: 0x7f0c0004
+            public const int main_options = 2131492868;
+            
+            // aapt resource value: 0x7f0c0005
+            public const int no_internet = 2131492869;
+            
+            // aapt resource value: 0x7f0c0006
+            public const int top = 2131492870;
+            
+            // aapt resource value: 0x7f0c0007
+            public const int MainMenu = 2131492871;
+            
             static Menu() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
             
             private Menu() {
+            }
+        }
+        
+        public class Mipmap {
+            
+            // aapt resource value: 0x7f0e0000
+            public const int imgmembereb = 2131623936;
+            
+            // aapt resource value: 0x7f0e0001
+            public const int imgmemberfs = 2131623937;
+            
+            // aapt resource value: 0x7f0e0002
+            public const int imgmemberlve = 2131623938;
+            
+            // aapt resource value: 0x7f0e0003
+            public const int imgmemberlve1 = 2131623939;
+            
+            // aapt resource value: 0x7f0e0004
+            public const int imgmemberoe = 2131623940;
+            
+            // aapt resource value: 0x7f0e0005
+            public const int moneypattern = 2131623941;
+            
+            static Mipmap() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Mipmap() {
             }
         }
         
@@ -2883,6 +4729,81 @@ namespace CalvoMex {
             
             // aapt resource value: 0x7f06001f
             public const int store_picture_title = 2131099679;
+            
+            // aapt resource value: 0x7f060041
+            public const int API_LIVE_ADDRESS = 2131099713;
+            
+            // aapt resource value: 0x7f060042
+            public const int MobileService = 2131099714;
+            
+            // aapt resource value: 0x7f060043
+            public const int PREFS_NAME = 2131099715;
+            
+            // aapt resource value: 0x7f060044
+            public const int ServiceURL = 2131099716;
+            
+            // aapt resource value: 0x7f060045
+            public const int URI_WebService1TAP_API = 2131099717;
+            
+            // aapt resource value: 0x7f060046
+            public const int WCFURL = 2131099718;
+            
+            // aapt resource value: 0x7f060047
+            public const int _zenrivioHttpBinding = 2131099719;
+            
+            // aapt resource value: 0x7f060048
+            public const int apiAddress = 2131099720;
+            
+            // aapt resource value: 0x7f060049
+            public const int apiUrl = 2131099721;
+            
+            // aapt resource value: 0x7f06004a
+            public const int api_endpoint = 2131099722;
+            
+            // aapt resource value: 0x7f06004b
+            public const int api_url_service1tap = 2131099723;
+            
+            // aapt resource value: 0x7f06004c
+            public const int app_api_url = 2131099724;
+            
+            // aapt resource value: 0x7f06004d
+            public const int app_description = 2131099725;
+            
+            // aapt resource value: 0x7f06004e
+            public const int app_image_url = 2131099726;
+            
+            // aapt resource value: 0x7f06004f
+            public const int msg404Photo = 2131099727;
+            
+            // aapt resource value: 0x7f060050
+            public const int msgExtPhoto = 2131099728;
+            
+            // aapt resource value: 0x7f060051
+            public const int p_API_URL = 2131099729;
+            
+            // aapt resource value: 0x7f060052
+            public const int service1TAP = 2131099730;
+            
+            // aapt resource value: 0x7f060053
+            public const int serviceURL = 2131099731;
+            
+            // aapt resource value: 0x7f060054
+            public const int srcApiServiceURI = 2131099732;
+            
+            // aapt resource value: 0x7f060055
+            public const int srcURLSite = 2131099733;
+            
+            // aapt resource value: 0x7f060056
+            public const int toolbar_icon_notSelected = 2131099734;
+            
+            // aapt resource value: 0x7f060057
+            public const int toolbar_icon_selected = 2131099735;
+            
+            // aapt resource value: 0x7f060058
+            public const int wsServiceUrl = 2131099736;
+            
+            // aapt resource value: 0x7f060059
+            public const int www_server_path = 2131099737;
             
             static String() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();

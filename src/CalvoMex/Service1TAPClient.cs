@@ -6,11 +6,7 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading;
 
-namespace CalvoMex
-{
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class Service1TAPClient : System.ServiceModel.ClientBase<CalvoMex.IService1TAP>, CalvoMex.IService1TAP
+    public partial class Service1TAPClient : System.ServiceModel.ClientBase<IService1TAP>, IService1TAP
     {
         private BeginOperationDelegate onBeginApplicationVersionDelegate;
 
@@ -302,35 +298,6 @@ namespace CalvoMex
         }
 
         /// <summary>
-        /// Initializes a new instance of Service1TAPClient to use a specified endpoint from the configuration file.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The endpoint configuration name. The configuration name should be the same as the configuration file.</param>
-        public Service1TAPClient(string endpointConfigurationName) :
-                base(endpointConfigurationName)
-        {
-        }
-
-        /// <summary>
-        /// Initializes a new instance of Service1TAPClient to use a specified endpoint from the configuration file.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The endpoint configuration name. The configuration name should be the same as the configuration file.</param>
-        /// <param name="remoteAddress">The remote address.</param>
-        public Service1TAPClient(string endpointConfigurationName, string remoteAddress) :
-                base(endpointConfigurationName, remoteAddress)
-        {
-        }
-
-        /// <summary>
-        /// Initializes a new instance of Service1TAPClient to use a specified endpoint from the configuration file.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The endpoint configuration name. The configuration name should be the same as the configuration file.</param>
-        /// <param name="remoteAddress">The remote address.</param>
-        public Service1TAPClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) :
-                base(endpointConfigurationName, remoteAddress)
-        {
-        }
-
-        /// <summary>
         /// Initializes a new instance of Service1TAPClient using the specified binding and remote address.
         /// </summary>
         /// <param name="binding">The binding to use.</param>
@@ -412,4 +379,3 @@ namespace CalvoMex
         /// </summary>
         public event System.EventHandler<DeviceTokenSaveCompletedEventArgs> DeviceTokenSaveCompleted;
     }
-}

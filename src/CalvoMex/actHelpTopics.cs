@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Json;
 using System.ServiceModel;
 using Android.App;
 using Android.Content;

@@ -1,6 +1,5 @@
 using System;
 
-using System.Json;
 using System.ServiceModel;
 using Android.App;
 using Android.Content;
@@ -96,7 +95,7 @@ namespace CalvoMex
     
     public override bool OnCreateOptionsMenu(IMenu menu) {
 
-      MenuInflater.Inflate(Resource.Layout.MainMenu, menu);
+      MenuInflater.Inflate(Resource.Menu.MainMenu, menu);
       return base.OnCreateOptionsMenu(menu);
 
     }

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using System.Diagnostics;
 
 using Android.App;
 using Android.Content;

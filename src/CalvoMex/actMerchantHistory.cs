@@ -12,9 +12,7 @@ using System.Collections.Generic;
 using Android.Provider;
 using Android.Gms.Gcm;
 using Android.Gms.Iid;
-using Dot.Android.Api;
 using Android.Content.PM;
-using MVC;
 
 namespace CalvoMex
 {

@@ -629,13 +629,13 @@ namespace CalvoMex
 		{
 			view.Model = new PlotModel();
 
-			var seriesIncome = new OxyPlot.Series.LineSeries { TextColor = OxyPlot.OxyColors.Gray, LineStyle = LineStyle.Solid, Color = OxyPlotGetColor(1), Smooth = true };
+			var seriesIncome = new OxyPlot.Series.LineSeries { TextColor = OxyPlot.OxyColors.Gray, LineStyle = LineStyle.Solid, Color = OxyPlotGetColor(1), InterpolationAlgorithm = InterpolationAlgorithms.CanonicalSpline };
 			foreach (var item in income)
 			{
 				seriesIncome.Points.Add(new DataPoint((double)item.Key, (double)item.Value)); 
 			}
 
-			var seriesExpense = new OxyPlot.Series.LineSeries { TextColor = OxyPlot.OxyColors.Gray, LineStyle = LineStyle.Solid, Color = OxyPlotGetColor(2), Smooth = true };
+			var seriesExpense = new OxyPlot.Series.LineSeries { TextColor = OxyPlot.OxyColors.Gray, LineStyle = LineStyle.Solid, Color = OxyPlotGetColor(2), InterpolationAlgorithm = InterpolationAlgorithms.CanonicalSpline };
 
 			foreach (var item in expenses)
 			{
@@ -654,7 +654,7 @@ namespace CalvoMex
 			view.Model.PlotAreaBorderThickness = new OxyThickness(1);
 			view.Model.PlotAreaBorderColor = OxyColors.LightSlateGray;
 
-			foreach (Axis item in view.Model.Axes)
+			foreach (OxyPlot.Axes.Axis item in view.Model.Axes)
 			{	
 				item.IsPanEnabled = false;
 				item.IsZoomEnabled = false;

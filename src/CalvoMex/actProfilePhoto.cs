@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using System.Diagnostics;
 using System.IO;
 using System.Threading.Tasks;
 

@@ -1,9 +1,6 @@
-namespace TAPService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class Service1TAPClient : System.ServiceModel.ClientBase<IService1TAP>, IService1TAP {
         private System.IAsyncResult OnBeginisValidToken(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessCode = ((string)(inValues[0]));
@@ -548,4 +545,3 @@ namespace TAPService {
             return null;
         }
     }
-}

@@ -8,7 +8,6 @@
  * Completed event. The delegate fields and events belong to the client instance, and the delegates
  * are created lazily on the first call of each operation.
  */
-namespace UrlReferences {
     using System;
     
     
@@ -718,4 +717,3 @@ namespace UrlReferences {
                         UserName}, this.onEndGetMerchantPointsDelegate, this.onGetMerchantPointsCompletedDelegate, userState);
         }
     }
-}

@@ -1,17 +1,14 @@
-namespace syviRel {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class Service1TAPClient : System.ServiceModel.ClientBase<syviRel.IService1TAP>, syviRel.IService1TAP {
+    public partial class Service1TAPClient : System.ServiceModel.ClientBase<IService1TAP>, IService1TAP {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetNotifications(string AccessCode, string UserName, System.DateTime DateStart, System.DateTime DateEnd, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetNotifications(string AccessCode, string UserName, System.DateTime DateStart, System.DateTime DateEnd, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetNotifications(AccessCode, UserName, DateStart, DateEnd, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        syviRel.Notifications syviRel.IService1TAP.EndGetNotifications(System.IAsyncResult result) {
+        syviRel.Notifications IService1TAP.EndGetNotifications(System.IAsyncResult result) {
             return base.Channel.EndGetNotifications(result);
         }
         
@@ -20,18 +17,18 @@ namespace syviRel {
             string UserName = ((string)(inValues[1]));
             System.DateTime DateStart = ((System.DateTime)(inValues[2]));
             System.DateTime DateEnd = ((System.DateTime)(inValues[3]));
-            return ((syviRel.IService1TAP)(this)).BeginGetNotifications(AccessCode, UserName, DateStart, DateEnd, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetNotifications(AccessCode, UserName, DateStart, DateEnd, callback, asyncState);
         }
         
         private object[] OnEndGetNotifications(System.IAsyncResult result) {
-            syviRel.Notifications retVal = ((syviRel.IService1TAP)(this)).EndGetNotifications(result);
+            syviRel.Notifications retVal = ((IService1TAP)(this)).EndGetNotifications(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetNotificationsCompleted(object state) {
             if ((this.GetNotificationsCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetNotificationsCompleted(this, new GetNotificationsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -42,10 +39,10 @@ namespace syviRel {
         
         public void GetNotificationsAsync(string AccessCode, string UserName, System.DateTime DateStart, System.DateTime DateEnd, object userState) {
             if ((this.onBeginGetNotificationsDelegate == null)) {
-                this.onBeginGetNotificationsDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetNotifications);
+                this.onBeginGetNotificationsDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetNotifications);
             }
             if ((this.onEndGetNotificationsDelegate == null)) {
-                this.onEndGetNotificationsDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetNotifications);
+                this.onEndGetNotificationsDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetNotifications);
             }
             if ((this.onGetNotificationsCompletedDelegate == null)) {
                 this.onGetNotificationsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetNotificationsCompleted);
@@ -58,12 +55,12 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetOffersList(string AccessCode, string MemberID, short OfferType, int LastOfferID, int MaxCount, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetOffersList(string AccessCode, string MemberID, short OfferType, int LastOfferID, int MaxCount, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetOffersList(AccessCode, MemberID, OfferType, LastOfferID, MaxCount, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        syviRel.OffersList syviRel.IService1TAP.EndGetOffersList(System.IAsyncResult result) {
+        syviRel.OffersList IService1TAP.EndGetOffersList(System.IAsyncResult result) {
             return base.Channel.EndGetOffersList(result);
         }
         
@@ -73,18 +70,18 @@ namespace syviRel {
             short OfferType = ((short)(inValues[2]));
             int LastOfferID = ((int)(inValues[3]));
             int MaxCount = ((int)(inValues[4]));
-            return ((syviRel.IService1TAP)(this)).BeginGetOffersList(AccessCode, MemberID, OfferType, LastOfferID, MaxCount, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetOffersList(AccessCode, MemberID, OfferType, LastOfferID, MaxCount, callback, asyncState);
         }
         
         private object[] OnEndGetOffersList(System.IAsyncResult result) {
-            syviRel.OffersList retVal = ((syviRel.IService1TAP)(this)).EndGetOffersList(result);
+            syviRel.OffersList retVal = ((IService1TAP)(this)).EndGetOffersList(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetOffersListCompleted(object state) {
             if ((this.GetOffersListCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetOffersListCompleted(this, new GetOffersListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -95,10 +92,10 @@ namespace syviRel {
         
         public void GetOffersListAsync(string AccessCode, string MemberID, short OfferType, int LastOfferID, int MaxCount, object userState) {
             if ((this.onBeginGetOffersListDelegate == null)) {
-                this.onBeginGetOffersListDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetOffersList);
+                this.onBeginGetOffersListDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetOffersList);
             }
             if ((this.onEndGetOffersListDelegate == null)) {
-                this.onEndGetOffersListDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetOffersList);
+                this.onEndGetOffersListDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetOffersList);
             }
             if ((this.onGetOffersListCompletedDelegate == null)) {
                 this.onGetOffersListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetOffersListCompleted);
@@ -112,12 +109,12 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetRewardsTransaction(string AccessCode, int TransactionID, string UserName, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetRewardsTransaction(string AccessCode, int TransactionID, string UserName, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRewardsTransaction(AccessCode, TransactionID, UserName, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        syviRel.RewardsDetails syviRel.IService1TAP.EndGetRewardsTransaction(System.IAsyncResult result) {
+        syviRel.RewardsDetails IService1TAP.EndGetRewardsTransaction(System.IAsyncResult result) {
             return base.Channel.EndGetRewardsTransaction(result);
         }
         
@@ -125,18 +122,18 @@ namespace syviRel {
             string AccessCode = ((string)(inValues[0]));
             int TransactionID = ((int)(inValues[1]));
             string UserName = ((string)(inValues[2]));
-            return ((syviRel.IService1TAP)(this)).BeginGetRewardsTransaction(AccessCode, TransactionID, UserName, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetRewardsTransaction(AccessCode, TransactionID, UserName, callback, asyncState);
         }
         
         private object[] OnEndGetRewardsTransaction(System.IAsyncResult result) {
-            syviRel.RewardsDetails retVal = ((syviRel.IService1TAP)(this)).EndGetRewardsTransaction(result);
+            syviRel.RewardsDetails retVal = ((IService1TAP)(this)).EndGetRewardsTransaction(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetRewardsTransactionCompleted(object state) {
             if ((this.GetRewardsTransactionCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRewardsTransactionCompleted(this, new GetRewardsTransactionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -147,10 +144,10 @@ namespace syviRel {
         
         public void GetRewardsTransactionAsync(string AccessCode, int TransactionID, string UserName, object userState) {
             if ((this.onBeginGetRewardsTransactionDelegate == null)) {
-                this.onBeginGetRewardsTransactionDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetRewardsTransaction);
+                this.onBeginGetRewardsTransactionDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetRewardsTransaction);
             }
             if ((this.onEndGetRewardsTransactionDelegate == null)) {
-                this.onEndGetRewardsTransactionDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetRewardsTransaction);
+                this.onEndGetRewardsTransactionDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetRewardsTransaction);
             }
             if ((this.onGetRewardsTransactionCompletedDelegate == null)) {
                 this.onGetRewardsTransactionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRewardsTransactionCompleted);
@@ -162,12 +159,12 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetRewardsDetails(string AccessCode, int MerchantID, string CardNumber, string Currency, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetRewardsDetails(string AccessCode, int MerchantID, string CardNumber, string Currency, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRewardsDetails(AccessCode, MerchantID, CardNumber, Currency, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        syviRel.RewardsDetails syviRel.IService1TAP.EndGetRewardsDetails(System.IAsyncResult result) {
+        syviRel.RewardsDetails IService1TAP.EndGetRewardsDetails(System.IAsyncResult result) {
             return base.Channel.EndGetRewardsDetails(result);
         }
         
@@ -176,18 +173,18 @@ namespace syviRel {
             int MerchantID = ((int)(inValues[1]));
             string CardNumber = ((string)(inValues[2]));
             string Currency = ((string)(inValues[3]));
-            return ((syviRel.IService1TAP)(this)).BeginGetRewardsDetails(AccessCode, MerchantID, CardNumber, Currency, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetRewardsDetails(AccessCode, MerchantID, CardNumber, Currency, callback, asyncState);
         }
         
         private object[] OnEndGetRewardsDetails(System.IAsyncResult result) {
-            syviRel.RewardsDetails retVal = ((syviRel.IService1TAP)(this)).EndGetRewardsDetails(result);
+            syviRel.RewardsDetails retVal = ((IService1TAP)(this)).EndGetRewardsDetails(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetRewardsDetailsCompleted(object state) {
             if ((this.GetRewardsDetailsCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRewardsDetailsCompleted(this, new GetRewardsDetailsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -198,10 +195,10 @@ namespace syviRel {
         
         public void GetRewardsDetailsAsync(string AccessCode, int MerchantID, string CardNumber, string Currency, object userState) {
             if ((this.onBeginGetRewardsDetailsDelegate == null)) {
-                this.onBeginGetRewardsDetailsDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetRewardsDetails);
+                this.onBeginGetRewardsDetailsDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetRewardsDetails);
             }
             if ((this.onEndGetRewardsDetailsDelegate == null)) {
-                this.onEndGetRewardsDetailsDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetRewardsDetails);
+                this.onEndGetRewardsDetailsDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetRewardsDetails);
             }
             if ((this.onGetRewardsDetailsCompletedDelegate == null)) {
                 this.onGetRewardsDetailsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRewardsDetailsCompleted);
@@ -214,12 +211,12 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetRewardsHistory(string AccessCode, int MerchantID, string UserName, System.DateTime DateStart, System.DateTime DateEnd, bool isMerchant, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetRewardsHistory(string AccessCode, int MerchantID, string UserName, System.DateTime DateStart, System.DateTime DateEnd, bool isMerchant, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRewardsHistory(AccessCode, MerchantID, UserName, DateStart, DateEnd, isMerchant, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        syviRel.RewardsHistory syviRel.IService1TAP.EndGetRewardsHistory(System.IAsyncResult result) {
+        syviRel.RewardsHistory IService1TAP.EndGetRewardsHistory(System.IAsyncResult result) {
             return base.Channel.EndGetRewardsHistory(result);
         }
         
@@ -230,18 +227,18 @@ namespace syviRel {
             System.DateTime DateStart = ((System.DateTime)(inValues[3]));
             System.DateTime DateEnd = ((System.DateTime)(inValues[4]));
             bool isMerchant = ((bool)(inValues[5]));
-            return ((syviRel.IService1TAP)(this)).BeginGetRewardsHistory(AccessCode, MerchantID, UserName, DateStart, DateEnd, isMerchant, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetRewardsHistory(AccessCode, MerchantID, UserName, DateStart, DateEnd, isMerchant, callback, asyncState);
         }
         
         private object[] OnEndGetRewardsHistory(System.IAsyncResult result) {
-            syviRel.RewardsHistory retVal = ((syviRel.IService1TAP)(this)).EndGetRewardsHistory(result);
+            syviRel.RewardsHistory retVal = ((IService1TAP)(this)).EndGetRewardsHistory(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetRewardsHistoryCompleted(object state) {
             if ((this.GetRewardsHistoryCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetRewardsHistoryCompleted(this, new GetRewardsHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -252,10 +249,10 @@ namespace syviRel {
         
         public void GetRewardsHistoryAsync(string AccessCode, int MerchantID, string UserName, System.DateTime DateStart, System.DateTime DateEnd, bool isMerchant, object userState) {
             if ((this.onBeginGetRewardsHistoryDelegate == null)) {
-                this.onBeginGetRewardsHistoryDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetRewardsHistory);
+                this.onBeginGetRewardsHistoryDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetRewardsHistory);
             }
             if ((this.onEndGetRewardsHistoryDelegate == null)) {
-                this.onEndGetRewardsHistoryDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetRewardsHistory);
+                this.onEndGetRewardsHistoryDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetRewardsHistory);
             }
             if ((this.onGetRewardsHistoryCompletedDelegate == null)) {
                 this.onGetRewardsHistoryCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRewardsHistoryCompleted);
@@ -270,12 +267,12 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetUniLineTree(string AccessCode, string MemberID, int Levels, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetUniLineTree(string AccessCode, string MemberID, int Levels, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetUniLineTree(AccessCode, MemberID, Levels, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        syviRel.UniLineTree syviRel.IService1TAP.EndGetUniLineTree(System.IAsyncResult result) {
+        syviRel.UniLineTree IService1TAP.EndGetUniLineTree(System.IAsyncResult result) {
             return base.Channel.EndGetUniLineTree(result);
         }
         
@@ -283,18 +280,18 @@ namespace syviRel {
             string AccessCode = ((string)(inValues[0]));
             string MemberID = ((string)(inValues[1]));
             int Levels = ((int)(inValues[2]));
-            return ((syviRel.IService1TAP)(this)).BeginGetUniLineTree(AccessCode, MemberID, Levels, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetUniLineTree(AccessCode, MemberID, Levels, callback, asyncState);
         }
         
         private object[] OnEndGetUniLineTree(System.IAsyncResult result) {
-            syviRel.UniLineTree retVal = ((syviRel.IService1TAP)(this)).EndGetUniLineTree(result);
+            syviRel.UniLineTree retVal = ((IService1TAP)(this)).EndGetUniLineTree(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetUniLineTreeCompleted(object state) {
             if ((this.GetUniLineTreeCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetUniLineTreeCompleted(this, new GetUniLineTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -305,10 +302,10 @@ namespace syviRel {
         
         public void GetUniLineTreeAsync(string AccessCode, string MemberID, int Levels, object userState) {
             if ((this.onBeginGetUniLineTreeDelegate == null)) {
-                this.onBeginGetUniLineTreeDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetUniLineTree);
+                this.onBeginGetUniLineTreeDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetUniLineTree);
             }
             if ((this.onEndGetUniLineTreeDelegate == null)) {
-                this.onEndGetUniLineTreeDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetUniLineTree);
+                this.onEndGetUniLineTreeDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetUniLineTree);
             }
             if ((this.onGetUniLineTreeCompletedDelegate == null)) {
                 this.onGetUniLineTreeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUniLineTreeCompleted);
@@ -320,12 +317,12 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetUniMatrixTree(string AccessCode, string MemberID, long MatrixID, int Levels, string SeachUserName, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetUniMatrixTree(string AccessCode, string MemberID, long MatrixID, int Levels, string SeachUserName, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetUniMatrixTree(AccessCode, MemberID, MatrixID, Levels, SeachUserName, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        syviRel.UniMatrixTree syviRel.IService1TAP.EndGetUniMatrixTree(System.IAsyncResult result) {
+        syviRel.UniMatrixTree IService1TAP.EndGetUniMatrixTree(System.IAsyncResult result) {
             return base.Channel.EndGetUniMatrixTree(result);
         }
         
@@ -335,18 +332,18 @@ namespace syviRel {
             long MatrixID = ((long)(inValues[2]));
             int Levels = ((int)(inValues[3]));
             string SeachUserName = ((string)(inValues[4]));
-            return ((syviRel.IService1TAP)(this)).BeginGetUniMatrixTree(AccessCode, MemberID, MatrixID, Levels, SeachUserName, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetUniMatrixTree(AccessCode, MemberID, MatrixID, Levels, SeachUserName, callback, asyncState);
         }
         
         private object[] OnEndGetUniMatrixTree(System.IAsyncResult result) {
-            syviRel.UniMatrixTree retVal = ((syviRel.IService1TAP)(this)).EndGetUniMatrixTree(result);
+            syviRel.UniMatrixTree retVal = ((IService1TAP)(this)).EndGetUniMatrixTree(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetUniMatrixTreeCompleted(object state) {
             if ((this.GetUniMatrixTreeCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetUniMatrixTreeCompleted(this, new GetUniMatrixTreeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -357,10 +354,10 @@ namespace syviRel {
         
         public void GetUniMatrixTreeAsync(string AccessCode, string MemberID, long MatrixID, int Levels, string SeachUserName, object userState) {
             if ((this.onBeginGetUniMatrixTreeDelegate == null)) {
-                this.onBeginGetUniMatrixTreeDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetUniMatrixTree);
+                this.onBeginGetUniMatrixTreeDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetUniMatrixTree);
             }
             if ((this.onEndGetUniMatrixTreeDelegate == null)) {
-                this.onEndGetUniMatrixTreeDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetUniMatrixTree);
+                this.onEndGetUniMatrixTreeDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetUniMatrixTree);
             }
             if ((this.onGetUniMatrixTreeCompletedDelegate == null)) {
                 this.onGetUniMatrixTreeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUniMatrixTreeCompleted);
@@ -374,30 +371,30 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetUserName(string AccessCode, string MemberID, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetUserName(string AccessCode, string MemberID, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetUserName(AccessCode, MemberID, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string syviRel.IService1TAP.EndGetUserName(System.IAsyncResult result) {
+        string IService1TAP.EndGetUserName(System.IAsyncResult result) {
             return base.Channel.EndGetUserName(result);
         }
         
         private System.IAsyncResult OnBeginGetUserName(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessCode = ((string)(inValues[0]));
             string MemberID = ((string)(inValues[1]));
-            return ((syviRel.IService1TAP)(this)).BeginGetUserName(AccessCode, MemberID, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetUserName(AccessCode, MemberID, callback, asyncState);
         }
         
         private object[] OnEndGetUserName(System.IAsyncResult result) {
-            string retVal = ((syviRel.IService1TAP)(this)).EndGetUserName(result);
+            string retVal = ((IService1TAP)(this)).EndGetUserName(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetUserNameCompleted(object state) {
             if ((this.GetUserNameCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetUserNameCompleted(this, new GetUserNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -408,10 +405,10 @@ namespace syviRel {
         
         public void GetUserNameAsync(string AccessCode, string MemberID, object userState) {
             if ((this.onBeginGetUserNameDelegate == null)) {
-                this.onBeginGetUserNameDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetUserName);
+                this.onBeginGetUserNameDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetUserName);
             }
             if ((this.onEndGetUserNameDelegate == null)) {
-                this.onEndGetUserNameDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetUserName);
+                this.onEndGetUserNameDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetUserName);
             }
             if ((this.onGetUserNameCompletedDelegate == null)) {
                 this.onGetUserNameCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserNameCompleted);
@@ -422,30 +419,30 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetWallet(string AccessCode, string UserName, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetWallet(string AccessCode, string UserName, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetWallet(AccessCode, UserName, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        syviRel.Wallet syviRel.IService1TAP.EndGetWallet(System.IAsyncResult result) {
+        syviRel.Wallet IService1TAP.EndGetWallet(System.IAsyncResult result) {
             return base.Channel.EndGetWallet(result);
         }
         
         private System.IAsyncResult OnBeginGetWallet(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessCode = ((string)(inValues[0]));
             string UserName = ((string)(inValues[1]));
-            return ((syviRel.IService1TAP)(this)).BeginGetWallet(AccessCode, UserName, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetWallet(AccessCode, UserName, callback, asyncState);
         }
         
         private object[] OnEndGetWallet(System.IAsyncResult result) {
-            syviRel.Wallet retVal = ((syviRel.IService1TAP)(this)).EndGetWallet(result);
+            syviRel.Wallet retVal = ((IService1TAP)(this)).EndGetWallet(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetWalletCompleted(object state) {
             if ((this.GetWalletCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetWalletCompleted(this, new GetWalletCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -456,10 +453,10 @@ namespace syviRel {
         
         public void GetWalletAsync(string AccessCode, string UserName, object userState) {
             if ((this.onBeginGetWalletDelegate == null)) {
-                this.onBeginGetWalletDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetWallet);
+                this.onBeginGetWalletDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetWallet);
             }
             if ((this.onEndGetWalletDelegate == null)) {
-                this.onEndGetWalletDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetWallet);
+                this.onEndGetWalletDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetWallet);
             }
             if ((this.onGetWalletCompletedDelegate == null)) {
                 this.onGetWalletCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetWalletCompleted);
@@ -470,30 +467,30 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginGetWalletAccount(string AccessCode, string UserName, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginGetWalletAccount(string AccessCode, string UserName, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetWalletAccount(AccessCode, UserName, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        syviRel.WalletAccount syviRel.IService1TAP.EndGetWalletAccount(System.IAsyncResult result) {
+        syviRel.WalletAccount IService1TAP.EndGetWalletAccount(System.IAsyncResult result) {
             return base.Channel.EndGetWalletAccount(result);
         }
         
         private System.IAsyncResult OnBeginGetWalletAccount(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string AccessCode = ((string)(inValues[0]));
             string UserName = ((string)(inValues[1]));
-            return ((syviRel.IService1TAP)(this)).BeginGetWalletAccount(AccessCode, UserName, callback, asyncState);
+            return ((IService1TAP)(this)).BeginGetWalletAccount(AccessCode, UserName, callback, asyncState);
         }
         
         private object[] OnEndGetWalletAccount(System.IAsyncResult result) {
-            syviRel.WalletAccount retVal = ((syviRel.IService1TAP)(this)).EndGetWalletAccount(result);
+            syviRel.WalletAccount retVal = ((IService1TAP)(this)).EndGetWalletAccount(result);
             return new object[] {
                     retVal};
         }
         
         private void OnGetWalletAccountCompleted(object state) {
             if ((this.GetWalletAccountCompleted != null)) {
-                System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<syviRel.IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IService1TAP>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetWalletAccountCompleted(this, new GetWalletAccountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -504,10 +501,10 @@ namespace syviRel {
         
         public void GetWalletAccountAsync(string AccessCode, string UserName, object userState) {
             if ((this.onBeginGetWalletAccountDelegate == null)) {
-                this.onBeginGetWalletAccountDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.BeginOperationDelegate(this.OnBeginGetWalletAccount);
+                this.onBeginGetWalletAccountDelegate = new System.ServiceModel.ClientBase<IService1TAP>.BeginOperationDelegate(this.OnBeginGetWalletAccount);
             }
             if ((this.onEndGetWalletAccountDelegate == null)) {
-                this.onEndGetWalletAccountDelegate = new System.ServiceModel.ClientBase<syviRel.IService1TAP>.EndOperationDelegate(this.OnEndGetWalletAccount);
+                this.onEndGetWalletAccountDelegate = new System.ServiceModel.ClientBase<IService1TAP>.EndOperationDelegate(this.OnEndGetWalletAccount);
             }
             if ((this.onGetWalletAccountCompletedDelegate == null)) {
                 this.onGetWalletAccountCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetWalletAccountCompleted);
@@ -518,13 +515,12 @@ namespace syviRel {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult syviRel.IService1TAP.BeginisValidToken(string AccessCode, string Token, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IService1TAP.BeginisValidToken(string AccessCode, string Token, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginisValidToken(AccessCode, Token, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        string syviRel.IService1TAP.EndisValidToken(System.IAsyncResult result) {
+        string IService1TAP.EndisValidToken(System.IAsyncResult result) {
             return base.Channel.EndisValidToken(result);
         }
     }
-}

@@ -1,0 +1,258 @@
+// Stand-in for the app's web service: the operations, computing every reply from the Store.
+// Replies follow the service's convention "NNN: text", "000" meaning success; object replies
+// carry it in ReturnMessage. A call with another access code than the store's is refused.
+using System;
+using System.Linq;
+using System.ServiceModel;
+using syviRel;
+
+namespace TapServer
+{
+    public class TapService : ITapService
+    {
+        const string Success = "000: Success.";
+        const string InvalidAccessCode = "401: Invalid access code.";
+        const string MemberNotFound = "404: Member not found.";
+        const string NotAvailable = "501: Not available.";
+
+        readonly Store store;
+
+        public TapService(Store store)
+        {
+            this.store = store;
+        }
+
+        bool Denied(string accessCode)
+        {
+            return accessCode != store.AccessCode;
+        }
+
+        public string ApplicationVersion(string AccessCode)
+        {
+            if (Denied(AccessCode)) return InvalidAccessCode;
+            lock (store)
+                return "000: " + store.AppVersion;
+        }
+
+        public string Login(string AccessCode, string UserName, string Password)
+        {
+            if (Denied(AccessCode)) return InvalidAccessCode;
+            lock (store)
+            {
+                var member = store.FindMember(UserName);
+                if (member == null || member.Password != Password)
+                    return "403: Invalid user name or password.";
+
+                string token = Guid.NewGuid().ToString("N");
+                store.Tokens[token] = member.UserName;
+                return "000: " + token;
+            }
+        }
+
+        public string isValidToken(string AccessCode, string Token)
+        {
+            if (Denied(AccessCode)) return InvalidAccessCode;
+            lock (store)
+                return store.Tokens.ContainsKey(Token ?? "") ? "000: Valid token." : "403: Your session has expired. Please log in again.";
+        }
+
+        public MemberProfile GetMemberDetails(string AccessCode, string UserName)
+        {
+            if (Denied(AccessCode)) return new MemberProfile { ReturnMessage = InvalidAccessCode };
+            lock (store)
+            {
+                var member = store.FindMember(UserName);
+                if (member == null) return new MemberProfile { ReturnMessage = MemberNotFound };
+
+                var transactions = store.TransactionsOf(member.UserName).ToList();
+                var downline = store.Downline(member.UserName).ToList();
+                var sponsor = store.FindMember(member.Sponsor);
+                var wallet = store.BalanceOf(member.UserName, Store.WalletMerchantID);
+
+                return new MemberProfile
+                {
+                    ReturnMessage = Success,
+                    UserName = member.UserName,
+                    MemberID = member.MemberID,
+                    MemberName = member.MemberName,
+                    Gender = member.Gender,
+                    Email = member.Email,
+                    PhoneNumber = member.PhoneNumber,
+                    City = member.City,
+                    Country = member.Country,
+                    CountryCode = member.CountryCode,
+                    CurrencyCode = member.Currency,
+                    ProfilePhoto = member.ProfilePhoto,
+                    LastReward = member.LastReward,
+                    MerchantID = member.MerchantID,
+                    UniMatrixActivated = member.UniMatrixActivated,
+                    VisitorCount = member.VisitorCount,
+                    TransactionCount = transactions.Count(t => t.TransactionDate.Date == DateTime.Today),
+                    Wallet = new Wallet
+                    {
+                        ReturnMessage = Success,
+                        CardNumber = member.CardNumber,
+                        CashBalance = wallet.CashRebates,
+                        RewardPoints = wallet.RewardPoints
+                    },
+                    AccountProfile = new AccountProfile
+                    {
+                        DateRegistered = member.DateRegistered,
+                        SponsorUserName = member.Sponsor,
+                        SponsorName = sponsor != null ? sponsor.MemberName : "",
+                        TotalReferrals = downline.Count(m => string.Equals(m.Sponsor, member.UserName, StringComparison.OrdinalIgnoreCase)),
+                        TotalAffiliates = downline.Count,
+                        CashPurchases = transactions.Where(t => t.TransactionType == Store.CashPurchaseTransaction).Sum(t => t.CashAmount),
+                        UniMatrixAccounts = member.UniMatrixActivated ? 1 : 0,
+                        UniMatrixDownlines = downline.Count(m => m.UniMatrixActivated),
+                        UniMatrixRootID = member.MatrixID
+                        // TotalEarnings and UniMatrixQueuedCount stay 0 until the store keeps commissions and the queue
+                    }
+                };
+            }
+        }
+
+        public Notifications GetNotifications(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd)
+        {
+            if (Denied(AccessCode)) return new Notifications { ReturnMessage = InvalidAccessCode };
+            lock (store)
+            {
+                var member = store.FindMember(UserName);
+                if (member == null) return new Notifications { ReturnMessage = MemberNotFound };
+
+                var list = store.TransactionsOf(member.UserName)
+                    .Where(t => t.TransactionDate >= DateStart && t.TransactionDate <= DateEnd)
+                    .OrderByDescending(t => t.TransactionDate)
+                    .Select(t => new Notification
+                    {
+                        TransactionID = t.TransactionID,
+                        TransactionType = t.TransactionType,
+                        TransactionDate = t.TransactionDate,
+                        Currency = t.Currency,
+                        CashAmount = t.CashAmount,
+                        RewardPoints = t.RewardPoints,
+                        Description = t.Description,
+                        MemberID = t.MemberID,
+                        MemberName = t.MemberName,
+                        ImageURL = t.ImageURL,
+                        Status = t.Status
+                    })
+                    .ToArray();
+                return new Notifications { ReturnMessage = Success, Count = list.Length, NotificationList = list };
+            }
+        }
+
+        // Credits (or, with negative amounts, debits) points and cash rebates that the card's holder
+        // keeps with the merchant. A debit needs the card's security code and enough balance.
+        public string CreditMerchantPoints(string AccessCode, int MerchantID, int UserID, int RewardPoints, decimal CashRebates, string Currency, string CardNumber, string SecurityCode, string Remarks)
+        {
+            if (Denied(AccessCode)) return InvalidAccessCode;
+            lock (store)
+            {
+                var merchant = store.FindMerchant(MerchantID);
+                if (merchant == null) return "404: Merchant not found.";
+                var member = store.FindCard(CardNumber);
+                if (member == null) return "404: Card number not found.";
+
+                var balance = store.BalanceOf(member.UserName, MerchantID);
+                if (RewardPoints < 0 || CashRebates < 0)
+                {
+                    if (SecurityCode != member.SecurityCode) return "403: Invalid security code.";
+                    if (balance.RewardPoints + RewardPoints < 0 || balance.CashRebates + CashRebates < 0) return "402: Insufficient balance.";
+                }
+
+                balance.RewardPoints += RewardPoints;
+                balance.CashRebates += CashRebates;
+                store.AddTransaction(new Transaction
+                {
+                    UserName = member.UserName,
+                    TransactionType = Store.RewardPointsTransaction,
+                    TransactionDate = DateTime.Now,
+                    MerchantID = MerchantID,
+                    UserID = UserID,
+                    Currency = Currency,
+                    CashAmount = CashRebates,
+                    RewardPoints = RewardPoints,
+                    Description = Remarks,
+                    MemberName = merchant.MerchantName,
+                    ImageURL = merchant.MerchantLogo
+                });
+                if (RewardPoints < 0 || CashRebates < 0)
+                    return "000: Deducted " + (-RewardPoints).ToString("#,0") + " points and " + Currency + " " + (-CashRebates).ToString("N") + " cash rebates from " + member.MemberName + ".";
+                return "000: " + member.MemberName + " with " + RewardPoints.ToString("#,0") + " points and " + Currency + " " + CashRebates.ToString("N") + " cash rebates.";
+            }
+        }
+
+        public string SetLastRewards(string AccessCode, string UserName, DateTime LastRewardDate)
+        {
+            if (Denied(AccessCode)) return InvalidAccessCode;
+            lock (store)
+            {
+                var member = store.FindMember(UserName);
+                if (member == null) return MemberNotFound;
+                member.LastReward = LastRewardDate;
+                return "000: Last reward date saved.";
+            }
+        }
+
+        public string DeviceTokenSave(string AccessCode, string UserName, string DeviceTokenGCM)
+        {
+            if (Denied(AccessCode)) return InvalidAccessCode;
+            lock (store)
+            {
+                var member = store.FindMember(UserName);
+                if (member == null) return MemberNotFound;
+                store.DeviceTokens[member.UserName] = DeviceTokenGCM;
+                return "000: Device token saved.";
+            }
+        }
+
+        // Not served yet
+        public string AccountActivate(string AccessCode, AccountDetails accountDetails) => NotAvailable;
+        public string ActivateCardLess(string AccessCode, AccountDetails accountDetails, bool Paid) => NotAvailable;
+        public string ActivateMerchant(string AccessCode, string MemberID, bool TrialAccount, int DaysAllowed) => NotAvailable;
+        public string ChangePassword(string AccessCode, LoginCredentials loginCredentials) => NotAvailable;
+        public string DeviceTokenGet(string AccessCode, string UserName) => NotAvailable;
+        public string EmailErrorToAdmin(string AccessCode, string Message) => NotAvailable;
+        public string EmailMessage(string AccessCode, string MemberID, string MemberName, string Email, string Subject, string Message) => NotAvailable;
+        public string EmailPassword(string AccessCode, string UserName, string MemberID, bool PasswordChange) => NotAvailable;
+        public string EmailVerification(string AccessCode, string Email) => NotAvailable;
+        public AccountDetails GetAccountDetails(string AccessCode, string UserName, string CountryCode) => throw new FaultException(NotAvailable);
+        public Affiliates GetAffiliates(string AccessCode, string UplineUserName, string UserName, int Levels) => new Affiliates { ReturnMessage = NotAvailable };
+        public CardDetails GetCardDetails(string AccessCode, string CardNumber, string SecurityCode) => new CardDetails { ReturnMessage = NotAvailable };
+        public CommissionReport GetCommissionReport(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd) => new CommissionReport { ReturnMessage = NotAvailable };
+        public CustomersList GetCustomerList(string AccessCode, int MerchantID) => new CustomersList { ReturnMessage = NotAvailable };
+        public ExternalLinks GetExternalLinks(string AccessCode, short LinkType, int LastLinkID, int MaxCount) => new ExternalLinks { ReturnMessage = NotAvailable };
+        public HelpDetails GetHelpDetails(string AccessCode, int CategoryID, int HelpID) => new HelpDetails { ReturnMessage = NotAvailable };
+        public HelpList GetHelpList(string AccessCode, int CategoryID) => new HelpList { ReturnMessage = NotAvailable };
+        public LoginCredentials GetLoginCredentials(string AccessCode, string UserName) => new LoginCredentials { ReturnMessage = NotAvailable };
+        public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
+        public MerchantProfile GetMerchantDetails(string AccessCode, string UserName) => new MerchantProfile { ReturnMessage = NotAvailable };
+        public MerchantList GetMerchantPoints(string AccessCode, int MerchantID, string UserName) => new MerchantList { ReturnMessage = NotAvailable };
+        public OffersList GetOffersList(string AccessCode, string MemberID, short OfferType, int LastOfferID, int MaxCount) => new OffersList { ReturnMessage = NotAvailable };
+        public RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName) => new RewardsDetails { ReturnMessage = NotAvailable };
+        public RewardsDetails GetRewardsDetails(string AccessCode, int MerchantID, string CardNumber, string Currency) => new RewardsDetails { ReturnMessage = NotAvailable };
+        public RewardsHistory GetRewardsHistory(string AccessCode, int MerchantID, string UserName, DateTime DateStart, DateTime DateEnd, bool isMerchant) => new RewardsHistory { ReturnMessage = NotAvailable };
+        public UniLineTree GetUniLineTree(string AccessCode, string MemberID, int Levels) => new UniLineTree { ReturnMessage = NotAvailable };
+        public UniMatrixTree GetUniMatrixTree(string AccessCode, string MemberID, long MatrixID, int Levels, string SeachUserName) => new UniMatrixTree { ReturnMessage = NotAvailable };
+        public string GetUserName(string AccessCode, string MemberID) => NotAvailable;
+        public Wallet GetWallet(string AccessCode, string UserName) => new Wallet { ReturnMessage = NotAvailable };
+        public WalletAccount GetWalletAccount(string AccessCode, string UserName) => throw new FaultException(NotAvailable);
+        public string SaveBalanceTransfer(string AccessCode, string UserName, int MerchantID, int RewardPoints, decimal CashRebates, string Currency, string RecipientCardNumber, string SecurityCode) => NotAvailable;
+        public string SaveFundWithdrawal(string AccessCode, string UserName, decimal Amount, string Currency, string SecurityCode) => NotAvailable;
+        public string SavePointsConversion(string AccessCode, string UserName, int PointsToDeduct, decimal AmountToCredit, string Currency) => NotAvailable;
+        public string SaveWalletAccount(string AccessCode, string UserName, WalletAccount walletAccount) => NotAvailable;
+        public string SetSubscription(string AccessCode, string UserName, bool Subscribed, DateTime DateSubscribed, DateTime DateExpiry) => NotAvailable;
+        public string SubscribeOffer(string AccessCode, string UserName, int OfferID, int RewardPoints, string Remarks) => NotAvailable;
+        public string UploadProfilePhoto(string AccessCode, string UserName, UploadFile fileUpload) => NotAvailable;
+        public string DetailsAdd(string AccessCode, int MerchantID, string MemberID, dotPOS.LibraryDataMoMaDetails momaDetails) => NotAvailable;
+        public string DetailsDelete(string AccessCode, int MerchantID, string MemberID, int AccountID, int EntryID) => NotAvailable;
+        public MoMaDetails DetailsList(string AccessCode, string MemberID, int AccountID, DateTime DateStart, DateTime DateEnd, bool hideIncome, bool hideExpenses) => new MoMaDetails { ReturnMessage = NotAvailable };
+        public string DetailsUpdate(string AccessCode, int MerchantID, string MemberID, dotPOS.LibraryDataMoMaDetails momaDetails) => NotAvailable;
+        public Categories GetCategories(string AccessCode, int MerchantID, int ParentID, bool includeAll, bool ExludeIncomeExpense, bool IncomeOnly, bool ExpenseOnly) => throw new FaultException(NotAvailable);
+        public string HeaderCreate(string AccessCode, dotPOS.LibraryDataMoMaHeader momaHeader) => NotAvailable;
+        public string HeaderDelete(string AccessCode, int MerchantID, string MemberID, int AccountID) => NotAvailable;
+        public MoMaHeaders HeadersList(string AccessCode, int MerchantID, string MemberID) => new MoMaHeaders { ReturnMessage = NotAvailable };
+        public string HeaderUpdate(string AccessCode, dotPOS.LibraryDataMoMaHeader momaHeader) => NotAvailable;
+    }
+}
