@@ -182,8 +182,8 @@ namespace CalvoMex {
           var textViewInfo = FindViewById<TextView>(Resource.Id.labelDetailsInfo);
           textViewInfo.TextFormatted = Android.Text.Html.FromHtml(HelpDetails.Description.Replace("\\n", "\n"));
 
-          FindViewById<ScrollView>(Resource.Id.mainContainer).ScrollX = 0;
-          FindViewById<ScrollView>(Resource.Id.mainContainer).ScrollY = 0;
+          FindViewById<RelativeLayout>(Resource.Id.mainContainer).ScrollX = 0;
+          FindViewById<RelativeLayout>(Resource.Id.mainContainer).ScrollY = 0;
 
           var buttonClose = FindViewById<Button>(Resource.Id.btnCloseDetails);
 

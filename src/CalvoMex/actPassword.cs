@@ -190,6 +190,7 @@ namespace CalvoMex
 					email = email + myCredentials.Email.Substring(temp, myCredentials.Email.Length - temp);
 
 					TextView txtForgotResult = FindViewById<TextView> (Resource.Id.txtForgotResult);
+					txtForgotResult.Text = email;
 				}
 			});
 		}

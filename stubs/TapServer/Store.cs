@@ -78,6 +78,25 @@ namespace TapServer
         public bool Status { get; set; } = true;
     }
 
+    // A help entry. Category 0 holds the categories: there HelpID is the category's id.
+    public class HelpEntry
+    {
+        public int CategoryID { get; set; }
+        public int HelpID { get; set; }
+        public string Title { get; set; }
+        public string Description { get; set; }
+    }
+
+    // An e-mail the service has sent: a password to a member, or a member's message to support
+    public class SentEmail
+    {
+        public string To { get; set; }
+        public string FromName { get; set; } = "";
+        public string FromEmail { get; set; } = "";
+        public string Subject { get; set; }
+        public string Body { get; set; }
+    }
+
     public class Store
     {
         public const int WalletMerchantID = 1;
@@ -91,6 +110,9 @@ namespace TapServer
         public List<Merchant> Merchants { get; set; } = new List<Merchant>();
         public List<Balance> Balances { get; set; } = new List<Balance>();
         public List<Transaction> Transactions { get; set; } = new List<Transaction>();
+        public List<HelpEntry> Help { get; set; } = new List<HelpEntry>();
+        public List<SentEmail> SentEmails { get; set; } = new List<SentEmail>();
+        public string SupportEmail { get; set; } = "";
         public Dictionary<string, string> Tokens { get; set; } = new Dictionary<string, string>();        // token -> user name
         public Dictionary<string, string> DeviceTokens { get; set; } = new Dictionary<string, string>();  // user name -> push token
 

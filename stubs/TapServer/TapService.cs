@@ -207,15 +207,101 @@ namespace TapServer
             }
         }
 
+        // The member's credentials for the password screens, which check the security answer themselves.
+        // An unknown user gets MemberID "" and the message.
+        public LoginCredentials GetLoginCredentials(string AccessCode, string UserName)
+        {
+            if (Denied(AccessCode)) return new LoginCredentials { ReturnMessage = InvalidAccessCode, MemberID = "" };
+            lock (store)
+            {
+                var member = store.FindMember(UserName);
+                if (member == null) return new LoginCredentials { ReturnMessage = MemberNotFound, MemberID = "" };
+                return new LoginCredentials
+                {
+                    ReturnMessage = Success,
+                    UserName = member.UserName,
+                    MemberID = member.MemberID,
+                    Email = member.Email,
+                    SecurityQuestion = member.SecurityQuestion,
+                    SecurityAnswer = member.SecurityAnswer
+                };
+            }
+        }
+
+        // Sends the member's password to the member's e-mail address
+        public string EmailPassword(string AccessCode, string UserName, string MemberID, bool PasswordChange)
+        {
+            if (Denied(AccessCode)) return InvalidAccessCode;
+            lock (store)
+            {
+                var member = store.FindMember(UserName);
+                if (member == null || member.MemberID != MemberID) return MemberNotFound;
+                store.SentEmails.Add(new SentEmail
+                {
+                    To = member.Email,
+                    Subject = PasswordChange ? "Your password has been changed" : "Your password",
+                    Body = "Hello " + member.MemberName + ", your password is " + member.Password + "."
+                });
+                return "000: Your password has been sent to your e-mail address.";
+            }
+        }
+
+        public string ChangePassword(string AccessCode, LoginCredentials loginCredentials)
+        {
+            if (Denied(AccessCode)) return InvalidAccessCode;
+            lock (store)
+            {
+                var member = store.FindMember(loginCredentials?.UserName);
+                if (member == null) return MemberNotFound;
+                if (member.Password != loginCredentials.Password) return "403: Your old password is wrong.";
+                if (string.IsNullOrEmpty(loginCredentials.NewPassword)) return "400: Please enter a new password.";
+                member.Password = loginCredentials.NewPassword;
+                return "000: Password changed.";
+            }
+        }
+
+        // A message from the contact form, sent to the support address
+        public string EmailMessage(string AccessCode, string MemberID, string MemberName, string Email, string Subject, string Message)
+        {
+            if (Denied(AccessCode)) return InvalidAccessCode;
+            if (string.IsNullOrWhiteSpace(Message)) return "400: Please enter your message.";
+            lock (store)
+            {
+                store.SentEmails.Add(new SentEmail { To = store.SupportEmail, FromName = MemberName ?? "", FromEmail = Email ?? "", Subject = Subject ?? "", Body = Message });
+                return "000: Your message has been sent.";
+            }
+        }
+
+        // Category 0 lists the categories (CategoryID 0, HelpID = the category's id); another lists its topics
+        public HelpList GetHelpList(string AccessCode, int CategoryID)
+        {
+            if (Denied(AccessCode)) return new HelpList { ReturnMessage = InvalidAccessCode };
+            lock (store)
+            {
+                var list = store.Help.Where(h => h.CategoryID == CategoryID)
+                    .Select(h => new HelpTopic { CategoryID = h.CategoryID, HelpID = h.HelpID, Title = h.Title, Description = h.Description })
+                    .ToArray();
+                return new HelpList { ReturnMessage = list.Length == 0 ? "404: No help topics found." : Success, ListHelp = list };
+            }
+        }
+
+        public HelpDetails GetHelpDetails(string AccessCode, int CategoryID, int HelpID)
+        {
+            if (Denied(AccessCode)) return new HelpDetails { ReturnMessage = InvalidAccessCode };
+            lock (store)
+            {
+                var help = store.Help.FirstOrDefault(h => h.CategoryID == CategoryID && h.HelpID == HelpID);
+                if (help == null) return new HelpDetails { ReturnMessage = "404: Help topic not found." };
+                return new HelpDetails { ReturnMessage = Success, Title = help.Title, Description = help.Description };
+            }
+        }
+
         // Not served yet
         public string AccountActivate(string AccessCode, AccountDetails accountDetails) => NotAvailable;
         public string ActivateCardLess(string AccessCode, AccountDetails accountDetails, bool Paid) => NotAvailable;
         public string ActivateMerchant(string AccessCode, string MemberID, bool TrialAccount, int DaysAllowed) => NotAvailable;
-        public string ChangePassword(string AccessCode, LoginCredentials loginCredentials) => NotAvailable;
         public string DeviceTokenGet(string AccessCode, string UserName) => NotAvailable;
         public string EmailErrorToAdmin(string AccessCode, string Message) => NotAvailable;
-        public string EmailMessage(string AccessCode, string MemberID, string MemberName, string Email, string Subject, string Message) => NotAvailable;
-        public string EmailPassword(string AccessCode, string UserName, string MemberID, bool PasswordChange) => NotAvailable;
         public string EmailVerification(string AccessCode, string Email) => NotAvailable;
         public AccountDetails GetAccountDetails(string AccessCode, string UserName, string CountryCode) => throw new FaultException(NotAvailable);
         public Affiliates GetAffiliates(string AccessCode, string UplineUserName, string UserName, int Levels) => new Affiliates { ReturnMessage = NotAvailable };
@@ -223,9 +309,6 @@ namespace TapServer
         public CommissionReport GetCommissionReport(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd) => new CommissionReport { ReturnMessage = NotAvailable };
         public CustomersList GetCustomerList(string AccessCode, int MerchantID) => new CustomersList { ReturnMessage = NotAvailable };
         public ExternalLinks GetExternalLinks(string AccessCode, short LinkType, int LastLinkID, int MaxCount) => new ExternalLinks { ReturnMessage = NotAvailable };
-        public HelpDetails GetHelpDetails(string AccessCode, int CategoryID, int HelpID) => new HelpDetails { ReturnMessage = NotAvailable };
-        public HelpList GetHelpList(string AccessCode, int CategoryID) => new HelpList { ReturnMessage = NotAvailable };
-        public LoginCredentials GetLoginCredentials(string AccessCode, string UserName) => new LoginCredentials { ReturnMessage = NotAvailable };
         public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
         public MerchantProfile GetMerchantDetails(string AccessCode, string UserName) => new MerchantProfile { ReturnMessage = NotAvailable };
         public MerchantList GetMerchantPoints(string AccessCode, int MerchantID, string UserName) => new MerchantList { ReturnMessage = NotAvailable };

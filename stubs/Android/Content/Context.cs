@@ -38,6 +38,7 @@ namespace Android.Content
                 case ConnectivityService: return new Android.Net.ConnectivityManager();
                 case ClipboardService: return Device.Current.Clipboard;
                 case TelephonyService: return new Android.Telephony.TelephonyManager();
+                case InputMethodService: return new Android.Views.InputMethods.InputMethodManager();
                 default: return null;
             }
         }

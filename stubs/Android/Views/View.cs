@@ -46,6 +46,8 @@ namespace Android.Views
         public bool ClipToOutline { get; set; }
         public float Alpha { get; set; } = 1;
         public float Elevation { get; set; }
+        public int ScrollX { get; set; }
+        public int ScrollY { get; set; }
         public object Tag { get; set; }
         public ViewGroup Parent { get; internal set; }
         public Drawable Background { get; set; }

@@ -226,8 +226,6 @@ namespace Android.Widget
 
     public class ScrollView : FrameLayout
     {
-        public int ScrollX { get; set; }
-        public int ScrollY { get; set; }
         public void ScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
         public bool FullScroll(FocusSearchDirection direction) => true;
     }
