@@ -78,6 +78,41 @@ namespace TapServer
         public bool Status { get; set; } = true;
     }
 
+    // A member's income report: the bonuses earned in one commission run
+    public class CommissionEntry
+    {
+        public long CommissionID { get; set; }
+        public long HeaderID { get; set; }
+        public string UserName { get; set; }
+        public DateTime CommissionDate { get; set; }
+        public int Referrals { get; set; }
+        public decimal ReferralBonus { get; set; }
+        public decimal InfinityBonus { get; set; }
+        public decimal MatrixBonus { get; set; }
+        public decimal CycleBonus { get; set; }
+        public decimal RoyaltyBonus { get; set; }
+        public decimal TaxAmount { get; set; }
+        public int RewardPoints { get; set; }
+    }
+
+    // A UniMatrix account: a member's place in the matrix, under its upline's account
+    public class MatrixEntry
+    {
+        public long MatrixID { get; set; }
+        public string UserName { get; set; }
+        public long UplineMatrixID { get; set; }         // 0 at the top
+        public DateTime DateActivated { get; set; }
+    }
+
+    // A place in the UniLine queue: one of a member's UniMatrix accounts waiting for its turn
+    public class QueueEntry
+    {
+        public long QueueID { get; set; }
+        public string UserName { get; set; }
+        public long MatrixID { get; set; }
+        public DateTime QueueDate { get; set; }
+    }
+
     // A help entry. Category 0 holds the categories: there HelpID is the category's id.
     public class HelpEntry
     {
@@ -111,6 +146,9 @@ namespace TapServer
         public List<Balance> Balances { get; set; } = new List<Balance>();
         public List<Transaction> Transactions { get; set; } = new List<Transaction>();
         public List<HelpEntry> Help { get; set; } = new List<HelpEntry>();
+        public List<CommissionEntry> Commissions { get; set; } = new List<CommissionEntry>();
+        public List<MatrixEntry> Matrix { get; set; } = new List<MatrixEntry>();
+        public List<QueueEntry> Queue { get; set; } = new List<QueueEntry>();
         public List<SentEmail> SentEmails { get; set; } = new List<SentEmail>();
         public string SupportEmail { get; set; } = "";
         public Dictionary<string, string> Tokens { get; set; } = new Dictionary<string, string>();        // token -> user name

@@ -65,8 +65,6 @@ namespace TapServer
                 if (member == null) return new MemberProfile { ReturnMessage = MemberNotFound };
 
                 var transactions = store.TransactionsOf(member.UserName).ToList();
-                var downline = store.Downline(member.UserName).ToList();
-                var sponsor = store.FindMember(member.Sponsor);
                 var wallet = store.BalanceOf(member.UserName, Store.WalletMerchantID);
 
                 return new MemberProfile
@@ -95,21 +93,32 @@ namespace TapServer
                         CashBalance = wallet.CashRebates,
                         RewardPoints = wallet.RewardPoints
                     },
-                    AccountProfile = new AccountProfile
-                    {
-                        DateRegistered = member.DateRegistered,
-                        SponsorUserName = member.Sponsor,
-                        SponsorName = sponsor != null ? sponsor.MemberName : "",
-                        TotalReferrals = downline.Count(m => string.Equals(m.Sponsor, member.UserName, StringComparison.OrdinalIgnoreCase)),
-                        TotalAffiliates = downline.Count,
-                        CashPurchases = transactions.Where(t => t.TransactionType == Store.CashPurchaseTransaction).Sum(t => t.CashAmount),
-                        UniMatrixAccounts = member.UniMatrixActivated ? 1 : 0,
-                        UniMatrixDownlines = downline.Count(m => m.UniMatrixActivated),
-                        UniMatrixRootID = member.MatrixID
-                        // TotalEarnings and UniMatrixQueuedCount stay 0 until the store keeps commissions and the queue
-                    }
+                    AccountProfile = ProfileOf(member)
                 };
             }
+        }
+
+        // The account summary of a member, as the main screen and the affiliates screen show it
+        AccountProfile ProfileOf(Member member)
+        {
+            var transactions = store.TransactionsOf(member.UserName).ToList();
+            var downline = store.Downline(member.UserName).ToList();
+            var sponsor = store.FindMember(member.Sponsor);
+            return new AccountProfile
+            {
+                DateRegistered = member.DateRegistered,
+                SponsorUserName = member.Sponsor,
+                SponsorName = sponsor != null ? sponsor.MemberName : "",
+                TotalReferrals = downline.Count(m => string.Equals(m.Sponsor, member.UserName, StringComparison.OrdinalIgnoreCase)),
+                TotalAffiliates = downline.Count,
+                CashPurchases = transactions.Where(t => t.TransactionType == Store.CashPurchaseTransaction).Sum(t => t.CashAmount),
+                UniMatrixAccounts = member.UniMatrixActivated ? 1 : 0,
+                UniMatrixDownlines = downline.Count(m => m.UniMatrixActivated),
+                UniMatrixRootID = member.MatrixID,
+                TotalEarnings = store.Commissions.Where(c => string.Equals(c.UserName, member.UserName, StringComparison.OrdinalIgnoreCase))
+                    .Sum(c => c.ReferralBonus + c.InfinityBonus + c.MatrixBonus + c.CycleBonus + c.RoyaltyBonus - c.TaxAmount),
+                UniMatrixQueuedCount = store.Queue.Count(q => string.Equals(q.UserName, member.UserName, StringComparison.OrdinalIgnoreCase))
+            };
         }
 
         public Notifications GetNotifications(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd)
@@ -139,6 +148,188 @@ namespace TapServer
                     })
                     .ToArray();
                 return new Notifications { ReturnMessage = Success, Count = list.Length, NotificationList = list };
+            }
+        }
+
+        // A member of the asker's own sponsor tree (the asker or below) and that member's downline some levels deep
+        public Affiliates GetAffiliates(string AccessCode, string UplineUserName, string UserName, int Levels)
+        {
+            if (Denied(AccessCode)) return new Affiliates { ReturnMessage = InvalidAccessCode };
+            lock (store)
+            {
+                var self = store.FindMember(UplineUserName);
+                var member = store.FindMember(UserName);
+                if (self == null || member == null) return new Affiliates { ReturnMessage = MemberNotFound };
+                if (member != self && !store.Downline(self.UserName).Contains(member))
+                    return new Affiliates { ReturnMessage = "404: Member not found in your downline." };
+
+                var list = new System.Collections.Generic.List<Affiliate>();
+                AddAffiliates(list, member.UserName, 1, Levels);
+                return new Affiliates
+                {
+                    ReturnMessage = Success,
+                    UserName = member.UserName,
+                    MemberName = member.MemberName,
+                    CurrencyCode = member.Currency,
+                    SponsorUserName = member.Sponsor,
+                    AccountProfile = ProfileOf(member),
+                    AffiliateList = list.ToArray()
+                };
+            }
+        }
+
+        // The sponsor's referrals, each followed by its own down to the last level
+        void AddAffiliates(System.Collections.Generic.List<Affiliate> list, string sponsor, int level, int levels)
+        {
+            if (level > levels) return;
+            foreach (var referral in store.Members.Where(m => string.Equals(m.Sponsor, sponsor, StringComparison.OrdinalIgnoreCase)))
+            {
+                list.Add(new Affiliate
+                {
+                    LevelCount = level,
+                    UserName = referral.UserName,
+                    MemberName = referral.MemberName,
+                    DateRegistered = referral.DateRegistered,
+                    SponsorUserName = referral.Sponsor,
+                    TotalAffiliates = store.Downline(referral.UserName).Count()
+                });
+                AddAffiliates(list, referral.UserName, level + 1, levels);
+            }
+        }
+
+        // A matrix account (or, when searching, the first account of that user name below it) and the accounts
+        // some levels below it
+        public UniMatrixTree GetUniMatrixTree(string AccessCode, string MemberID, long MatrixID, int Levels, string SeachUserName)
+        {
+            if (Denied(AccessCode)) return new UniMatrixTree { ReturnMessage = InvalidAccessCode };
+            lock (store)
+            {
+                var start = store.Matrix.FirstOrDefault(x => x.MatrixID == MatrixID);
+                if (start == null) return new UniMatrixTree { ReturnMessage = "404: Matrix account not found." };
+                if ((SeachUserName ?? "").Trim() != "")
+                {
+                    start = MatrixBelow(start.MatrixID).FirstOrDefault(x => string.Equals(x.UserName, SeachUserName.Trim(), StringComparison.OrdinalIgnoreCase));
+                    if (start == null) return new UniMatrixTree { ReturnMessage = "404: Member not found in your UniMatrix." };
+                }
+
+                var member = store.FindMember(start.UserName);
+                var upline = store.Matrix.FirstOrDefault(x => x.MatrixID == start.UplineMatrixID);
+                var list = new System.Collections.Generic.List<UniMatrix>();
+                AddMatrix(list, start, 1, Levels);
+                return new UniMatrixTree
+                {
+                    ReturnMessage = Success,
+                    MemberID = member.MemberID,
+                    MemberName = member.MemberName,
+                    UserName = member.UserName,
+                    Gender = member.Gender,
+                    ProfilePhoto = member.ProfilePhoto,
+                    MatrixID = start.MatrixID,
+                    DateActivated = start.DateActivated,
+                    Downlines = MatrixBelow(start.MatrixID).Count(),
+                    FrontLines = store.Matrix.Count(x => x.UplineMatrixID == start.MatrixID),
+                    UplineMatrixID = upline != null ? upline.MatrixID : 0,
+                    UplineMemberID = upline != null ? store.FindMember(upline.UserName).MemberID : "",
+                    DownlineList = list.ToArray()
+                };
+            }
+        }
+
+        // Every account below a matrix account
+        System.Collections.Generic.IEnumerable<MatrixEntry> MatrixBelow(long matrixID)
+        {
+            foreach (var front in store.Matrix.Where(x => x.UplineMatrixID == matrixID))
+            {
+                yield return front;
+                foreach (var below in MatrixBelow(front.MatrixID))
+                    yield return below;
+            }
+        }
+
+        // The accounts right under the upline, each followed by its own down to the last level
+        void AddMatrix(System.Collections.Generic.List<UniMatrix> list, MatrixEntry upline, int level, int levels)
+        {
+            if (level > levels) return;
+            var uplineMember = store.FindMember(upline.UserName);
+            foreach (var front in store.Matrix.Where(x => x.UplineMatrixID == upline.MatrixID))
+            {
+                var member = store.FindMember(front.UserName);
+                list.Add(new UniMatrix
+                {
+                    LevelCount = level,
+                    MemberID = member.MemberID,
+                    UserName = member.UserName,
+                    MemberName = member.MemberName,
+                    Gender = member.Gender,
+                    ProfilePhoto = member.ProfilePhoto,
+                    MatrixID = front.MatrixID,
+                    DateActivated = front.DateActivated,
+                    FrontLiners = store.Matrix.Count(x => x.UplineMatrixID == front.MatrixID),
+                    TotalDownlines = MatrixBelow(front.MatrixID).Count(),
+                    UplineMatrixID = upline.MatrixID,
+                    UplineMemberID = uplineMember.MemberID
+                });
+                AddMatrix(list, front, level + 1, levels);
+            }
+        }
+
+        // The member's income reports in a date range, the newest first; the net amount is the bonuses less the tax
+        public CommissionReport GetCommissionReport(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd)
+        {
+            if (Denied(AccessCode)) return new CommissionReport { ReturnMessage = InvalidAccessCode };
+            lock (store)
+            {
+                var member = store.FindMember(UserName);
+                if (member == null) return new CommissionReport { ReturnMessage = MemberNotFound };
+
+                var list = store.Commissions
+                    .Where(c => string.Equals(c.UserName, member.UserName, StringComparison.OrdinalIgnoreCase))
+                    .Where(c => c.CommissionDate >= DateStart && c.CommissionDate <= DateEnd)
+                    .OrderByDescending(c => c.CommissionDate)
+                    .Select(c => new Commission
+                    {
+                        CommissionID = c.CommissionID,
+                        HeaderID = c.HeaderID,
+                        CommissionDate = c.CommissionDate,
+                        Referrals = c.Referrals,
+                        ReferralBonus = c.ReferralBonus,
+                        InfinityBonus = c.InfinityBonus,
+                        MatrixBonus = c.MatrixBonus,
+                        CycleBonus = c.CycleBonus,
+                        RoyaltyBonus = c.RoyaltyBonus,
+                        TaxAmount = c.TaxAmount,
+                        NetAmount = c.ReferralBonus + c.InfinityBonus + c.MatrixBonus + c.CycleBonus + c.RoyaltyBonus - c.TaxAmount,
+                        RewardPoints = c.RewardPoints
+                    })
+                    .ToArray();
+                return new CommissionReport { ReturnMessage = Success, CommissionHeaders = list };
+            }
+        }
+
+        // The first places of the UniLine queue, and how many of them the member holds
+        public UniLineTree GetUniLineTree(string AccessCode, string MemberID, int Levels)
+        {
+            if (Denied(AccessCode)) return new UniLineTree { ReturnMessage = InvalidAccessCode };
+            lock (store)
+            {
+                var member = store.Members.FirstOrDefault(m => m.MemberID == MemberID);
+                if (member == null) return new UniLineTree { ReturnMessage = MemberNotFound };
+
+                var list = store.Queue.OrderBy(q => q.QueueID).Take(Levels)
+                    .Select(q => new { Entry = q, Member = store.FindMember(q.UserName) })
+                    .Select(q => new UniLine
+                    {
+                        QueueID = q.Entry.QueueID,
+                        QueueDate = q.Entry.QueueDate,
+                        MatrixID = q.Entry.MatrixID,
+                        MemberID = q.Member.MemberID,
+                        MemberName = q.Member.MemberName,
+                        Gender = q.Member.Gender,
+                        ProfilePhoto = q.Member.ProfilePhoto
+                    })
+                    .ToArray();
+                int queued = store.Queue.Count(q => string.Equals(q.UserName, member.UserName, StringComparison.OrdinalIgnoreCase));
+                return new UniLineTree { ReturnMessage = Success, QueuedAccounts = queued, QueueList = list };
             }
         }
 
@@ -304,9 +495,7 @@ namespace TapServer
         public string EmailErrorToAdmin(string AccessCode, string Message) => NotAvailable;
         public string EmailVerification(string AccessCode, string Email) => NotAvailable;
         public AccountDetails GetAccountDetails(string AccessCode, string UserName, string CountryCode) => throw new FaultException(NotAvailable);
-        public Affiliates GetAffiliates(string AccessCode, string UplineUserName, string UserName, int Levels) => new Affiliates { ReturnMessage = NotAvailable };
         public CardDetails GetCardDetails(string AccessCode, string CardNumber, string SecurityCode) => new CardDetails { ReturnMessage = NotAvailable };
-        public CommissionReport GetCommissionReport(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd) => new CommissionReport { ReturnMessage = NotAvailable };
         public CustomersList GetCustomerList(string AccessCode, int MerchantID) => new CustomersList { ReturnMessage = NotAvailable };
         public ExternalLinks GetExternalLinks(string AccessCode, short LinkType, int LastLinkID, int MaxCount) => new ExternalLinks { ReturnMessage = NotAvailable };
         public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
@@ -316,8 +505,6 @@ namespace TapServer
         public RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName) => new RewardsDetails { ReturnMessage = NotAvailable };
         public RewardsDetails GetRewardsDetails(string AccessCode, int MerchantID, string CardNumber, string Currency) => new RewardsDetails { ReturnMessage = NotAvailable };
         public RewardsHistory GetRewardsHistory(string AccessCode, int MerchantID, string UserName, DateTime DateStart, DateTime DateEnd, bool isMerchant) => new RewardsHistory { ReturnMessage = NotAvailable };
-        public UniLineTree GetUniLineTree(string AccessCode, string MemberID, int Levels) => new UniLineTree { ReturnMessage = NotAvailable };
-        public UniMatrixTree GetUniMatrixTree(string AccessCode, string MemberID, long MatrixID, int Levels, string SeachUserName) => new UniMatrixTree { ReturnMessage = NotAvailable };
         public string GetUserName(string AccessCode, string MemberID) => NotAvailable;
         public Wallet GetWallet(string AccessCode, string UserName) => new Wallet { ReturnMessage = NotAvailable };
         public WalletAccount GetWalletAccount(string AccessCode, string UserName) => throw new FaultException(NotAvailable);

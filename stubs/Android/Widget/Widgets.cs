@@ -162,6 +162,7 @@ namespace Android.Widget
         public void SetImageResource(int resId)
         {
             Bitmap = null;
+            if (resId == 0) { Drawable = null; Shows = null; return; }
             Drawable = new Drawable(Device.Current.Resources.NameOf(resId));
             Shows = Drawable.Name;
         }
