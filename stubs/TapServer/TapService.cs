@@ -8,7 +8,7 @@ using syviRel;
 
 namespace TapServer
 {
-    public class TapService : ITapService
+    public partial class TapService : ITapService
     {
         const string Success = "000: Success.";
         const string InvalidAccessCode = "401: Invalid access code.";
@@ -311,20 +311,12 @@ namespace TapServer
         public ExternalLinks GetExternalLinks(string AccessCode, short LinkType, int LastLinkID, int MaxCount) => new ExternalLinks { ReturnMessage = NotAvailable };
         public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
         public MerchantProfile GetMerchantDetails(string AccessCode, string UserName) => new MerchantProfile { ReturnMessage = NotAvailable };
-        public MerchantList GetMerchantPoints(string AccessCode, int MerchantID, string UserName) => new MerchantList { ReturnMessage = NotAvailable };
         public OffersList GetOffersList(string AccessCode, string MemberID, short OfferType, int LastOfferID, int MaxCount) => new OffersList { ReturnMessage = NotAvailable };
         public RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName) => new RewardsDetails { ReturnMessage = NotAvailable };
-        public RewardsDetails GetRewardsDetails(string AccessCode, int MerchantID, string CardNumber, string Currency) => new RewardsDetails { ReturnMessage = NotAvailable };
         public RewardsHistory GetRewardsHistory(string AccessCode, int MerchantID, string UserName, DateTime DateStart, DateTime DateEnd, bool isMerchant) => new RewardsHistory { ReturnMessage = NotAvailable };
         public UniLineTree GetUniLineTree(string AccessCode, string MemberID, int Levels) => new UniLineTree { ReturnMessage = NotAvailable };
         public UniMatrixTree GetUniMatrixTree(string AccessCode, string MemberID, long MatrixID, int Levels, string SeachUserName) => new UniMatrixTree { ReturnMessage = NotAvailable };
         public string GetUserName(string AccessCode, string MemberID) => NotAvailable;
-        public Wallet GetWallet(string AccessCode, string UserName) => new Wallet { ReturnMessage = NotAvailable };
-        public WalletAccount GetWalletAccount(string AccessCode, string UserName) => throw new FaultException(NotAvailable);
-        public string SaveBalanceTransfer(string AccessCode, string UserName, int MerchantID, int RewardPoints, decimal CashRebates, string Currency, string RecipientCardNumber, string SecurityCode) => NotAvailable;
-        public string SaveFundWithdrawal(string AccessCode, string UserName, decimal Amount, string Currency, string SecurityCode) => NotAvailable;
-        public string SavePointsConversion(string AccessCode, string UserName, int PointsToDeduct, decimal AmountToCredit, string Currency) => NotAvailable;
-        public string SaveWalletAccount(string AccessCode, string UserName, WalletAccount walletAccount) => NotAvailable;
         public string SetSubscription(string AccessCode, string UserName, bool Subscribed, DateTime DateSubscribed, DateTime DateExpiry) => NotAvailable;
         public string SubscribeOffer(string AccessCode, string UserName, int OfferID, int RewardPoints, string Remarks) => NotAvailable;
         public string UploadProfilePhoto(string AccessCode, string UserName, UploadFile fileUpload) => NotAvailable;

@@ -271,7 +271,7 @@ namespace Android.Widget
             OnItemSelectedListener?.OnItemSelected(this, row, position, adapter.GetItemId(position));
         }
 
-        public object GetItemAtPosition(int position) => adapter.GetItem(position);
+        public Java.Lang.Object GetItemAtPosition(int position) => adapter.GetItem(position);
 
         public class ItemClickEventArgs : EventArgs
         {
