@@ -245,7 +245,7 @@ namespace CalvoMex
 				FindViewById<TextView>(Resource.Id.txtMoMaAddDetailsDateValue).Text = detailsDateLogged.ToLongDateString();
 				FindViewById<EditText>(Resource.Id.txtDetailsAmountValue).Text = "0.00";     
 
-				FindViewById<Button>(Resource.Id.btnMoMaDetailsEditGo).Visibility = ViewStates.Gone;
+				FindViewById<Button>(Resource.Id.btnMoMaDetailsEditGo).Visibility = ViewStates.Visible;
 
 				FindViewById<RelativeLayout>(Resource.Id.panelMoMaDetailsList).Visibility = ViewStates.Gone;
 				FindViewById<ScrollView>(Resource.Id.panelMoMaDetailsEditAmount).Visibility = ViewStates.Visible;

@@ -8,7 +8,7 @@ using syviRel;
 
 namespace TapServer
 {
-    public class TapService : ITapService
+    public partial class TapService : ITapService
     {
         const string Success = "000: Success.";
         const string InvalidAccessCode = "401: Invalid access code.";
@@ -515,14 +515,5 @@ namespace TapServer
         public string SetSubscription(string AccessCode, string UserName, bool Subscribed, DateTime DateSubscribed, DateTime DateExpiry) => NotAvailable;
         public string SubscribeOffer(string AccessCode, string UserName, int OfferID, int RewardPoints, string Remarks) => NotAvailable;
         public string UploadProfilePhoto(string AccessCode, string UserName, UploadFile fileUpload) => NotAvailable;
-        public string DetailsAdd(string AccessCode, int MerchantID, string MemberID, dotPOS.LibraryDataMoMaDetails momaDetails) => NotAvailable;
-        public string DetailsDelete(string AccessCode, int MerchantID, string MemberID, int AccountID, int EntryID) => NotAvailable;
-        public MoMaDetails DetailsList(string AccessCode, string MemberID, int AccountID, DateTime DateStart, DateTime DateEnd, bool hideIncome, bool hideExpenses) => new MoMaDetails { ReturnMessage = NotAvailable };
-        public string DetailsUpdate(string AccessCode, int MerchantID, string MemberID, dotPOS.LibraryDataMoMaDetails momaDetails) => NotAvailable;
-        public Categories GetCategories(string AccessCode, int MerchantID, int ParentID, bool includeAll, bool ExludeIncomeExpense, bool IncomeOnly, bool ExpenseOnly) => throw new FaultException(NotAvailable);
-        public string HeaderCreate(string AccessCode, dotPOS.LibraryDataMoMaHeader momaHeader) => NotAvailable;
-        public string HeaderDelete(string AccessCode, int MerchantID, string MemberID, int AccountID) => NotAvailable;
-        public MoMaHeaders HeadersList(string AccessCode, int MerchantID, string MemberID) => new MoMaHeaders { ReturnMessage = NotAvailable };
-        public string HeaderUpdate(string AccessCode, dotPOS.LibraryDataMoMaHeader momaHeader) => NotAvailable;
     }
 }
