@@ -154,7 +154,7 @@ namespace CalvoMex
 			string strType = "subs";
 			var purchases = _serviceConnection.BillingHandler.GetPurchases (strType);
 			if (_purchasesAdapter != null) {    
-				if(Intent.GetStringExtra ("UserName") != "")
+				if(!string.IsNullOrEmpty(Intent.GetStringExtra ("UserName")))
 				{
 					userName = Intent.GetStringExtra ("UserName");
 					memberName = Intent.GetStringExtra ("MemberName");

@@ -8,7 +8,7 @@ using syviRel;
 
 namespace TapServer
 {
-    public class TapService : ITapService
+    public partial class TapService : ITapService
     {
         const string Success = "000: Success.";
         const string InvalidAccessCode = "401: Invalid access code.";
@@ -297,15 +297,10 @@ namespace TapServer
         }
 
         // Not served yet
-        public string AccountActivate(string AccessCode, AccountDetails accountDetails) => NotAvailable;
-        public string ActivateCardLess(string AccessCode, AccountDetails accountDetails, bool Paid) => NotAvailable;
         public string ActivateMerchant(string AccessCode, string MemberID, bool TrialAccount, int DaysAllowed) => NotAvailable;
         public string DeviceTokenGet(string AccessCode, string UserName) => NotAvailable;
         public string EmailErrorToAdmin(string AccessCode, string Message) => NotAvailable;
-        public string EmailVerification(string AccessCode, string Email) => NotAvailable;
-        public AccountDetails GetAccountDetails(string AccessCode, string UserName, string CountryCode) => throw new FaultException(NotAvailable);
         public Affiliates GetAffiliates(string AccessCode, string UplineUserName, string UserName, int Levels) => new Affiliates { ReturnMessage = NotAvailable };
-        public CardDetails GetCardDetails(string AccessCode, string CardNumber, string SecurityCode) => new CardDetails { ReturnMessage = NotAvailable };
         public CommissionReport GetCommissionReport(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd) => new CommissionReport { ReturnMessage = NotAvailable };
         public CustomersList GetCustomerList(string AccessCode, int MerchantID) => new CustomersList { ReturnMessage = NotAvailable };
         public ExternalLinks GetExternalLinks(string AccessCode, short LinkType, int LastLinkID, int MaxCount) => new ExternalLinks { ReturnMessage = NotAvailable };
@@ -325,7 +320,6 @@ namespace TapServer
         public string SaveFundWithdrawal(string AccessCode, string UserName, decimal Amount, string Currency, string SecurityCode) => NotAvailable;
         public string SavePointsConversion(string AccessCode, string UserName, int PointsToDeduct, decimal AmountToCredit, string Currency) => NotAvailable;
         public string SaveWalletAccount(string AccessCode, string UserName, WalletAccount walletAccount) => NotAvailable;
-        public string SetSubscription(string AccessCode, string UserName, bool Subscribed, DateTime DateSubscribed, DateTime DateExpiry) => NotAvailable;
         public string SubscribeOffer(string AccessCode, string UserName, int OfferID, int RewardPoints, string Remarks) => NotAvailable;
         public string UploadProfilePhoto(string AccessCode, string UserName, UploadFile fileUpload) => NotAvailable;
         public string DetailsAdd(string AccessCode, int MerchantID, string MemberID, dotPOS.LibraryDataMoMaDetails momaDetails) => NotAvailable;
