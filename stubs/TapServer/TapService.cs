@@ -488,14 +488,9 @@ namespace TapServer
         }
 
         // Not served yet
-        public string AccountActivate(string AccessCode, AccountDetails accountDetails) => NotAvailable;
-        public string ActivateCardLess(string AccessCode, AccountDetails accountDetails, bool Paid) => NotAvailable;
         public string ActivateMerchant(string AccessCode, string MemberID, bool TrialAccount, int DaysAllowed) => NotAvailable;
         public string DeviceTokenGet(string AccessCode, string UserName) => NotAvailable;
         public string EmailErrorToAdmin(string AccessCode, string Message) => NotAvailable;
-        public string EmailVerification(string AccessCode, string Email) => NotAvailable;
-        public AccountDetails GetAccountDetails(string AccessCode, string UserName, string CountryCode) => throw new FaultException(NotAvailable);
-        public CardDetails GetCardDetails(string AccessCode, string CardNumber, string SecurityCode) => new CardDetails { ReturnMessage = NotAvailable };
         public CustomersList GetCustomerList(string AccessCode, int MerchantID) => new CustomersList { ReturnMessage = NotAvailable };
         public ExternalLinks GetExternalLinks(string AccessCode, short LinkType, int LastLinkID, int MaxCount) => new ExternalLinks { ReturnMessage = NotAvailable };
         public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
@@ -504,7 +499,6 @@ namespace TapServer
         public RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName) => new RewardsDetails { ReturnMessage = NotAvailable };
         public RewardsHistory GetRewardsHistory(string AccessCode, int MerchantID, string UserName, DateTime DateStart, DateTime DateEnd, bool isMerchant) => new RewardsHistory { ReturnMessage = NotAvailable };
         public string GetUserName(string AccessCode, string MemberID) => NotAvailable;
-        public string SetSubscription(string AccessCode, string UserName, bool Subscribed, DateTime DateSubscribed, DateTime DateExpiry) => NotAvailable;
         public string SubscribeOffer(string AccessCode, string UserName, int OfferID, int RewardPoints, string Remarks) => NotAvailable;
         public string UploadProfilePhoto(string AccessCode, string UserName, UploadFile fileUpload) => NotAvailable;
     }
