@@ -39,7 +39,7 @@ namespace TapServer
         public string MemberName => FirstName + " " + LastName;
     }
 
-    public class Merchant
+    public partial class Merchant
     {
         public int MerchantID { get; set; }
         public string MerchantName { get; set; }
@@ -97,7 +97,7 @@ namespace TapServer
         public string Body { get; set; }
     }
 
-    public class Store
+    public partial class Store
     {
         public const int WalletMerchantID = 1;
         public const short RewardPointsTransaction = 16;

@@ -8,7 +8,7 @@ using syviRel;
 
 namespace TapServer
 {
-    public class TapService : ITapService
+    public partial class TapService : ITapService
     {
         const string Success = "000: Success.";
         const string InvalidAccessCode = "401: Invalid access code.";
@@ -299,7 +299,6 @@ namespace TapServer
         // Not served yet
         public string AccountActivate(string AccessCode, AccountDetails accountDetails) => NotAvailable;
         public string ActivateCardLess(string AccessCode, AccountDetails accountDetails, bool Paid) => NotAvailable;
-        public string ActivateMerchant(string AccessCode, string MemberID, bool TrialAccount, int DaysAllowed) => NotAvailable;
         public string DeviceTokenGet(string AccessCode, string UserName) => NotAvailable;
         public string EmailErrorToAdmin(string AccessCode, string Message) => NotAvailable;
         public string EmailVerification(string AccessCode, string Email) => NotAvailable;
@@ -307,15 +306,11 @@ namespace TapServer
         public Affiliates GetAffiliates(string AccessCode, string UplineUserName, string UserName, int Levels) => new Affiliates { ReturnMessage = NotAvailable };
         public CardDetails GetCardDetails(string AccessCode, string CardNumber, string SecurityCode) => new CardDetails { ReturnMessage = NotAvailable };
         public CommissionReport GetCommissionReport(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd) => new CommissionReport { ReturnMessage = NotAvailable };
-        public CustomersList GetCustomerList(string AccessCode, int MerchantID) => new CustomersList { ReturnMessage = NotAvailable };
         public ExternalLinks GetExternalLinks(string AccessCode, short LinkType, int LastLinkID, int MaxCount) => new ExternalLinks { ReturnMessage = NotAvailable };
         public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
-        public MerchantProfile GetMerchantDetails(string AccessCode, string UserName) => new MerchantProfile { ReturnMessage = NotAvailable };
         public MerchantList GetMerchantPoints(string AccessCode, int MerchantID, string UserName) => new MerchantList { ReturnMessage = NotAvailable };
         public OffersList GetOffersList(string AccessCode, string MemberID, short OfferType, int LastOfferID, int MaxCount) => new OffersList { ReturnMessage = NotAvailable };
         public RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName) => new RewardsDetails { ReturnMessage = NotAvailable };
-        public RewardsDetails GetRewardsDetails(string AccessCode, int MerchantID, string CardNumber, string Currency) => new RewardsDetails { ReturnMessage = NotAvailable };
-        public RewardsHistory GetRewardsHistory(string AccessCode, int MerchantID, string UserName, DateTime DateStart, DateTime DateEnd, bool isMerchant) => new RewardsHistory { ReturnMessage = NotAvailable };
         public UniLineTree GetUniLineTree(string AccessCode, string MemberID, int Levels) => new UniLineTree { ReturnMessage = NotAvailable };
         public UniMatrixTree GetUniMatrixTree(string AccessCode, string MemberID, long MatrixID, int Levels, string SeachUserName) => new UniMatrixTree { ReturnMessage = NotAvailable };
         public string GetUserName(string AccessCode, string MemberID) => NotAvailable;
