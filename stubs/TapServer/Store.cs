@@ -39,7 +39,7 @@ namespace TapServer
         public string MemberName => FirstName + " " + LastName;
     }
 
-    public class Merchant
+    public partial class Merchant
     {
         public int MerchantID { get; set; }
         public string MerchantName { get; set; }

@@ -56,33 +56,6 @@ namespace TapServer
             }
         }
 
-        // What the card's holder keeps with the merchant
-        public RewardsDetails GetRewardsDetails(string AccessCode, int MerchantID, string CardNumber, string Currency)
-        {
-            if (Denied(AccessCode)) return new RewardsDetails { ReturnMessage = InvalidAccessCode };
-            lock (store)
-            {
-                var merchant = store.FindMerchant(MerchantID);
-                if (merchant == null) return new RewardsDetails { ReturnMessage = "404: Merchant not found." };
-                var member = store.FindCard(CardNumber);
-                if (member == null) return new RewardsDetails { ReturnMessage = "404: Card number not found." };
-
-                var balance = store.BalanceOf(member.UserName, MerchantID);
-                return new RewardsDetails
-                {
-                    ReturnMessage = Success,
-                    CardNumber = member.CardNumber,
-                    MemberID = member.MemberID,
-                    MemberName = member.MemberName,
-                    MerchantID = merchant.MerchantID,
-                    MerchantName = merchant.MerchantName,
-                    Currency = merchant.Currency,
-                    RewardPoints = balance.RewardPoints,
-                    CashRebates = balance.CashRebates
-                };
-            }
-        }
-
         // The member's payout account; AccountID 0 when none is assigned. The reply has no
         // ReturnMessage, so a refused call is a fault.
         public WalletAccount GetWalletAccount(string AccessCode, string UserName)
