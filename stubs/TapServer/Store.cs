@@ -132,7 +132,7 @@ namespace TapServer
         public string Body { get; set; }
     }
 
-    public class Store
+    public partial class Store
     {
         public const int WalletMerchantID = 1;
         public const short RewardPointsTransaction = 16;

@@ -8,7 +8,7 @@ using syviRel;
 
 namespace TapServer
 {
-    public class TapService : ITapService
+    public partial class TapService : ITapService
     {
         const string Success = "000: Success.";
         const string InvalidAccessCode = "401: Invalid access code.";
@@ -497,11 +497,9 @@ namespace TapServer
         public AccountDetails GetAccountDetails(string AccessCode, string UserName, string CountryCode) => throw new FaultException(NotAvailable);
         public CardDetails GetCardDetails(string AccessCode, string CardNumber, string SecurityCode) => new CardDetails { ReturnMessage = NotAvailable };
         public CustomersList GetCustomerList(string AccessCode, int MerchantID) => new CustomersList { ReturnMessage = NotAvailable };
-        public ExternalLinks GetExternalLinks(string AccessCode, short LinkType, int LastLinkID, int MaxCount) => new ExternalLinks { ReturnMessage = NotAvailable };
         public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
         public MerchantProfile GetMerchantDetails(string AccessCode, string UserName) => new MerchantProfile { ReturnMessage = NotAvailable };
         public MerchantList GetMerchantPoints(string AccessCode, int MerchantID, string UserName) => new MerchantList { ReturnMessage = NotAvailable };
-        public OffersList GetOffersList(string AccessCode, string MemberID, short OfferType, int LastOfferID, int MaxCount) => new OffersList { ReturnMessage = NotAvailable };
         public RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName) => new RewardsDetails { ReturnMessage = NotAvailable };
         public RewardsDetails GetRewardsDetails(string AccessCode, int MerchantID, string CardNumber, string Currency) => new RewardsDetails { ReturnMessage = NotAvailable };
         public RewardsHistory GetRewardsHistory(string AccessCode, int MerchantID, string UserName, DateTime DateStart, DateTime DateEnd, bool isMerchant) => new RewardsHistory { ReturnMessage = NotAvailable };
@@ -513,8 +511,6 @@ namespace TapServer
         public string SavePointsConversion(string AccessCode, string UserName, int PointsToDeduct, decimal AmountToCredit, string Currency) => NotAvailable;
         public string SaveWalletAccount(string AccessCode, string UserName, WalletAccount walletAccount) => NotAvailable;
         public string SetSubscription(string AccessCode, string UserName, bool Subscribed, DateTime DateSubscribed, DateTime DateExpiry) => NotAvailable;
-        public string SubscribeOffer(string AccessCode, string UserName, int OfferID, int RewardPoints, string Remarks) => NotAvailable;
-        public string UploadProfilePhoto(string AccessCode, string UserName, UploadFile fileUpload) => NotAvailable;
         public string DetailsAdd(string AccessCode, int MerchantID, string MemberID, dotPOS.LibraryDataMoMaDetails momaDetails) => NotAvailable;
         public string DetailsDelete(string AccessCode, int MerchantID, string MemberID, int AccountID, int EntryID) => NotAvailable;
         public MoMaDetails DetailsList(string AccessCode, string MemberID, int AccountID, DateTime DateStart, DateTime DateEnd, bool hideIncome, bool hideExpenses) => new MoMaDetails { ReturnMessage = NotAvailable };

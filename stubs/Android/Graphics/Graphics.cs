@@ -131,7 +131,9 @@ namespace Android.Graphics
                 }
                 var image = ImageResult.FromStream(stream, StbImageSharp.ColorComponents.RedGreenBlueAlpha);
                 var bitmap = new Bitmap(image.Width, image.Height, image.Data);
-                int sample = Math.Max(1, opts?.InSampleSize ?? 1);
+                // As on Android, the sample size is rounded down to a power of 2
+                int sample = 1;
+                while (sample * 2 <= (opts?.InSampleSize ?? 1)) sample *= 2;
                 if (opts != null) { opts.OutWidth = image.Width; opts.OutHeight = image.Height; }
                 return sample == 1 ? bitmap : Bitmap.CreateScaledBitmap(bitmap, Math.Max(1, image.Width / sample), Math.Max(1, image.Height / sample), false);
             }

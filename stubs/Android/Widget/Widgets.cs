@@ -153,8 +153,18 @@ namespace Android.Widget
         public ImageView() { }
         public ImageView(Context context) : base(context) { }
 
-        /// <summary>What the view shows: a drawable's name, or a bitmap's size.</summary>
-        public string Shows { get; private set; }
+        /// <summary>What the view shows: a drawable's name, or a bitmap's size as drawn (a view of a fixed
+        /// size that crops or stretches its picture draws it at the view's size).</summary>
+        public string Shows
+        {
+            get
+            {
+                if (Bitmap == null) return Drawable?.Name;
+                var lp = LayoutParameters;
+                bool filled = lp != null && lp.Width > 0 && lp.Height > 0 && (ScaleTypeValue == ScaleType.CenterCrop || ScaleTypeValue == ScaleType.FitXy);
+                return filled ? $"bitmap {lp.Width}x{lp.Height}" : $"bitmap {Bitmap.Width}x{Bitmap.Height}";
+            }
+        }
         public Bitmap Bitmap { get; private set; }
         public Drawable Drawable { get; private set; }
         public ScaleType ScaleTypeValue { get; private set; }
@@ -162,23 +172,19 @@ namespace Android.Widget
         public void SetImageResource(int resId)
         {
             Bitmap = null;
-            if (resId == 0) { Drawable = null; Shows = null; return; }
-            Drawable = new Drawable(Device.Current.Resources.NameOf(resId));
-            Shows = Drawable.Name;
+            Drawable = resId == 0 ? null : new Drawable(Device.Current.Resources.NameOf(resId));
         }
 
         public void SetImageBitmap(Bitmap bitmap)
         {
             Bitmap = bitmap;
             Drawable = bitmap == null ? null : new BitmapDrawable(bitmap);
-            Shows = bitmap == null ? null : $"bitmap {bitmap.Width}x{bitmap.Height}";
         }
 
         public void SetImageDrawable(Drawable drawable)
         {
             Drawable = drawable;
             Bitmap = (drawable as BitmapDrawable)?.Bitmap;
-            Shows = Bitmap != null ? $"bitmap {Bitmap.Width}x{Bitmap.Height}" : drawable?.Name;
         }
 
         public void SetImageURI(Android.Net.Uri uri) { SetImageBitmap(BitmapFactory.DecodeFile(uri.Path)); }
