@@ -490,12 +490,8 @@ namespace TapServer
         // Not served yet
         public string DeviceTokenGet(string AccessCode, string UserName) => NotAvailable;
         public string EmailErrorToAdmin(string AccessCode, string Message) => NotAvailable;
-        public ExternalLinks GetExternalLinks(string AccessCode, short LinkType, int LastLinkID, int MaxCount) => new ExternalLinks { ReturnMessage = NotAvailable };
         public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
-        public OffersList GetOffersList(string AccessCode, string MemberID, short OfferType, int LastOfferID, int MaxCount) => new OffersList { ReturnMessage = NotAvailable };
         public RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName) => new RewardsDetails { ReturnMessage = NotAvailable };
         public string GetUserName(string AccessCode, string MemberID) => NotAvailable;
-        public string SubscribeOffer(string AccessCode, string UserName, int OfferID, int RewardPoints, string Remarks) => NotAvailable;
-        public string UploadProfilePhoto(string AccessCode, string UserName, UploadFile fileUpload) => NotAvailable;
     }
 }
