@@ -22,6 +22,8 @@ namespace Android.Content.Res
         public string PackageName { get; }
         public string VersionName { get; }
         public int VersionCode { get; }
+        /// <summary>The application's label: the title of a screen that names none.</summary>
+        public string AppLabel { get; }
 
         /// <param name="resourceClass">the app's generated Resource class</param>
         /// <param name="appFolder">the folder holding Resources/ and AndroidManifest.xml</param>
@@ -34,6 +36,7 @@ namespace Android.Content.Res
             PackageName = (string)manifest.Attribute("package");
             VersionName = (string)manifest.Attribute(AndroidNs + "versionName");
             VersionCode = int.TryParse((string)manifest.Attribute(AndroidNs + "versionCode"), out var code) ? code : 1;
+            AppLabel = (string)manifest.Element("application")?.Attribute(AndroidNs + "label");
             foreach (var file in Directory.GetFiles(Path.Combine(folder, "values"), "*.xml"))
                 foreach (var e in XDocument.Load(file).Root.Elements())
                 {
@@ -41,6 +44,7 @@ namespace Android.Content.Res
                     if (!values.TryGetValue(kind, out var map)) values[kind] = map = new Dictionary<string, XElement>();
                     map[(string)e.Attribute("name")] = e;
                 }
+            AppLabel = Resolve(AppLabel);
         }
 
         void Add(Type resourceClass)

@@ -92,7 +92,7 @@ namespace Android.Host
 
         public string LabelOf(Type type)
         {
-            var label = type.GetCustomAttribute<ActivityAttribute>()?.Label;
+            var label = type.GetCustomAttribute<ActivityAttribute>()?.Label ?? Resources.AppLabel;
             return label == null ? type.Name : Resources.Resolve(label);
         }
 
