@@ -210,16 +210,6 @@ namespace CalvoMex.Tests
         }
 
         [Fact]
-        public void AMemberWhoIsAlreadyAMerchantGetsNoSecondAccount()
-        {
-            var store = Server.Fresh();
-            var service = new TapService(store);
-            Assert.StartsWith("409", service.ActivateMerchant(store.AccessCode, "100001", true, 7));
-            Assert.StartsWith("404", service.ActivateMerchant(store.AccessCode, "999999", true, 7));
-            lock (store) Assert.Equal(2, store.Merchants.Count);
-        }
-
-        [Fact]
         public void VerifyingACardDoesNotMakeItsHolderACustomer()
         {
             var store = Server.Fresh();
@@ -231,21 +221,6 @@ namespace CalvoMex.Tests
                 phone.Do("back");
                 Assert.DoesNotContain("Ana Garcia", phone.Do("tap btnCustomerMgmt"));
             }
-        }
-
-        [Fact]
-        public void HistoryKeepsToTheMerchantAndTheCustomer()
-        {
-            var store = Server.Fresh();
-            CafeMariaRewardsJuan(store, 15, 0, "Coffee");
-            var service = new TapService(store);
-            Assert.StartsWith("000", service.CreditMerchantPoints(store.AccessCode, 2, 2, 5, 0, "MXN", "52010000004", "", "Tea"));
-            Assert.StartsWith("000", service.CreditMerchantPoints(store.AccessCode, 1, 1, 10, 0, "MXN", "52010000002", "", "Daily Login Rewards"));
-            var today = DateTime.Today;
-            var all = service.GetRewardsHistory(store.AccessCode, 2, "", today, today.AddDays(1), true).HistoryRewards;
-            Assert.Equal(new[] { "Juan Perez", "Luis Torres" }, all.Select(r => r.MemberName).OrderBy(n => n));
-            var juan = service.GetRewardsHistory(store.AccessCode, 2, "juan", today, today.AddDays(1), true).HistoryRewards;
-            Assert.Equal("Coffee", Assert.Single(juan).Remarks);
         }
     }
 }

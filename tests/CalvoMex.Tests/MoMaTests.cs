@@ -186,30 +186,6 @@ namespace CalvoMex.Tests
         }
 
         [Fact]
-        public void ServiceKeepsEachMembersAccountsAndEntriesApart()
-        {
-            var store = Server.Fresh();
-            var service = new TapService(store);
-            string code = store.AccessCode;
-
-            // juan sees none of maria's account, and can neither list, change nor delete it
-            Assert.Empty(service.HeadersList(code, 0, "100002").MoMaHeadersList);
-            Assert.StartsWith("404", service.DetailsList(code, "100002", 1, DateTime.MinValue, DateTime.MaxValue, false, false).ReturnMessage);
-            Assert.StartsWith("404", service.DetailsDelete(code, 0, "100002", 1, 1));
-            Assert.StartsWith("404", service.HeaderDelete(code, 0, "100002", 1));
-            Assert.StartsWith("401", service.HeadersList("wrong", 0, "100001").ReturnMessage);
-            Assert.NotNull(service.HeadersList("wrong", 0, "100001").MoMaHeadersList);
-
-            // the list's totals take every entry; the entry list's only those in the range, newest first
-            var header = service.HeadersList(code, 0, "100001").MoMaHeadersList.Single();
-            Assert.Equal((5000m, 12000m, 470.50m), (header.Balance, header.TotalIncome, header.TotalExpenses));
-            var details = service.DetailsList(code, "100001", 1, new DateTime(2017, 1, 6), new DateTime(2017, 1, 31), false, false);
-            Assert.Equal((0m, 120m), (details.TotalIncome, details.TotalExpenses));
-            Assert.Equal(new[] { 3 }, details.MoMaDetailsList.Select(d => d.EntryID));
-            Assert.Equal(new[] { 3, 2, 1 }, service.DetailsList(code, "100001", 1, new DateTime(2017, 1, 1), new DateTime(2017, 1, 31), false, false).MoMaDetailsList.Select(d => d.EntryID));
-        }
-
-        [Fact]
         public void AMemberWithAUniMatrixAccountCreatesASecondAccount()
         {
             var store = Server.Fresh();

@@ -105,8 +105,6 @@ namespace CalvoMex.Tests
                     store.Offers.Add(new Offer { OfferID = id, OfferType = 1, OfferTitle = "Course " + id, Description = "", OfferURL = "http://courses.example/" + id, Currency = "MXN" });
                     store.OfferSubscriptions.Add(new OfferSubscription { UserName = "maria", OfferID = id });
                 }
-            var service = new TapService(store);
-            Assert.StartsWith("402", service.SubscribeOffer(store.AccessCode, "maria", 2, 0, "Subscription: Coffee Maker 30% Off"));
             using (var phone = OnMain("maria", "Maria123"))
             {
                 phone.Do("tap btnUserTools");

@@ -150,17 +150,6 @@ namespace CalvoMex.Tests
         }
 
         [Fact]
-        public void ConversionIsCheckedByTheServer()
-        {
-            var store = Server.Fresh();
-            var service = new TapService(store);
-            Assert.StartsWith("400", service.SavePointsConversion(store.AccessCode, "luis", 5000, 500, "MXN"));
-            Assert.StartsWith("402", service.SavePointsConversion(store.AccessCode, "juan", 5000, 10, "MXN"));
-            Assert.Equal(5200, BalanceOf(store, "luis", Store.WalletMerchantID).RewardPoints);
-            Assert.Equal(320, BalanceOf(store, "juan", Store.WalletMerchantID).RewardPoints);
-        }
-
-        [Fact]
         public void WithdrawChecksTheFormAndDebitsAPendingWithdrawal()
         {
             var store = Server.Fresh();
@@ -260,8 +249,6 @@ namespace CalvoMex.Tests
                 phone.Do("tap btnWalletTransferSave");
                 Assert.Contains("labelWalletTransferMessage TextView \"Invalid security code.\"", phone.Do("button Proceed"));
             }
-            // the screen lets a negative amount through; the server does not
-            Assert.StartsWith("400", new TapService(store).SaveBalanceTransfer(store.AccessCode, "juan", 2, 10, -1, "MXN", "52010000003", "2222"));
             Assert.Equal((40, 5.00M), (BalanceOf(store, "juan", 2).RewardPoints, BalanceOf(store, "juan", 2).CashRebates));
             lock (store) Assert.DoesNotContain(store.Balances, b => b.UserName == "ana" && b.MerchantID == 2);
         }

@@ -24,7 +24,6 @@ namespace Android.App
         public string Theme { get; set; }
         public string Name { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
-        public ConfigChanges ConfigurationChanges { get; set; }
         public SoftInput WindowSoftInputMode { get; set; }
     }
 
@@ -244,12 +243,6 @@ namespace Android.App
         }
     }
 
-    public class ProgressDialog : AlertDialog
-    {
-        public ProgressDialog(Context context) : base(context) { }
-        public bool Indeterminate { get; set; }
-    }
-
     public abstract class Service : ContextWrapper
     {
         public virtual void OnCreate() { }
@@ -263,6 +256,6 @@ namespace Android.App
         protected IntentService() { }
         protected IntentService(string name) { }
         protected abstract void OnHandleIntent(Intent intent);
-        internal void Handle(Intent intent) => OnHandleIntent(intent);
+        internal void HandleIntent(Intent intent) => OnHandleIntent(intent);
     }
 }

@@ -47,23 +47,11 @@ namespace Android.Content
 
         public virtual void StartActivity(Intent intent) => Device.Current.StartActivity(intent, null, -1);
 
-        public virtual ComponentName StartService(Intent intent)
-        {
-            Device.Current.StartService(intent);
-            return new ComponentName(PackageName, intent.Type?.FullName);
-        }
+        public virtual void StartService(Intent intent) => Device.Current.StartService(intent);
 
-        public virtual void SendBroadcast(Intent intent) => Device.Current.Broadcast(intent);
     }
 
     public class ContextWrapper : Context { }
-
-    public class ComponentName : Java.Lang.Object
-    {
-        public ComponentName(string package, string cls) { PackageName = package; ClassName = cls; }
-        public string PackageName { get; }
-        public string ClassName { get; }
-    }
 
     public class ActivityNotFoundException : Exception
     {
@@ -104,13 +92,9 @@ namespace Android.Content
         public Intent PutExtra(string name, bool value) { Extras.Put(name, value); return this; }
         public Intent PutExtra(string name, long value) { Extras.Put(name, value); return this; }
         public string GetStringExtra(string name) => Extras.GetString(name);
-        public int GetIntExtra(string name, int defaultValue) => Extras.Get(name) is int i ? i : defaultValue;
-        public bool GetBooleanExtra(string name, bool defaultValue) => Extras.Get(name) is bool b ? b : defaultValue;
         public Intent SetType(string type) { MimeType = type; return this; }
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent SetData(Android.Net.Uri uri) { Data = uri; return this; }
-        public Intent SetFlags(ActivityFlags flags) { return this; }
-        public Intent AddFlags(ActivityFlags flags) { return this; }
 
         public static Intent CreateChooser(Intent target, string title)
         {
@@ -129,9 +113,6 @@ namespace Android.Content
             return string.Join(" ", parts.Where(p => p != null));
         }
     }
-
-    [Flags]
-    public enum ActivityFlags { NewTask = 0x10000000, ClearTop = 0x4000000, ClearTask = 0x8000, NoHistory = 0x40000000 }
 
     public interface ISharedPreferences
     {
@@ -232,7 +213,6 @@ namespace Android.Content
     {
         public string Label { get; private set; }
         public string Text { get; private set; }
-        public static ClipData NewPlainText(string label, string text) => new ClipData { Label = label, Text = text };
         public static ClipData NewRawUri(string label, Android.Net.Uri uri) => new ClipData { Label = label, Text = uri.ToString() };
         public override string ToString() => Text;
     }
@@ -247,9 +227,6 @@ namespace Android.Content
 namespace Android.Content.PM
 {
     public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
-
-    [Flags]
-    public enum ConfigChanges { Orientation = 128, ScreenSize = 1024, KeyboardHidden = 32 }
 
     public class PackageInfo : Java.Lang.Object
     {

@@ -156,9 +156,4 @@ namespace Android.Graphics.Drawables
         public BitmapDrawable(Bitmap bitmap) : base("bitmap") { Bitmap = bitmap; }
         public Bitmap Bitmap { get; }
     }
-
-    public class ColorDrawable : Drawable
-    {
-        public ColorDrawable(Color color) : base(color.ToString()) { }
-    }
 }

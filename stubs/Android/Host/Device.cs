@@ -205,7 +205,7 @@ namespace Android.Host
                 Looper.OperationStarted();
                 Task.Run(() =>
                 {
-                    try { worker.Handle(intent); }
+                    try { worker.HandleIntent(intent); }
                     catch (Exception e) { Console.Error.WriteLine("service: " + e); }
                     finally { Looper.OperationCompleted(); }
                 });

@@ -52,7 +52,6 @@ namespace Java.IO
         public string Path => AbsolutePath;
         public string Name => System.IO.Path.GetFileName(AbsolutePath);
         public bool Exists() => System.IO.File.Exists(AbsolutePath) || System.IO.Directory.Exists(AbsolutePath);
-        public bool Mkdirs() { System.IO.Directory.CreateDirectory(AbsolutePath); return true; }
     }
 }
 

@@ -7,3 +7,4 @@ namespace Android.Text.Style { static class Namespace { } }
 namespace Android.Text.Method { static class Namespace { } }
 namespace Android.Views.Animations { static class Namespace { } }
 namespace Android.Preferences { static class Namespace { } }
+namespace Android.Util { static class Namespace { } }

@@ -30,17 +30,6 @@ namespace Android.OS
         /// <summary>Ends the app: every screen closes.</summary>
         public static void KillProcess(int pid) => Device.Current.FinishAffinity();
     }
-
-    public static class Build
-    {
-        public const string Model = "Device";
-        public static class VERSION
-        {
-            public const int SdkInt = 23;
-        }
-    }
-
-    public enum BuildVersionCodes { Lollipop = 21, M = 23 }
 }
 
 namespace Android.Runtime

@@ -56,7 +56,6 @@ namespace Android.Views
         public Color? BackgroundColor { get; private set; }
 
         public event EventHandler Click;
-        public event EventHandler<LongClickEventArgs> LongClick;
 
         public bool HasClickHandler => Click != null;
 
@@ -97,11 +96,6 @@ namespace Android.Views
         }
 
         public interface IOnClickListener { void OnClick(View v); }
-
-        public class LongClickEventArgs : EventArgs
-        {
-            public bool Handled { get; set; }
-        }
     }
 
     public abstract class ViewOutlineProvider : Java.Lang.Object
@@ -290,12 +284,7 @@ namespace Android.Views
         public Drawable Background { get; private set; }
         public void SetBackgroundDrawable(Drawable drawable) { Background = drawable; }
         public void SetSoftInputMode(SoftInput mode) { }
-        public void AddFlags(WindowManagerFlags flags) { }
-        public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) { }
     }
-
-    [Flags]
-    public enum WindowManagerFlags { Fullscreen = 1024, KeepScreenOn = 128 }
 }
 
 namespace Android.Views.InputMethods

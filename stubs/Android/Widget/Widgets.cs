@@ -65,7 +65,6 @@ namespace Android.Widget
         public Color TextColor { get; private set; }
         public float TextSize { get; set; }
         public string Error { get; set; }
-        public Android.Text.InputTypes InputType { get; set; }
         public GravityFlags Gravity { get; set; }
         public int Length() => Text.Length;
 
@@ -74,9 +73,7 @@ namespace Android.Widget
 
         public void SetText(string value, BufferType type) { Text = value; }
         public void SetTextColor(Color color) { TextColor = color; }
-        public void SetTextSize(Android.Util.ComplexUnitType unit, float size) { TextSize = size; }
         public void SetSelection(int index) { }
-        public void SetCompoundDrawablesWithIntrinsicBounds(int l, int t, int r, int b) { }
 
         /// <summary>The IME's action key (Done, Search...) pressed in this field.</summary>
         public bool PerformEditorAction(ImeAction action)
@@ -103,8 +100,6 @@ namespace Android.Widget
         public EditText() { }
         public EditText(Context context) : base(context) { }
     }
-
-    public class AutoCompleteTextView : EditText { }
 
     public class Button : TextView
     {
@@ -145,8 +140,6 @@ namespace Android.Widget
     }
 
     public class RadioButton : CompoundButton { }
-    public class CheckBox : CompoundButton { }
-    public class Switch : CompoundButton { }
 
     public class ImageView : View
     {
@@ -194,8 +187,6 @@ namespace Android.Widget
     }
 
     public class ImageButton : ImageView { }
-    public class ProgressBar : View { }
-    public class Space : View { }
 
     public class LinearLayout : ViewGroup
     {
@@ -214,8 +205,6 @@ namespace Android.Widget
         public new class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int w, int h) : base(w, h) { }
-            public void AddRule(LayoutRules verb) { }
-            public void AddRule(LayoutRules verb, int anchor) { }
             public int LeftMargin { get; set; }
             public int TopMargin { get; set; }
             public int RightMargin { get; set; }
@@ -223,21 +212,12 @@ namespace Android.Widget
         }
     }
 
-    public enum LayoutRules { AlignParentLeft = 9, AlignParentRight = 11, AlignParentTop = 10, AlignParentBottom = 12, CenterInParent = 13, Below = 3, RightOf = 1 }
-
     public class FrameLayout : ViewGroup { }
-    public class TableLayout : LinearLayout { }
-    public class TableRow : LinearLayout { }
     public class RadioGroup : LinearLayout { }
-    public class HorizontalScrollView : FrameLayout { }
 
     public class ScrollView : FrameLayout
     {
-        public void ScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
-        public bool FullScroll(FocusSearchDirection direction) => true;
     }
-
-    public enum FocusSearchDirection { Up = 33, Down = 130 }
 
     public class Toolbar : ViewGroup
     {
@@ -305,14 +285,9 @@ namespace Android.Widget
     public class ListView : AdapterView
     {
         public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
-        public ChoiceMode ChoiceMode { get; set; }
         public bool TextFilterEnabled { get; set; }
         public void SetSelection(int position) { SelectedItemPosition = position; }
     }
-
-    public enum ChoiceMode { None = 0, Single = 1, Multiple = 2 }
-
-    public class GridView : ListView { }
 
     public class Spinner : AdapterView
     {
@@ -430,7 +405,6 @@ namespace Android.Widget
         public void SetBackgroundDrawable(Drawable background) { }
 
         public void ShowAtLocation(View parent, GravityFlags gravity, int x, int y) { IsShowing = true; Device.Current.ShowPopup(this); }
-        public void ShowAsDropDown(View anchor) { IsShowing = true; Device.Current.ShowPopup(this); }
 
         public void Dismiss()
         {
@@ -453,9 +427,6 @@ namespace Android.Text
         public IEnumerable<char> Text { get; }
     }
 
-    [Flags]
-    public enum InputTypes { ClassText = 1, ClassNumber = 2, TextVariationPassword = 128, NumberFlagDecimal = 8192 }
-
     public static class Html
     {
         /// <summary>The text of an HTML fragment: line-break tags become new lines, other tags go.</summary>
@@ -465,17 +436,5 @@ namespace Android.Text
             text = System.Text.RegularExpressions.Regex.Replace(text, "<[^>]+>", "");
             return new Java.Lang.String(System.Net.WebUtility.HtmlDecode(text));
         }
-    }
-}
-
-namespace Android.Util
-{
-    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2 }
-
-    public static class Log
-    {
-        public static int Debug(string tag, string msg) { Console.Error.WriteLine(tag + ": " + msg); return 0; }
-        public static int Info(string tag, string msg) => Debug(tag, msg);
-        public static int Error(string tag, string msg) => Debug(tag, msg);
     }
 }
