@@ -10,15 +10,6 @@ namespace CalvoMex.Tests
     [Collection("device")]
     public class AccountTests
     {
-        // Logged in as juan, past the daily reward dialog, on the main screen
-        static Phone OnMain()
-        {
-            var phone = new Phone();
-            phone.LogIn("juan", "Juan123");
-            phone.Do("button OK");
-            return phone;
-        }
-
         [Fact]
         public void ForgotPasswordAsksTheQuestionAndMailsThePassword()
         {
@@ -45,7 +36,7 @@ namespace CalvoMex.Tests
         public void ChangePasswordChecksTheFormAndStoresTheNewPassword()
         {
             var store = Server.Fresh();
-            using (var phone = OnMain())
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 Assert.Contains("txtPassSecurityQuestion TextView \"What was the name of your first pet?\"", phone.Do("menu menuChangePassword"));
                 phone.Do("type txtPassOldPassword Juan123");
@@ -70,7 +61,7 @@ namespace CalvoMex.Tests
         public void AboutShowsTheVersionAndChecksForAnUpdate()
         {
             var store = Server.Fresh();
-            using (var phone = OnMain())
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 Assert.Contains("lblAppVersion TextView \"ZENRIVIO CalvoMex Version 1.0\"", phone.Do("menu menuAbout"));
                 Assert.Contains("toast: No update available.", phone.Do("tap btnCheckUpdate"));
@@ -91,7 +82,7 @@ namespace CalvoMex.Tests
                 Assert.Contains("imgQRCode ImageView \"placeholder\"", screen);
                 Assert.Contains("You haven't logged in to this app.", screen);
             }
-            using (var phone = OnMain())
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 var screen = phone.Do("menu menuMyQR");
                 Assert.Contains("imgQRCode ImageView \"bitmap 500x500\"", screen);
@@ -104,7 +95,7 @@ namespace CalvoMex.Tests
         public void HelpBrowsesCategoriesTopicsAndDeepLinks()
         {
             Server.Fresh();
-            using (var phone = OnMain())
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 var screen = phone.Do("menu menuHelpTopics");
                 Assert.Contains("Wallet and Payments", screen);
@@ -125,7 +116,7 @@ namespace CalvoMex.Tests
         public void ContactFormSendsTheMessageAndOpensOutsideApps()
         {
             var store = Server.Fresh();
-            using (var phone = OnMain())
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 phone.Do("menu menuContactUs");
                 Assert.Contains("toast: Please enter your message.", phone.Do("tap btnContactSubmit"));
@@ -145,7 +136,7 @@ namespace CalvoMex.Tests
         public void ShareAppLinkCopiesSharesTweetsAndHelps()
         {
             Server.Fresh();
-            using (var phone = OnMain())
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 Assert.Contains("txtAppLink TextView \"referral.example/ma.aspx?code=100002\"", phone.Do("tap btnShareAppLink"));
                 Assert.Contains("toast: Link copied to clipboard.", phone.Do("tap btnCopyLink"));
@@ -167,7 +158,7 @@ namespace CalvoMex.Tests
         public void ShopLoadsThePageAndBackWalksItsHistory()
         {
             Server.Fresh();
-            using (var phone = OnMain())
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 Assert.Contains("web_view WebView \"https://referral.example/_mShop.html\"", phone.Do("menu menuShop"));
                 phone.Do("type web_view https://referral.example/item1.html");

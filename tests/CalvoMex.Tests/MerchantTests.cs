@@ -13,9 +13,7 @@ namespace CalvoMex.Tests
         // Logged in, past the daily reward dialog, on the screen the tools popup's Merchant Mode opens
         static Phone MerchantMode(string user, string password)
         {
-            var phone = new Phone();
-            phone.LogIn(user, password);
-            phone.Do("button OK");
+            var phone = Phone.OnMain(user, password);
             phone.Do("tap btnUserTools");
             phone.Do("tap imgMM");
             return phone;

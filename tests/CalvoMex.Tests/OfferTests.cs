@@ -13,15 +13,6 @@ namespace CalvoMex.Tests
     [Collection("device")]
     public class OfferTests
     {
-        // Logged in, past the daily reward dialog, on the main screen
-        static Phone OnMain(string user, string password)
-        {
-            var phone = new Phone();
-            phone.LogIn(user, password);
-            phone.Do("button OK");
-            return phone;
-        }
-
         static int WalletPoints(Store store, string user)
         {
             lock (store) return store.BalanceOf(user, Store.WalletMerchantID).RewardPoints;
@@ -47,7 +38,7 @@ namespace CalvoMex.Tests
         public void SpecialOffersSellAnOfferForRewardPointsToAMemberNotActivated()
         {
             var store = Server.Fresh();
-            using (var phone = OnMain("juan", "Juan123"))
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 phone.Do("tap btnUserTools");
                 var screen = phone.Do("tap imgSO");
@@ -74,7 +65,7 @@ namespace CalvoMex.Tests
         public void SpecialOffersGiveAnActivatedMemberAnOfferOnCredit()
         {
             var store = Server.Fresh();
-            using (var phone = OnMain("maria", "Maria123"))
+            using (var phone = Phone.OnMain("maria", "Maria123"))
             {
                 phone.Do("tap btnUserTools");
                 phone.Do("tap imgSO");
@@ -105,7 +96,7 @@ namespace CalvoMex.Tests
                     store.Offers.Add(new Offer { OfferID = id, OfferType = 1, OfferTitle = "Course " + id, Description = "", OfferURL = "http://courses.example/" + id, Currency = "MXN" });
                     store.OfferSubscriptions.Add(new OfferSubscription { UserName = "maria", OfferID = id });
                 }
-            using (var phone = OnMain("maria", "Maria123"))
+            using (var phone = Phone.OnMain("maria", "Maria123"))
             {
                 phone.Do("tap btnUserTools");
                 phone.Do("tap imgSO");
@@ -123,7 +114,7 @@ namespace CalvoMex.Tests
         public void SpecialOffersRefuseAMemberWithoutEnoughPoints()
         {
             var store = Server.Fresh();
-            using (var phone = OnMain("ana", "Ana123"))
+            using (var phone = Phone.OnMain("ana", "Ana123"))
             {
                 lock (store) store.BalanceOf("ana", Store.WalletMerchantID).RewardPoints = 49;
                 phone.Do("tap btnUserTools");
@@ -144,7 +135,7 @@ namespace CalvoMex.Tests
         public void ExternalLinksListTheProgramsAndOpenOne()
         {
             Server.Fresh();
-            using (var phone = OnMain("juan", "Juan123"))
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 phone.Do("tap btnUserTools");
                 var screen = phone.Do("tap imgLO");
@@ -167,7 +158,7 @@ namespace CalvoMex.Tests
         {
             var store = Server.Fresh();
             lock (store) store.Links.Clear();
-            using (var phone = OnMain("juan", "Juan123"))
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 phone.Do("tap btnUserTools");
                 Assert.Contains("caption_label TextView \"No other Money Making Program at this moment.\"", phone.Do("tap imgLO"));
@@ -180,7 +171,7 @@ namespace CalvoMex.Tests
             var store = Server.Fresh();
             string cancelled = Picture(300, 200);
             string chosen = Picture(640, 480);
-            using (var phone = OnMain("juan", "Juan123"))
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 phone.Do("tap editProfilePhoto");
                 Assert.Contains("intent: chooser \"Choose Photo\" for android.intent.action.GET_CONTENT", phone.Do("tap btnGalleryPhoto"));

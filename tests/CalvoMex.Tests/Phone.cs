@@ -77,6 +77,15 @@ namespace CalvoMex.Tests
             return Device.Screen();
         }
 
+        /// <summary>A new phone logged in as this member, past the daily reward dialog, on the main screen.</summary>
+        public static Phone OnMain(string user, string password)
+        {
+            var phone = new Phone();
+            phone.LogIn(user, password);
+            phone.Do("button OK");
+            return phone;
+        }
+
         public bool WaitFor<T>() where T : Android.App.Activity => Device.WaitFor(() => Device.Top is T);
 
         public void Dispose() => Device.Looper.Dispose();

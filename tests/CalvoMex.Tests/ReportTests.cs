@@ -10,20 +10,11 @@ namespace CalvoMex.Tests
     [Collection("device")]
     public class ReportTests
     {
-        // Logged in, past the daily reward dialog, on the main screen
-        static Phone OnMain(string user, string password)
-        {
-            var phone = new Phone();
-            phone.LogIn(user, password);
-            phone.Do("button OK");
-            return phone;
-        }
-
         [Fact]
         public void TransactionHistoryListsARangeAndOpensADetailsPanel()
         {
             Server.Fresh();
-            using (var phone = OnMain("juan", "Juan123"))
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 phone.Do("tap btnUserTools");
                 Assert.Contains("Daily Login Rewards", phone.Do("tap imgTH"));
@@ -51,7 +42,7 @@ namespace CalvoMex.Tests
         public void UniLineQueueShowsTheQueuedCountAndEightRows()
         {
             Server.Fresh();
-            using (var phone = OnMain("maria", "Maria123"))
+            using (var phone = Phone.OnMain("maria", "Maria123"))
             {
                 var screen = phone.Do("tap btnUserQueue");
                 Assert.Contains("cycleRecord TextView \"My Total Accounts Queued: 2\"", screen);
@@ -65,7 +56,7 @@ namespace CalvoMex.Tests
         public void IncomeReportsListARangeAndOpenTheDetails()
         {
             Server.Fresh();
-            using (var phone = OnMain("maria", "Maria123"))
+            using (var phone = Phone.OnMain("maria", "Maria123"))
             {
                 phone.Do("tap btnUserTools");
                 Assert.Contains("txtIncomeNotice TextView \"You have no Income Report.\"", phone.Do("tap imgCH"));
@@ -90,7 +81,7 @@ namespace CalvoMex.Tests
         public void AffiliatesBrowseTheDownlineAndShowTheSummary()
         {
             Server.Fresh();
-            using (var phone = OnMain("maria", "Maria123"))
+            using (var phone = Phone.OnMain("maria", "Maria123"))
             {
                 var screen = phone.Do("tap btnUserAffiliates");
                 Assert.Contains("lblsummFullName TextView \"Maria Lopez (3)\"", screen);
@@ -112,7 +103,7 @@ namespace CalvoMex.Tests
         public void UniMatrixTreeGoesDownBackUpToTheTopAndSearches()
         {
             Server.Fresh();
-            using (var phone = OnMain("maria", "Maria123"))
+            using (var phone = Phone.OnMain("maria", "Maria123"))
             {
                 var screen = phone.Do("tap btnUserReferrals");
                 Assert.Contains("UniMatrixTree_RootNode_Title TextView \"Maria Lopez (4)\"", screen);

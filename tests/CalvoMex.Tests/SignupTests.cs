@@ -219,10 +219,8 @@ namespace CalvoMex.Tests
         public void MainOpensPaymentForAnInactiveMemberAndAPaidStoreActivatesIt()
         {
             var store = Server.Fresh();
-            using (var phone = new Phone())
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
-                phone.LogIn("juan", "Juan123");
-                phone.Do("button OK");
                 phone.Do("tap btnUserReferrals");
                 Assert.True(phone.WaitFor<actActivatePayment>());
                 Assert.Contains("Error purchasing item", phone.Do("tap purchaseButton"));

@@ -126,10 +126,8 @@ namespace CalvoMex.Tests
         public void MainPopupsOpenAndCloseLogoutAndBackLeave()
         {
             Server.Fresh();
-            using (var phone = new Phone())
+            using (var phone = Phone.OnMain("juan", "Juan123"))
             {
-                phone.LogIn("juan", "Juan123");
-                phone.Do("button OK");
                 var screen = phone.Do("menu menuProfile");
                 Assert.Contains("-- popup --", screen);
                 Assert.Contains("sponsorUsername TextView \"maria\"", screen);

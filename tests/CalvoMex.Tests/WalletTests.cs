@@ -13,9 +13,7 @@ namespace CalvoMex.Tests
         // Logged in, past the daily reward dialog, on the wallet manager (User Tools > Personal Wallet)
         static Phone OnWallet(string user, string password)
         {
-            var phone = new Phone();
-            phone.LogIn(user, password);
-            phone.Do("button OK");
+            var phone = Phone.OnMain(user, password);
             phone.Do("tap btnUserTools");
             Assert.Contains("== actWalletManager", phone.Do("tap imgPW"));
             return phone;
@@ -59,10 +57,8 @@ namespace CalvoMex.Tests
         public void ManagerWithoutMerchantsSaysSo()
         {
             var store = Server.Fresh();
-            using (var phone = new Phone())
+            using (var phone = Phone.OnMain("ana", "Ana123"))
             {
-                phone.LogIn("ana", "Ana123");
-                phone.Do("button OK");
                 lock (store) store.Balances.RemoveAll(b => b.UserName == "ana");
                 phone.Do("tap btnUserTools");
                 var screen = phone.Do("tap imgPW");
