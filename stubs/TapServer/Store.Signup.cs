@@ -43,7 +43,7 @@ namespace TapServer
 
         public PrepaidCard FindPrepaidCard(string cardNumber)
         {
-            string number = (cardNumber ?? "").Replace("-", "").Replace(" ", "");
+            string number = CardNumberOf(cardNumber);
             return Cards.FirstOrDefault(c => c.CardNumber == number);
         }
 

@@ -167,8 +167,14 @@ namespace TapServer
 
         public Member FindCard(string cardNumber)
         {
-            string number = (cardNumber ?? "").Replace("-", "").Replace(" ", "");
+            string number = CardNumberOf(cardNumber);
             return Members.FirstOrDefault(m => m.CardNumber == number);
+        }
+
+        // A card number as typed or printed ("520-10000002"), without its dashes and spaces
+        public static string CardNumberOf(string typed)
+        {
+            return (typed ?? "").Replace("-", "").Replace(" ", "");
         }
 
         public Merchant FindMerchant(int merchantID)
@@ -179,7 +185,7 @@ namespace TapServer
         // The member's balance with a merchant, added at zero the first time it is asked for
         public Balance BalanceOf(string userName, int merchantID)
         {
-            var balance = Balances.FirstOrDefault(b => b.MerchantID == merchantID && string.Equals(b.UserName, userName, StringComparison.OrdinalIgnoreCase));
+            var balance = FindBalance(userName, merchantID);
             if (balance == null)
             {
                 balance = new Balance { UserName = userName, MerchantID = merchantID };
