@@ -1,4 +1,3 @@
-using System;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -8,7 +7,8 @@ namespace CalvoMex
 {
     /// <summary>
     /// First-run screen: takes the user name of the member who invited this user (it may stay
-    /// empty), unlocks the app and opens the login screen.
+    /// empty) and opens the login screen. It shows at each start until the first login or
+    /// activation unlocks the app.
     /// </summary>
     [Activity(ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait, NoHistory = true)]
     public class actReferralCode : Activity
@@ -25,7 +25,6 @@ namespace CalvoMex
             btnReferralProceed.Click += delegate
             {
                 coreLibrary.SavePreference("referrerUsername", txtReferralCode.Text.Trim());
-                coreLibrary.SavePreference("dateUnlocked", DateTime.Now.ToString());
 
                 var actLogin = new Intent(this, typeof(actLogin));
                 StartActivity(actLogin);

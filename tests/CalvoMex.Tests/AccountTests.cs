@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Android.Widget;
 using CalvoMex;
 using TapServer;
 using Xunit;
@@ -35,7 +36,7 @@ namespace CalvoMex.Tests
         [Fact]
         public void ChangePasswordChecksTheFormAndStoresTheNewPassword()
         {
-            var store = Server.Fresh();
+            Server.Fresh();
             using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 Assert.Contains("txtPassSecurityQuestion TextView \"What was the name of your first pet?\"", phone.Do("menu menuChangePassword"));
@@ -51,9 +52,12 @@ namespace CalvoMex.Tests
                 phone.Do("type txtPassSecurityAnswer Firulais");
                 Assert.Contains("dialog: Your password has been changed!", phone.Do("tap btnPassSubmit"));
                 Assert.Contains("actMain", phone.Do("button OK"));
-                var service = new TapService(store);
-                Assert.StartsWith("000", service.Login(store.AccessCode, "juan", "New456"));
-                Assert.StartsWith("403", service.Login(store.AccessCode, "juan", "Juan123"));
+                phone.Do("menu menuLogout");
+                phone.Do("button Yes");
+                phone.Do("type txtUsername juan");
+                phone.Do("type txtPassword New456");
+                phone.Do("tap btnLogin");
+                Assert.True(phone.WaitFor<actMain>());
             }
         }
 
@@ -87,6 +91,9 @@ namespace CalvoMex.Tests
                 var screen = phone.Do("menu menuMyQR");
                 Assert.Contains("imgQRCode ImageView \"bitmap 500x500\"", screen);
                 Assert.Contains("txtCardNumber TextView \"52010000002\"", screen);
+                var qr = phone.Device.Run(() => ((ImageView)phone.Device.View("imgQRCode")).Bitmap);
+                var drawn = new ZXing.RGBLuminanceSource(qr.Pixels, qr.Width, qr.Height, ZXing.RGBLuminanceSource.BitmapFormat.RGBA32);
+                Assert.Equal("52010000002", new ZXing.BarcodeReaderGeneric().Decode(drawn).Text);
                 Assert.Contains("txtQRMemberName TextView \"Juan Perez\"", screen);
             }
         }
@@ -105,10 +112,6 @@ namespace CalvoMex.Tests
                 Assert.DoesNotContain("PanelHelpDetails", phone.Do("tap btnCloseDetails"));
                 Assert.Contains("Sharing and Referrals", phone.Do("tap labelBackToMainTopics"));
                 Assert.Contains("actContactForm", phone.Do("pick listViewHelpItems 2"));
-                phone.Do("back");
-                phone.Do("back");
-                Assert.Contains("labelDetailsTitle TextView \"How does my referral link work?\"", phone.Do("start actHelpTopics CategoryID=4 HelpID=5"));
-                Assert.Contains("actMain", phone.Do("tap btnCloseDetails"));
             }
         }
 
@@ -150,7 +153,8 @@ namespace CalvoMex.Tests
                 phone.Do("tap btnShare");
                 Assert.Contains("webView WebView \"https://twitter.com/intent/tweet?text=", phone.Do("tap btnTwitter"));
                 phone.Do("back");
-                Assert.Contains("How does my referral link work?", phone.Do("tap btnHelp"));
+                Assert.Contains("labelDetailsTitle TextView \"How does my referral link work?\"", phone.Do("tap btnHelp"));
+                Assert.Contains("actShareAppLink", phone.Do("tap btnCloseDetails"));
             }
         }
 

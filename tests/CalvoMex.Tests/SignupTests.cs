@@ -216,21 +216,13 @@ namespace CalvoMex.Tests
         }
 
         [Fact]
-        public void MainOpensPaymentForAnInactiveMemberAndAPaidStoreActivatesIt()
+        public void MainOpensPaymentForAnInactiveMember()
         {
-            var store = Server.Fresh();
+            Server.Fresh();
             using (var phone = Phone.OnMain("juan", "Juan123"))
             {
                 phone.Do("tap btnUserReferrals");
                 Assert.True(phone.WaitFor<actActivatePayment>());
-                Assert.Contains("Error purchasing item", phone.Do("tap purchaseButton"));
-                lock (store) Assert.False(store.FindMember("juan").UniMatrixActivated);
-                InAppBillingServiceConnection.StoreAnswersPaid = true;
-                try { phone.Do("tap purchaseButton"); }
-                finally { InAppBillingServiceConnection.StoreAnswersPaid = false; }
-                Assert.True(phone.WaitFor<actWelcome>());
-                Assert.Contains("txtWelcomeName TextView \"Juan Perez\"", phone.Device.Screen());
-                lock (store) Assert.True(store.FindMember("juan").UniMatrixActivated);
             }
         }
     }

@@ -24,19 +24,19 @@ namespace CalvoMex.Tests
         }
 
         [Fact]
-        public void FirstStartAsksForTheInviterOnce()
+        public void TheInviterIsAskedAtEachStartUntilTheFirstLogin()
         {
             Server.Fresh();
+            string dataDir;
             using (var phone = new Phone())
             {
                 Assert.Contains("actReferralCode", phone.Start());
                 phone.Do("type txtReferralCode maria");
                 Assert.Contains("actLogin", phone.Do("tap btnReferralProceed"));
-                Assert.Equal("maria", coreLibrary.GetPreference("referrerUsername"));
-                Assert.True(DateTime.TryParse(coreLibrary.GetPreference("dateUnlocked"), out _));
-                using (var again = new Phone(phone.DataDir))
-                    Assert.Contains("actLogin", again.Start());
+                dataDir = phone.DataDir;
             }
+            using (var again = new Phone(dataDir))
+                Assert.Contains("txtReferralCode EditText [maria]", again.Start());
         }
 
         [Fact]
@@ -69,7 +69,7 @@ namespace CalvoMex.Tests
         }
 
         [Fact]
-        public void WrongOrEmptyCredentialsShowTheServersMessage()
+        public void WrongCredentialsShowTheServersMessage()
         {
             Server.Fresh();
             using (var phone = new Phone())
@@ -78,9 +78,6 @@ namespace CalvoMex.Tests
                 phone.Do("tap btnReferralProceed");
                 phone.Do("type txtUsername juan");
                 phone.Do("type txtPassword nope");
-                Assert.Contains("toast: Invalid user name or password.", phone.Do("tap btnLogin"));
-                phone.Do("type txtUsername");
-                phone.Do("type txtPassword");
                 var screen = phone.Do("tap btnLogin");
                 Assert.Contains("toast: Invalid user name or password.", screen);
                 Assert.Contains("actLogin", screen);

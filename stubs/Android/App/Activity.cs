@@ -24,7 +24,6 @@ namespace Android.App
         public string Theme { get; set; }
         public string Name { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
-        public SoftInput WindowSoftInputMode { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -47,9 +46,6 @@ namespace Android.App
         public bool DisplayHomeAsUp { get; private set; }
         public void SetDisplayHomeAsUpEnabled(bool enabled) { DisplayHomeAsUp = enabled; }
         public void SetHomeButtonEnabled(bool enabled) { }
-        public void SetDisplayShowHomeEnabled(bool enabled) { }
-        public void SetDisplayShowTitleEnabled(bool enabled) { }
-        public void SetIcon(int resId) { }
         public void Hide() { }
         public void Show() { }
     }
@@ -124,15 +120,11 @@ namespace Android.App
         public virtual void Finish() => Device.Current.Finish(this);
         public void FinishAffinity() => Device.Current.FinishAffinity();
         public void Recreate() => Device.Current.Recreate(this);
-
-        public void InvalidateOptionsMenu() { }
-        public void OverridePendingTransition(int enter, int exit) { }
     }
 
     public class ListActivity : Activity
     {
         public ListView ListView => FindViewById<ListView>(Android.Resource.Id.List);
-        public IListAdapter ListAdapter { get; set; }
     }
 
     public class Dialog : Java.Lang.Object, IDialogInterface
@@ -146,7 +138,6 @@ namespace Android.App
         public void Dismiss() { if (!IsShowing) return; IsShowing = false; Device.Current.HideDialog(this); DismissEvent?.Invoke(this, EventArgs.Empty); }
         public void Cancel() => Dismiss();
         public void Hide() => Dismiss();
-        public void SetCancelable(bool flag) { }
         public void SetCanceledOnTouchOutside(bool flag) { }
         public event EventHandler DismissEvent;
     }
@@ -155,8 +146,6 @@ namespace Android.App
     public class AlertDialog : Dialog
     {
         public string Title { get; internal set; }
-        public string Message { get; internal set; }
-        public View View { get; internal set; }
         internal readonly Dictionary<DialogButtonType, (string text, EventHandler<DialogClickEventArgs> handler)> Actions =
             new Dictionary<DialogButtonType, (string, EventHandler<DialogClickEventArgs>)>();
         readonly Dictionary<DialogButtonType, Button> buttons = new Dictionary<DialogButtonType, Button>();
@@ -164,8 +153,6 @@ namespace Android.App
         public AlertDialog(Context context) : base(context) { }
 
         public void SetTitle(string title) { Title = title; }
-        public void SetMessage(string message) { Message = message; }
-        public void SetButton(int whichButton, string text, EventHandler<DialogClickEventArgs> handler) => SetAction((DialogButtonType)whichButton, text, handler);
 
         internal void SetAction(DialogButtonType which, string text, EventHandler<DialogClickEventArgs> handler)
         {
@@ -201,13 +188,8 @@ namespace Android.App
             public Builder(Context context) { dialog = new AlertDialog(context); }
             public Builder SetTitle(string title) { dialog.Title = title; return this; }
             public Builder SetTitle(int resId) { dialog.Title = Device.Current.Resources.GetString(resId); return this; }
-            public Builder SetMessage(string message) { dialog.Message = message; return this; }
-            public Builder SetIcon(int resId) => this;
-            public Builder SetView(View view) { dialog.View = view; return this; }
-            public Builder SetCancelable(bool flag) => this;
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetAction(DialogButtonType.Positive, text, handler); return this; }
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetAction(DialogButtonType.Negative, text, handler); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetAction(DialogButtonType.Neutral, text, handler); return this; }
             public AlertDialog Create() => dialog;
             public AlertDialog Show() { dialog.Show(); return dialog; }
         }
@@ -238,7 +220,6 @@ namespace Android.App
             public DateSetEventArgs(DateTime date) { Date = date; }
             public DateTime Date { get; }
             public int Year => Date.Year;
-            public int MonthOfYear => Date.Month - 1;
             public int DayOfMonth => Date.Day;
         }
     }
@@ -246,7 +227,6 @@ namespace Android.App
     public abstract class Service : ContextWrapper
     {
         public virtual void OnCreate() { }
-        public virtual IBinder OnBind(Intent intent) => null;
         public virtual void OnDestroy() { }
     }
 

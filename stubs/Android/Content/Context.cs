@@ -64,13 +64,11 @@ namespace Android.Content
         public const string ActionSend = "android.intent.action.SEND";
         public const string ActionSendto = "android.intent.action.SENDTO";
         public const string ActionCall = "android.intent.action.CALL";
-        public const string ActionDial = "android.intent.action.DIAL";
         public const string ActionGetContent = "android.intent.action.GET_CONTENT";
         public const string ActionChooser = "android.intent.action.CHOOSER";
         public const string ExtraText = "android.intent.extra.TEXT";
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
         public const string ExtraTitle = "android.intent.extra.TITLE";
-        public const string ExtraEmail = "android.intent.extra.EMAIL";
         public const string ExtraIntent = "android.intent.extra.INTENT";
 
         public Intent() { }
@@ -185,7 +183,6 @@ namespace Android.Content
         public bool Enabled { get; set; }
         public bool Exported { get; set; }
         public string Name { get; set; }
-        public string Permission { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -194,7 +191,6 @@ namespace Android.Content
         public IntentFilterAttribute(string[] actions) { Actions = actions; }
         public string[] Actions { get; }
         public string[] Categories { get; set; }
-        public int Priority { get; set; }
     }
 
     public interface IDialogInterface
@@ -220,7 +216,6 @@ namespace Android.Content
     public class ClipboardManager : Java.Lang.Object
     {
         public ClipData PrimaryClip { get; set; }
-        public bool HasPrimaryClip => PrimaryClip != null;
     }
 }
 

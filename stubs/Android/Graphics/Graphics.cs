@@ -14,11 +14,8 @@ namespace Android.Graphics
         public Color(int r, int g, int b, int a = 255) { R = (byte)r; G = (byte)g; B = (byte)b; A = (byte)a; }
 
         public static Color White => new Color(255, 255, 255);
-        public static Color Black => new Color(0, 0, 0);
         public static Color Red => new Color(255, 0, 0);
-        public static Color Green => new Color(0, 255, 0);
         public static Color Gray => new Color(136, 136, 136);
-        public static Color Transparent => new Color(0, 0, 0, 0);
 
         /// <summary>"#RRGGBB" or "#AARRGGBB".</summary>
         public static Color ParseColor(string colorString)
@@ -36,7 +33,6 @@ namespace Android.Graphics
     public class Outline : Java.Lang.Object
     {
         public void SetOval(int left, int top, int right, int bottom) { }
-        public void SetRoundRect(int left, int top, int right, int bottom, float radius) { }
     }
 
     public class Bitmap : Java.Lang.Object
@@ -56,12 +52,6 @@ namespace Android.Graphics
         {
             int i = (y * Width + x) * 4;
             Pixels[i] = (byte)(argb >> 16); Pixels[i + 1] = (byte)(argb >> 8); Pixels[i + 2] = (byte)argb; Pixels[i + 3] = (byte)(argb >> 24);
-        }
-
-        public int GetPixel(int x, int y)
-        {
-            int i = (y * Width + x) * 4;
-            return Pixels[i + 3] << 24 | Pixels[i] << 16 | Pixels[i + 1] << 8 | Pixels[i + 2];
         }
 
         public enum CompressFormat { Jpeg, Png }

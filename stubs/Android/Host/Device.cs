@@ -36,10 +36,6 @@ namespace Android.Host
         public ClipboardManager Clipboard { get; } = new ClipboardManager();
         public string DataDir { get; }
         public View Focus { get; set; }
-        /// <summary>Toasts shown, in order.</summary>
-        public List<string> Toasts { get; } = new List<string>();
-        /// <summary>Intents sent to other apps (browser, mail, SMS, dialer, share...), in order.</summary>
-        public List<Intent> OutsideIntents { get; } = new List<Intent>();
         /// <summary>The camera's barcode scan waiting for the console's "scan TEXT".</summary>
         public TaskCompletionSource<string> PendingScan { get; set; }
         public bool Closed => stack.Count == 0;
@@ -56,7 +52,6 @@ namespace Android.Host
         }
 
         public Activity Top => stack.LastOrDefault();
-        public IReadOnlyList<Activity> Stack => stack;
         IEnumerable<Dialog> OpenDialogs => dialogs.Where(d => d.owner == Top).Select(d => d.dialog);
         IEnumerable<PopupWindow> OpenPopups => popups.Where(p => p.owner == Top).Select(p => p.popup);
         public Dialog Dialog => OpenDialogs.LastOrDefault();
@@ -112,7 +107,6 @@ namespace Android.Host
         {
             if (intent.Type == null || !typeof(Activity).IsAssignableFrom(intent.Type))
             {
-                OutsideIntents.Add(intent);
                 messages.Add("intent: " + Describe(intent));
                 if (requestCode >= 0) pendingResult = (caller, requestCode);
                 return;
@@ -220,7 +214,7 @@ namespace Android.Host
                     ((BroadcastReceiver)Activator.CreateInstance(type)).OnReceive(Application, intent);
         }
 
-        internal void ShowToast(string text) { Toasts.Add(text); messages.Add("toast: " + text); }
+        internal void ShowToast(string text) => messages.Add("toast: " + text);
         internal void ShowDialog(Dialog d) { HideDialog(d); dialogs.Add((d.Owner ?? Top, d)); }
         internal void HideDialog(Dialog d) => dialogs.RemoveAll(x => x.dialog == d);
         internal void ShowPopup(PopupWindow p) { HidePopup(p); popups.Add((Top, p)); }
@@ -242,8 +236,8 @@ namespace Android.Host
             {
                 switch (verb)
                 {
-                    case "tap": Run(() => { if (!View(arg).PerformClick()) error = arg + " does nothing"; }); break;
-                    case "type": Run(() => { if (View(arg) is Android.Webkit.WebView w) w.FollowLink(rest); else ((TextView)View(arg)).Text = rest ?? ""; }); break;
+                    case "tap": Run(() => { if (!ShownView(arg).PerformClick()) error = arg + " does nothing"; }); break;
+                    case "type": Run(() => { if (ShownView(arg) is Android.Webkit.WebView w) w.FollowLink(rest); else ((TextView)View(arg)).Text = rest ?? ""; }); break;
                     case "ime": Run(() => ((TextView)View(arg)).PerformEditorAction(Android.Views.InputMethods.ImeAction.Search)); break;
                     case "pick": Run(() => ((AdapterView)View(arg)).PerformItemClick(int.Parse(rest))); break;
                     case "menu": Run(() => MenuItem(Resources.IdOf("id", arg))); break;
@@ -257,18 +251,25 @@ namespace Android.Host
                         break;
                     case "file": Run(() => File(tail)); break;
                     case "broadcast": Run(() => Broadcast(WithExtras(new Intent(arg), rest))); break;
-                    case "start": Run(() => StartActivity(WithExtras(new Intent(Application, AppType(arg)), rest), null, -1)); break;
+                    case "start":
+                        if (!Exposed(AppType(arg))) error = arg + " is not open to other apps: only the launcher or an activity with an intent filter is";
+                        else Run(() => StartActivity(WithExtras(new Intent(Application, AppType(arg)), rest), null, -1));
+                        break;
                     case "show": break;
                     default: error = "unknown command: " + verb; break;
                 }
             }
-            catch (Exception e) { error = e.Message; }
+            catch (Exception e) { error = (e.InnerException ?? e).Message; }
             Settle();
             var screen = Screen();
             return error == null ? screen : "! " + error + "\n" + screen;
         }
 
         Type AppType(string name) => App.GetTypes().FirstOrDefault(t => t.Name == name) ?? throw new ArgumentException("no activity " + name);
+
+        // As on Android, another app (or the shell) starts only the launcher or an activity with an intent filter.
+        static bool Exposed(Type activity) =>
+            activity.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true || activity.IsDefined(typeof(IntentFilterAttribute));
 
         static Intent WithExtras(Intent intent, string pairs)
         {
@@ -288,20 +289,31 @@ namespace Android.Host
 
         void Back()
         {
+            if (pendingResult != null) { AnswerOutside(Result.Canceled, null); return; }
             if (Popup != null) { Popup.Dismiss(); return; }
             if (Dialog != null) { Dialog.Dismiss(); return; }
             Top?.OnKeyDown(Keycode.Back, new KeyEvent(KeyEventActions.Down, Keycode.Back));
         }
 
-        /// <summary>The picture chosen in the camera or gallery app, handed back to the asking screen.</summary>
+        /// <summary>The picture chosen in the camera or gallery app, handed back to the asking screen as a
+        /// copy that app owns in the device's data folder, as a phone's gallery does.</summary>
         void File(string path)
         {
             if (pendingResult == null) throw new InvalidOperationException("no app is waiting for a file");
+            var copy = Path.Combine(DataDir, "gallery", Path.GetFileName(path));
+            Directory.CreateDirectory(Path.GetDirectoryName(copy));
+            System.IO.File.Copy(path, copy, true);
+            var data = new Intent();
+            data.SetData(Android.Net.Uri.FromFile(new Java.IO.File(copy)));
+            AnswerOutside(Result.Ok, data);
+        }
+
+        /// <summary>The other app (camera, gallery, chooser) answers the screen that asked it.</summary>
+        void AnswerOutside(Result result, Intent data)
+        {
             var (caller, code) = pendingResult.Value;
             pendingResult = null;
-            var data = new Intent();
-            data.SetData(Android.Net.Uri.FromFile(new Java.IO.File(Path.GetFullPath(path))));
-            caller.DoActivityResult(code, Result.Ok, data);
+            caller.DoActivityResult(code, result, data);
         }
 
         /// <summary>The view with this id name: in the open popup, the open dialog, then the screen.</summary>
@@ -313,10 +325,17 @@ namespace Android.Host
             throw new ArgumentException("no view " + idName + " on screen");
         }
 
+        /// <summary>The view with this id name, refused while it is not shown (it or a parent Gone or Invisible).</summary>
+        View ShownView(string idName)
+        {
+            var v = View(idName);
+            if (!v.IsShownWithin(null)) throw new InvalidOperationException(idName + " is not shown");
+            return v;
+        }
+
         IEnumerable<View> Roots()
         {
             foreach (var p in OpenPopups.Reverse()) if (p.ContentView != null) yield return p.ContentView;
-            foreach (var d in OpenDialogs.Reverse()) if (d is AlertDialog a && a.View != null) yield return a.View;
             if (Top?.ContentView != null) yield return Top.ContentView;
         }
 
@@ -347,8 +366,6 @@ namespace Android.Host
                 if (d is AlertDialog a)
                 {
                     sb.AppendLine($"-- dialog: {a.Title} --");
-                    if (!string.IsNullOrEmpty(a.Message)) sb.AppendLine("  " + a.Message.Replace("\n", "\n  "));
-                    if (a.View != null) RenderView(sb, a.View, 1);
                     sb.AppendLine("  buttons: " + string.Join(" ", a.ButtonTexts.Select(b => "[" + b.text + "]")));
                 }
                 else if (d is DatePickerDialog dp) sb.AppendLine($"-- date picker: {dp.DatePicker.DateTime:yyyy-MM-dd} --");

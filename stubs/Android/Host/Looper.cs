@@ -58,7 +58,6 @@ namespace Android.Host
 
         public override void OperationStarted() => Interlocked.Increment(ref operations);
         public override void OperationCompleted() => Interlocked.Decrement(ref operations);
-        public override SynchronizationContext CreateCopy() => this;
 
         public bool Busy => Volatile.Read(ref pending) > 0 || Volatile.Read(ref operations) > 0;
 

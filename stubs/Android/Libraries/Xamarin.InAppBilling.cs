@@ -12,6 +12,9 @@ using Android.Content;
 using Android.Host;
 using Android.OS;
 
+// The paid switch below is for the tests alone.
+[assembly: InternalsVisibleTo("CalvoMex.Tests")]
+
 namespace Xamarin.InAppBilling
 {
     public static class ItemType
@@ -39,7 +42,7 @@ namespace Xamarin.InAppBilling
     public class InAppBillingServiceConnection : Java.Lang.Object
     {
         /// <summary>For tests only: the store takes the payment. Off, every purchase is refused.</summary>
-        public static bool StoreAnswersPaid { get; set; }
+        internal static bool StoreAnswersPaid { get; set; }
 
         readonly Activity activity;
 

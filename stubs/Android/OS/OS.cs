@@ -64,7 +64,6 @@ namespace Android.Net
         public static Uri Parse(string uriString) => new Uri(uriString);
         public static Uri FromFile(Java.IO.File file) => new Uri("file://" + file.AbsolutePath);
         public static string Encode(string s) => System.Uri.EscapeDataString(s ?? "");
-        public string Scheme => text.Contains(':') ? text.Substring(0, text.IndexOf(':')) : null;
         /// <summary>The path of a file:// or http(s):// URI.</summary>
         public string Path => text.StartsWith("file://") ? text.Substring(7) : System.Uri.TryCreate(text, UriKind.Absolute, out var u) ? u.AbsolutePath : text;
         public override string ToString() => text;
@@ -73,7 +72,6 @@ namespace Android.Net
     public class NetworkInfo : Java.Lang.Object
     {
         public bool IsConnected => true;
-        public bool IsConnectedOrConnecting => true;
     }
 
     /// <summary>The device is always on a network; whether the service answers is another matter.</summary>
@@ -88,7 +86,6 @@ namespace Android.Provider
     public static class MediaStore
     {
         public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
-        public const string ExtraOutput = "output";
     }
 
     public static class Telephony { }
@@ -99,9 +96,6 @@ namespace Android.Telephony
     public class TelephonyManager : Java.Lang.Object
     {
         public string Line1Number => "";
-        public string NetworkCountryIso => "mx";
-        public string SimCountryIso => "mx";
-        public string DeviceId => "000000000000000";
     }
 }
 
@@ -114,12 +108,10 @@ namespace Android
         {
             public const int Home = 16908332;
             public const int List = 16908298;
-            public const int Text1 = 16908308;
         }
 
         public static class Layout
         {
-            public const int SimpleListItem1 = 17367043;
             public const int SimpleSpinnerItem = 17367048;
             public const int SimpleSpinnerDropDownItem = 17367049;
             public const int SelectDialogSingleChoice = 17367058;

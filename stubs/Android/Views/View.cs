@@ -41,18 +41,14 @@ namespace Android.Views
         public int Id { get; set; } = -1;
         public virtual ViewStates Visibility { get; set; }
         public bool Enabled { get; set; } = true;
-        public bool Clickable { get; set; } = true;
         public bool Focusable { get; set; } = true;
         public bool ClipToOutline { get; set; }
-        public float Alpha { get; set; } = 1;
         public float Elevation { get; set; }
         public int ScrollX { get; set; }
         public int ScrollY { get; set; }
-        public object Tag { get; set; }
         public ViewGroup Parent { get; internal set; }
         public Drawable Background { get; set; }
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
-        public ViewOutlineProvider OutlineProvider { get; set; }
         public Color? BackgroundColor { get; private set; }
 
         public event EventHandler Click;
@@ -76,31 +72,10 @@ namespace Android.Views
         public virtual IEnumerable<View> Descendants() { yield return this; }
 
         public void SetBackgroundColor(Color color) { BackgroundColor = color; }
-        public void SetBackgroundResource(int id) { Background = new Drawable(Device.Current.Resources.NameOf(id)); }
         public void SetBackgroundDrawable(Drawable d) { Background = d; }
-        public void SetPadding(int l, int t, int r, int b) { }
         public bool RequestFocus() { Device.Current.Focus = this; return true; }
-        public void ClearFocus() { }
-        public void Invalidate() { }
-        public void SetOnClickListener(IOnClickListener listener) { Click += (s, e) => listener.OnClick(this); }
         public IntPtr WindowToken => IntPtr.Zero;
-        public virtual View RootView => Parent == null ? this : Parent.RootView;
 
-        public bool IsShown
-        {
-            get
-            {
-                for (View v = this; v != null; v = v.Parent) if (v.Visibility != ViewStates.Visible) return false;
-                return true;
-            }
-        }
-
-        public interface IOnClickListener { void OnClick(View v); }
-    }
-
-    public abstract class ViewOutlineProvider : Java.Lang.Object
-    {
-        public abstract void GetOutline(View view, Outline outline);
     }
 
     public class ViewGroup : View
@@ -110,8 +85,6 @@ namespace Android.Views
         public ViewGroup() { }
         public ViewGroup(Context context) : base(context) { }
 
-        public int ChildCount => children.Count;
-        public View GetChildAt(int index) => children[index];
         public IReadOnlyList<View> Children => children;
 
         public virtual void AddView(View child)
@@ -123,13 +96,6 @@ namespace Android.Views
 
         public void AddView(View child, LayoutParams lp) { child.LayoutParameters = lp; AddView(child); }
 
-        public virtual void RemoveView(View child) { if (children.Remove(child)) child.Parent = null; }
-
-        public virtual void RemoveAllViews()
-        {
-            foreach (var c in children) c.Parent = null;
-            children.Clear();
-        }
 
         internal override View Find(int id)
         {
@@ -151,8 +117,6 @@ namespace Android.Views
 
         public class LayoutParams : Java.Lang.Object
         {
-            public const int MatchParent = -1;
-            public const int FillParent = -1;
             public const int WrapContent = -2;
             public LayoutParams(int width, int height) { Width = width; Height = height; }
             public int Width { get; set; }
@@ -162,7 +126,6 @@ namespace Android.Views
         public class MarginLayoutParams : LayoutParams
         {
             public MarginLayoutParams(int width, int height) : base(width, height) { }
-            public void SetMargins(int l, int t, int r, int b) { }
         }
     }
 
@@ -300,7 +263,6 @@ namespace Android.Views.InputMethods
     public class InputMethodManager : Java.Lang.Object
     {
         public bool HideSoftInputFromWindow(IntPtr token, HideSoftInputFlags flags) => true;
-        public void ToggleSoftInput(ShowFlags show, HideSoftInputFlags hide) { }
         public bool ShowSoftInput(View view, ShowFlags flags) => true;
     }
 }

@@ -8,9 +8,6 @@ namespace Android.Webkit
     public class WebSettings : Java.Lang.Object
     {
         public bool JavaScriptEnabled { get; set; }
-        public bool BuiltInZoomControls { get; set; }
-        public bool LoadWithOverviewMode { get; set; }
-        public bool UseWideViewPort { get; set; }
     }
 
     public class WebViewClient : Java.Lang.Object

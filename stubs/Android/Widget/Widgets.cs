@@ -40,7 +40,6 @@ namespace Android.Widget
         public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast { Text = text };
         public static Toast MakeText(Context context, int resId, ToastLength duration) => new Toast { Text = context.GetString(resId) };
         public void Show() => Device.Current.ShowToast(Text);
-        public void SetGravity(GravityFlags gravity, int x, int y) { }
         public void Cancel() { }
     }
 
@@ -63,15 +62,12 @@ namespace Android.Widget
         public Java.Lang.ICharSequence TextFormatted { get => new Java.Lang.String(Text); set => Text = value?.ToString(); }
         public string Hint { get; set; }
         public Color TextColor { get; private set; }
-        public float TextSize { get; set; }
         public string Error { get; set; }
-        public GravityFlags Gravity { get; set; }
         public int Length() => Text.Length;
 
         public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
         public event EventHandler<EditorActionEventArgs> EditorAction;
 
-        public void SetText(string value, BufferType type) { Text = value; }
         public void SetTextColor(Color color) { TextColor = color; }
         public void SetSelection(int index) { }
 
@@ -84,7 +80,6 @@ namespace Android.Widget
             return true;
         }
 
-        public enum BufferType { Normal, Editable, Spannable }
 
         public class EditorActionEventArgs : EventArgs
         {
@@ -174,13 +169,6 @@ namespace Android.Widget
             Drawable = bitmap == null ? null : new BitmapDrawable(bitmap);
         }
 
-        public void SetImageDrawable(Drawable drawable)
-        {
-            Drawable = drawable;
-            Bitmap = (drawable as BitmapDrawable)?.Bitmap;
-        }
-
-        public void SetImageURI(Android.Net.Uri uri) { SetImageBitmap(BitmapFactory.DecodeFile(uri.Path)); }
         public void SetScaleType(ScaleType type) { ScaleTypeValue = type; }
 
         public enum ScaleType { Center, CenterCrop, CenterInside, FitCenter, FitXy }
@@ -205,10 +193,6 @@ namespace Android.Widget
         public new class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int w, int h) : base(w, h) { }
-            public int LeftMargin { get; set; }
-            public int TopMargin { get; set; }
-            public int RightMargin { get; set; }
-            public int BottomMargin { get; set; }
         }
     }
 
@@ -222,7 +206,6 @@ namespace Android.Widget
     public class Toolbar : ViewGroup
     {
         public string Title { get; set; }
-        public void SetNavigationIcon(int resId) { }
     }
 
     /// <summary>A list of rows that its adapter gives; a tap on row N raises ItemClick.</summary>
@@ -285,7 +268,6 @@ namespace Android.Widget
     public class ListView : AdapterView
     {
         public IListAdapter Adapter { get => (IListAdapter)RawAdapter; set => RawAdapter = value; }
-        public bool TextFilterEnabled { get; set; }
         public void SetSelection(int position) { SelectedItemPosition = position; }
     }
 
@@ -297,7 +279,6 @@ namespace Android.Widget
             set { RawAdapter = value; SelectedItemPosition = value != null && value.Count > 0 ? 0 : -1; if (SelectedItemPosition == 0) Device.Current.Post(() => RaiseSelected(0)); }
         }
         public object SelectedItem => SelectedItemPosition >= 0 ? RawAdapter.GetItem(SelectedItemPosition) : null;
-        public long SelectedItemId => SelectedItemPosition;
         public string Prompt { get; set; }
 
         public void SetSelection(int position)
@@ -331,7 +312,6 @@ namespace Android.Widget
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
         public void NotifyDataSetChanged() { }
-        public void NotifyDataSetInvalidated() { }
     }
 
     public abstract class BaseAdapter<T> : BaseAdapter
@@ -376,7 +356,6 @@ namespace Android.Widget
     public class DatePicker : View
     {
         public long MinDate { get; set; }
-        public long MaxDate { get; set; }
         public DateTime DateTime { get; set; }
         public int Year => DateTime.Year;
         public int Month => DateTime.Month - 1;
