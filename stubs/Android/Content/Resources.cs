@@ -87,8 +87,6 @@ namespace Android.Content.Res
         /// <summary>Text of a string resource, or of a colour read as a string.</summary>
         public string GetString(int id) => Resolve(Value(KindOf(id) == "color" ? "color" : "string", id).Value);
 
-        public string GetText(int id) => GetString(id);
-
         public string[] GetStringArray(int id) => Value("array", id).Elements("item").Select(i => Resolve(i.Value)).ToArray();
 
         public int GetDimensionPixelSize(int id) => 0;

@@ -17,12 +17,6 @@ using Android.OS;
 
 namespace Xamarin.InAppBilling
 {
-    public static class ItemType
-    {
-        public const string Product = "inapp";
-        public const string Subscription = "subs";
-    }
-
     public class Product : Java.Lang.Object
     {
         public string ProductId { get; set; }

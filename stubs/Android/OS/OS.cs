@@ -8,7 +8,6 @@ using Android.Host;
 namespace Android.OS
 {
     public interface IParcelable { }
-    public interface IBinder { }
 
     public class Bundle : Java.Lang.Object
     {

@@ -135,8 +135,6 @@ namespace Android.Views
         readonly Context context;
         public LayoutInflater(Context context) { this.context = context; }
 
-        public static LayoutInflater From(Context context) => new LayoutInflater(context);
-
         public View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
 
         /// <summary>As on Android: attached to root, the root is returned; else the new view.</summary>

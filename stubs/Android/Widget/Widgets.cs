@@ -86,7 +86,6 @@ namespace Android.Widget
             public EditorActionEventArgs(ImeAction actionId) { ActionId = actionId; }
             public ImeAction ActionId { get; }
             public KeyEvent Event => null;
-            public bool Handled { get; set; } = true;
         }
     }
 
