@@ -4450,6 +4450,9 @@ namespace CalvoMex {
             // aapt resource value: 0x7f03006d
             public const int special_offers = 2130903149;
             
+            // aapt resource value: 0x7f03006e
+            public const int MainMenu = 2130903150;
+            
             static Layout() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();
             }
@@ -4480,9 +4483,6 @@ namespace CalvoMex {
             
             // aapt resource value: 0x7f0c0006
             public const int top = 2131492870;
-            
-            // aapt resource value: 0x7f0c0007
-            public const int MainMenu = 2131492871;
             
             static Menu() {
                 global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -95,7 +95,7 @@ namespace CalvoMex
     
     public override bool OnCreateOptionsMenu(IMenu menu) {
 
-      MenuInflater.Inflate(Resource.Menu.MainMenu, menu);
+      MenuInflater.Inflate(Resource.Layout.MainMenu, menu);
       return base.OnCreateOptionsMenu(menu);
 
     }

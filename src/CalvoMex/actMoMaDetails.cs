@@ -654,7 +654,7 @@ namespace CalvoMex
 			view.Model.PlotAreaBorderThickness = new OxyThickness(1);
 			view.Model.PlotAreaBorderColor = OxyColors.LightSlateGray;
 
-			foreach (OxyPlot.Axes.Axis item in view.Model.Axes)
+			foreach (Axis item in view.Model.Axes)
 			{	
 				item.IsPanEnabled = false;
 				item.IsZoomEnabled = false;

@@ -103,7 +103,8 @@ namespace Android.Content.Res
         }
 
         public XElement Layout(int id) => Xml("layout", id);
-        public XElement Menu(int id) => Xml("menu", id);
+        /// <summary>A menu: as on Android, from any XML resource id (menu/ or layout/).</summary>
+        public XElement Menu(int id) => Xml(KindOf(id), id);
 
         XElement Xml(string kind, int id)
         {
