@@ -103,9 +103,10 @@ namespace Android.App
         internal void DoActivityResult(int code, Result result, Intent data) => OnActivityResult(code, result, data);
         internal void DoSaveInstanceState(Bundle b) => OnSaveInstanceState(b);
 
-        public void SetContentView(int layoutResID) { ContentView = LayoutInflater.Inflate(layoutResID, null); }
-        public void SetContentView(View view) { ContentView = view; }
-        public void SetContentView(View view, ViewGroup.LayoutParams lp) { view.LayoutParameters = lp; ContentView = view; }
+        public void SetContentView(int layoutResID) { ContentView = LayoutInflater.Inflate(layoutResID, null); OnContentChanged(); }
+        public void SetContentView(View view) { ContentView = view; OnContentChanged(); }
+        public void SetContentView(View view, ViewGroup.LayoutParams lp) { view.LayoutParameters = lp; ContentView = view; OnContentChanged(); }
+        public virtual void OnContentChanged() { }
 
         public T FindViewById<T>(int id) where T : View => ContentView?.FindViewById<T>(id);
         public View FindViewById(int id) => ContentView?.FindViewById(id);
@@ -133,6 +134,12 @@ namespace Android.App
     {
         public ListView ListView => FindViewById<ListView>(Android.Resource.Id.List);
         public IListAdapter ListAdapter { get; set; }
+
+        /// <summary>As on Android, the screen's content must hold the list.</summary>
+        public override void OnContentChanged()
+        {
+            if (ListView == null) throw new Java.Lang.Exception("Your content must have a ListView whose id attribute is 'android.R.id.list'");
+        }
     }
 
     public class Dialog : Java.Lang.Object, IDialogInterface

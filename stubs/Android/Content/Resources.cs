@@ -72,9 +72,13 @@ namespace Android.Content.Res
         public int Reference(string reference)
         {
             var r = reference.TrimStart('@', '+');
-            if (r.StartsWith("android:")) r = r.Substring(8);
+            bool system = r.StartsWith("android:");
+            if (system) r = r.Substring(8);
             int slash = r.IndexOf('/');
-            return IdOf(r.Substring(0, slash), r.Substring(slash + 1));
+            string name = r.Substring(slash + 1);
+            // The system's names as Android.Resource spells them: list is List, simple_list_item_1 SimpleListItem1.
+            if (system) name = string.Concat(name.Split('_').Select(w => char.ToUpperInvariant(w[0]) + w.Substring(1)));
+            return IdOf(r.Substring(0, slash), name);
         }
 
         XElement Value(string kind, int id)
