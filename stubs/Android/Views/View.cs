@@ -118,10 +118,14 @@ namespace Android.Views
         {
             child.Parent?.children.Remove(child);
             child.Parent = this;
+            child.LayoutParameters ??= GenerateLayoutParams();
             children.Add(child);
         }
 
         public void AddView(View child, LayoutParams lp) { child.LayoutParameters = lp; AddView(child); }
+
+        /// <summary>As on Android, a child added without layout params gets its parent's kind.</summary>
+        internal virtual LayoutParams GenerateLayoutParams() => new LayoutParams(LayoutParams.WrapContent, LayoutParams.WrapContent);
 
         public virtual void RemoveView(View child) { if (children.Remove(child)) child.Parent = null; }
 

@@ -192,6 +192,7 @@ namespace Android.Widget
     {
         public LinearLayout() { }
         public LinearLayout(Context context) : base(context) { }
+        internal override ViewGroup.LayoutParams GenerateLayoutParams() => new LayoutParams(LayoutParams.WrapContent, LayoutParams.WrapContent);
         public new class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int w, int h) : base(w, h) { }
@@ -202,6 +203,7 @@ namespace Android.Widget
     {
         public RelativeLayout() { }
         public RelativeLayout(Context context) : base(context) { }
+        internal override ViewGroup.LayoutParams GenerateLayoutParams() => new LayoutParams(LayoutParams.WrapContent, LayoutParams.WrapContent);
         public new class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int w, int h) : base(w, h) { }
