@@ -44,7 +44,7 @@ namespace CalvoMex.Tests
             var store = Server.Fresh();
             using (var phone = OnAccounts("juan", "Juan123"))
             {
-                Assert.Contains("You have no Money Manager account yet.", phone.Do("show"));
+                Assert.Contains("panelMoMaHeadersBlank LinearLayout", phone.Do("show"));
                 phone.Do("tap momaAccountCreateButton");
                 phone.Do("type txtMoMaHeaderAccountName Savings");
                 phone.Do("type txtMoMaHeaderCurrency mx");
@@ -54,7 +54,7 @@ namespace CalvoMex.Tests
                 phone.Do("tap btnMoMaHeaderDateStarted");
                 phone.Do("date 2017-01-02");
                 var screen = phone.Do("tap btnMoMaHeaderCreate");
-                Assert.Contains("row 0: icoCashwallet | Savings | Balance: MXN 1,500.00 | Date Started: 02 January 2017 | Income | 0.00 | Expenses | 0.00", screen);
+                Assert.Contains("row 0: icoCashwallet | Savings | Balance: MXN 1,500.00 | Date Started: 02 January 2017 | 0.00 | 0.00", screen);
                 lock (store) Assert.Contains(store.MoMaAccounts, a => a.MemberID == "100002" && a.AccountName == "Savings" && a.Currency == "MXN" && a.Balance == 1500m);
                 Assert.Contains("toast: Only Paid Subscribers can create multiple MoMa Accounts.", phone.Do("tap momaAccountCreateButton"));
                 Assert.DoesNotContain("panelMoMaHeaderCreate", phone.Do("show"));
@@ -159,7 +159,7 @@ namespace CalvoMex.Tests
                 Assert.Contains("dialog: Are you sure you want to delete this account?", phone.Do("tap btnMoMaDeleteAccountGo"));
                 var screen = phone.Do("button Delete");
                 Assert.Contains("== actMoMaAccounts: Money Manager ==", screen);
-                Assert.Contains("You have no Money Manager account yet.", screen);
+                Assert.Contains("panelMoMaHeadersBlank LinearLayout", screen);
                 lock (store)
                 {
                     Assert.DoesNotContain(store.MoMaAccounts, a => a.AccountID == 1);
