@@ -91,9 +91,8 @@ namespace TapServer
             lock (store)
             {
                 string memberID = store.NextMemberID();
-                string error = AddMember(accountDetails, Store.CorporateID + memberID.PadLeft(8, '0'), Random.Shared.Next(1000, 10000).ToString(), out var member);
+                string error = AddMember(accountDetails, Store.CorporateID + memberID.PadLeft(8, '0'), Random.Shared.Next(1000, 10000).ToString(), out _);
                 if (error != null) return error;
-                if (Paid) store.Subscribe(member, true, DateTime.Now, DateTime.Now.AddYears(1));
                 return "000: Your account has been activated.";
             }
         }
