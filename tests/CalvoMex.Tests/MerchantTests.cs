@@ -36,15 +36,15 @@ namespace CalvoMex.Tests
                 Assert.Contains("dialog: Your Trial Account is ready! Please check your e-mail.", phone.Do("button Proceed"));
                 var screen = phone.Do("button OK");
                 Assert.Contains("== actMerchantDashboard: Merchant Dashboard (Trial) ==", screen);
-                Assert.Contains("txtMerchantName TextView \"Juan Perez - JUA003\"", screen);
-                Assert.Equal("3", coreLibrary.GetPreference("MerchantID"));
+                Assert.Contains("txtMerchantName TextView \"Juan Perez - JUA004\"", screen);
+                Assert.Equal("4", coreLibrary.GetPreference("MerchantID"));
                 lock (store)
                 {
-                    var merchant = store.FindMerchant(3);
-                    Assert.Equal(3, store.FindMember("juan").MerchantID);
+                    var merchant = store.FindMerchant(4);
+                    Assert.Equal(4, store.FindMember("juan").MerchantID);
                     Assert.True(merchant.TrialAccount);
                     Assert.Equal(DateTime.Today.AddDays(7), merchant.DateExpiry.Date);
-                    Assert.Contains(store.SentEmails, e => e.To == "juan@example.com" && e.Body.Contains("JUA003"));
+                    Assert.Contains(store.SentEmails, e => e.To == "juan@example.com" && e.Body.Contains("JUA004"));
                 }
             }
         }
