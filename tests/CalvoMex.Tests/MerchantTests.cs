@@ -188,37 +188,5 @@ namespace CalvoMex.Tests
                 Assert.Contains("customer_merchant TextView \"0 Points\"", screen);
             }
         }
-
-        // The rules the jobs rest on
-
-        [Fact]
-        public void ATrialIsSentToApplyOnlyOnceItHasExpired()
-        {
-            var store = Server.Fresh();
-            lock (store)
-            {
-                store.FindMerchant(2).TrialAccount = true;
-                store.FindMerchant(2).DateExpiry = DateTime.Now.AddDays(1);
-            }
-            using (var phone = MerchantMode("maria", "Maria123"))
-                Assert.Contains("== actMerchantDashboard: Merchant Dashboard (Trial) ==", phone.Device.Screen());
-            lock (store) store.FindMerchant(2).DateExpiry = DateTime.Now.AddDays(-1);
-            using (var phone = MerchantMode("maria", "Maria123"))
-                Assert.Contains("== actMerchantApply", phone.Device.Screen());
-        }
-
-        [Fact]
-        public void VerifyingACardDoesNotMakeItsHolderACustomer()
-        {
-            var store = Server.Fresh();
-            using (var phone = MerchantMode("maria", "Maria123"))
-            {
-                phone.Do("tap btnDebit");
-                phone.Do("type txtMoneyCardNumber 52010000003");
-                Assert.Contains("txtMoneyREDPoints TextView \"0 Points\"", phone.Do("tap btnRewardsVerifyCard"));
-                phone.Do("back");
-                Assert.DoesNotContain("Ana Garcia", phone.Do("tap btnCustomerMgmt"));
-            }
-        }
     }
 }

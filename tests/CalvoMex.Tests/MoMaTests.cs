@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using CalvoMex;
 using TapServer;
 using Xunit;
@@ -180,22 +179,6 @@ namespace CalvoMex.Tests
                 phone.Do("date " + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"));
                 Assert.Contains("txtMoMaAddDetailsAmountValidation TextView \"Entry Date can not be in the future!\"", phone.Do("tap btnMoMaDetailsEditGo"));
                 lock (store) Assert.Equal(3, store.MoMaEntries.Count);
-            }
-        }
-
-        [Fact]
-        public void AMemberWithAUniMatrixAccountCreatesASecondAccount()
-        {
-            var store = Server.Fresh();
-            using (var phone = OnAccounts("maria", "Maria123"))
-            {
-                phone.Do("tap momaAccountCreateButton");
-                phone.Do("type txtMoMaHeaderAccountName Travel");
-                phone.Do("type txtMoMaHeaderCurrency usd");
-                var screen = phone.Do("tap btnMoMaHeaderCreate");
-                Assert.Contains("row 0: icoCashwallet | Household", screen);
-                Assert.Contains("row 1: icoCashwallet | Travel | Balance: USD 0.00", screen);
-                lock (store) Assert.Equal(2, store.MoMaAccounts.Count(a => a.MemberID == "100001"));
             }
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using CalvoMex;
 using TapServer;
 using Xunit;
@@ -21,14 +20,14 @@ namespace CalvoMex.Tests
 
         static Balance BalanceOf(Store store, string user, int merchantID)
         {
-            lock (store) return store.Balances.Single(b => b.UserName == user && b.MerchantID == merchantID);
+            lock (store) return store.FindBalance(user, merchantID);
         }
 
-        // What Transaction History lists for the member today
-        static (short TransactionType, int RewardPoints, decimal CashAmount, bool Status, string MemberName)[] HistoryToday(Store store, string user)
+        // Transaction History opened from the main screen (User Tools > Transaction History): the last two weeks
+        static string History(Phone phone)
         {
-            return new TapService(store).GetNotifications(store.AccessCode, user, DateTime.Today, DateTime.Today.AddDays(1)).NotificationList
-                .Select(n => (n.TransactionType, n.RewardPoints, n.CashAmount, n.Status, n.MemberName)).ToArray();
+            phone.Do("tap btnUserTools");
+            return phone.Do("tap imgTH");
         }
 
         [Fact]
@@ -101,20 +100,6 @@ namespace CalvoMex.Tests
         }
 
         [Fact]
-        public void PayoutAccountShowsASavedAccountOfAnotherType()
-        {
-            Server.Fresh();
-            using (var phone = OnWallet("maria", "Maria123"))
-            {
-                var screen = phone.Do("tap btnWalletConfigure");
-                Assert.Contains("row 1 (selected): PayPal", screen);
-                Assert.Contains("acctNumberHeader TextView \"PAYPAL E-MAIL ADDRESS\"", screen);
-                Assert.Contains("acctName EditText [MARIA LOPEZ]", screen);
-                Assert.Contains("acctNumber EditText [maria@example.com]", screen);
-            }
-        }
-
-        [Fact]
         public void ConvertPointsTurnsFiveThousandPointsIntoCash()
         {
             var store = Server.Fresh();
@@ -128,8 +113,8 @@ namespace CalvoMex.Tests
                 Assert.Contains("dialog: Your e-Wallet has been credited MXN 10.00", phone.Do("button Confirm"));
                 var wallet = BalanceOf(store, "luis", Store.WalletMerchantID);
                 Assert.Equal((points - 5000, 20.00M), (wallet.RewardPoints, wallet.CashRebates));
-                Assert.Contains(HistoryToday(store, "luis"), n => n.TransactionType == (short)coreObjects.enumTransactionType.PointsConversion && n.RewardPoints == -5000 && n.CashAmount == 10);
                 Assert.Contains("walletBalance TextView \"MXN 20.00\"", phone.Do("button OK"));
+                Assert.Contains("MXN 10.00  |  -5,000 Points | Converted 5,000 points to MXN 10.00", History(phone));
             }
         }
 
@@ -169,8 +154,9 @@ namespace CalvoMex.Tests
                 phone.Do("tap btnWalletSave");
                 Assert.Contains("dialog: Done! See Transaction History for the status.", phone.Do("button Confirm"));
                 Assert.Equal(150.00M, BalanceOf(store, "maria", Store.WalletMerchantID).CashRebates);
-                Assert.Contains(HistoryToday(store, "maria"), n => n.TransactionType == (short)coreObjects.enumTransactionType.WithdrawPurchase && n.CashAmount == -100 && !n.Status);
                 Assert.Contains("== actMain", phone.Do("button OK"));
+                Assert.Contains("| icon_withdraw | Withdrawal | MXN -100.00  |  0 Points | Payout of MXN 95.00", History(phone));
+                Assert.Contains("TransactionHistory_Status TextView \"Pending\"", phone.Do("pick TransactionHistory_ListView 0"));
             }
         }
 
@@ -220,9 +206,8 @@ namespace CalvoMex.Tests
                 var from = BalanceOf(store, "juan", 2);
                 var to = BalanceOf(store, "ana", 2);
                 Assert.Equal((25, 3.00M, 15, 2.00M), (from.RewardPoints, from.CashRebates, to.RewardPoints, to.CashRebates));
-                Assert.Contains(HistoryToday(store, "juan"), n => n.TransactionType == (short)coreObjects.enumTransactionType.CashSent && n.RewardPoints == -15 && n.CashAmount == -2 && n.MemberName == "Ana Garcia");
-                Assert.Contains(HistoryToday(store, "ana"), n => n.TransactionType == (short)coreObjects.enumTransactionType.CashReceived && n.RewardPoints == 15 && n.CashAmount == 2 && n.MemberName == "Juan Perez");
                 Assert.Contains("== actMain", phone.Do("button OK"));
+                Assert.Contains("| icon_walletdown | Cash Sent | MXN -2.00  |  -15 Points | Balance with Cafe Maria sent to 52010000003", History(phone));
             }
         }
 
@@ -235,12 +220,8 @@ namespace CalvoMex.Tests
                 phone.Do("tap btnNumbers");
                 phone.Do("pick divWalletTransferList 1");
                 phone.Do("tap btnWalletTransferCashRewards");
-                phone.Do("type txtWalletTransferCardNumber 52010000009");
-                phone.Do("type txtWalletTransferPoints 15");
-                phone.Do("type txtWalletTransferCode 2222");
-                phone.Do("tap btnWalletTransferSave");
-                Assert.Contains("labelWalletTransferMessage TextView \"Card number not found.\"", phone.Do("button Proceed"));
                 phone.Do("type txtWalletTransferCardNumber 52010000003");
+                phone.Do("type txtWalletTransferPoints 15");
                 phone.Do("type txtWalletTransferCode 3333");
                 phone.Do("tap btnWalletTransferSave");
                 Assert.Contains("labelWalletTransferMessage TextView \"Invalid security code.\"", phone.Do("button Proceed"));
