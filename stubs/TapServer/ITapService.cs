@@ -1,7 +1,7 @@
 // Stand-in for the app's web service: its contract. One sync contract answers both of the app's
-// clients at one address: the 45 IService1TAP operations (src/selleRel/Reference.cs) and the 9
-// IMoMa1TAP operations (src/IMoMa1TAP.cs), which keep their own SOAP actions. Parameter names
-// are the wire names, so they stay exactly as the clients send them.
+// clients at one address: the IService1TAP operations that the app calls (src/selleRel/Reference.cs)
+// and the 9 IMoMa1TAP operations (src/IMoMa1TAP.cs), which keep their own SOAP actions. Parameter
+// names are the wire names, so they stay exactly as the clients send them.
 using System;
 using System.ServiceModel;
 using syviRel;
@@ -24,11 +24,7 @@ namespace TapServer
         [OperationContract]
         string CreditMerchantPoints(string AccessCode, int MerchantID, int UserID, int RewardPoints, decimal CashRebates, string Currency, string CardNumber, string SecurityCode, string Remarks);
         [OperationContract]
-        string DeviceTokenGet(string AccessCode, string UserName);
-        [OperationContract]
         string DeviceTokenSave(string AccessCode, string UserName, string DeviceTokenGCM);
-        [OperationContract]
-        string EmailErrorToAdmin(string AccessCode, string Message);
         [OperationContract]
         string EmailMessage(string AccessCode, string MemberID, string MemberName, string Email, string Subject, string Message);
         [OperationContract]
@@ -56,8 +52,6 @@ namespace TapServer
         [OperationContract]
         MemberProfile GetMemberDetails(string AccessCode, string UserName);
         [OperationContract]
-        string GetMemberID(string AccessCode, string UserName);
-        [OperationContract]
         MerchantProfile GetMerchantDetails(string AccessCode, string UserName);
         [OperationContract]
         MerchantList GetMerchantPoints(string AccessCode, int MerchantID, string UserName);
@@ -66,8 +60,6 @@ namespace TapServer
         [OperationContract]
         OffersList GetOffersList(string AccessCode, string MemberID, short OfferType, int LastOfferID, int MaxCount);
         [OperationContract]
-        RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName);
-        [OperationContract]
         RewardsDetails GetRewardsDetails(string AccessCode, int MerchantID, string CardNumber, string Currency);
         [OperationContract]
         RewardsHistory GetRewardsHistory(string AccessCode, int MerchantID, string UserName, DateTime DateStart, DateTime DateEnd, bool isMerchant);
@@ -75,8 +67,6 @@ namespace TapServer
         UniLineTree GetUniLineTree(string AccessCode, string MemberID, int Levels);
         [OperationContract]
         UniMatrixTree GetUniMatrixTree(string AccessCode, string MemberID, long MatrixID, int Levels, string SeachUserName);
-        [OperationContract]
-        string GetUserName(string AccessCode, string MemberID);
         [OperationContract]
         Wallet GetWallet(string AccessCode, string UserName);
         [OperationContract]

@@ -1,5 +1,5 @@
-// Stand-in for the app's web service: `dotnet run --project stubs/TapServer [--port N] [--seed FILE]
-// [--photos DIR]` serves it until stopped. The port may also come from TAPSERVER_PORT.
+// Stand-in for the app's web service: `dotnet run --project stubs/TapServer [--port N] [--photos DIR]`
+// serves it until stopped.
 using System;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.Hosting;
@@ -11,18 +11,14 @@ namespace TapServer
         public static void Main(string[] args)
         {
             int port = TapHost.DefaultPort;
-            string seedFile = null, photoFolder = null;
-            string envPort = Environment.GetEnvironmentVariable("TAPSERVER_PORT");
-            if (!string.IsNullOrEmpty(envPort)) port = int.Parse(envPort);
-
+            string photoFolder = null;
             for (int i = 0; i + 1 < args.Length; i++)
             {
                 if (args[i] == "--port") port = int.Parse(args[++i]);
-                else if (args[i] == "--seed") seedFile = args[++i];
                 else if (args[i] == "--photos") photoFolder = args[++i];
             }
 
-            var app = TapHost.Start(port, seedFile, photoFolder);
+            var app = TapHost.Start(port, photoFolder);
             Console.WriteLine("TapServer listening on " + TapHost.Address(port) + " (photos from " + TapHost.Store.PhotoFolder + ")");
             app.WaitForShutdown();
         }

@@ -23,10 +23,10 @@ namespace TapServer
             return "http://127.0.0.1:" + port + "/Service1TAP.svc";
         }
 
-        // seedFile defaults to seed.json beside the assembly, photoFolder to a folder under the temp folder
-        public static WebApplication Start(int port, string seedFile = null, string photoFolder = null)
+        // Seeded from seed.json beside the assembly; photoFolder defaults to a folder under the temp folder
+        public static WebApplication Start(int port, string photoFolder = null)
         {
-            var store = Store.Load(seedFile ?? Path.Combine(AppContext.BaseDirectory, "seed.json"));
+            var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
             store.PhotoFolder = photoFolder ?? Path.Combine(Path.GetTempPath(), "TapServer-photos");
             Directory.CreateDirectory(store.PhotoFolder);
 

@@ -13,7 +13,6 @@ namespace TapServer
         const string Success = "000: Success.";
         const string InvalidAccessCode = "401: Invalid access code.";
         const string MemberNotFound = "404: Member not found.";
-        const string NotAvailable = "501: Not available.";
 
         readonly Store store;
 
@@ -486,12 +485,5 @@ namespace TapServer
                 return new HelpDetails { ReturnMessage = Success, Title = help.Title, Description = help.Description };
             }
         }
-
-        // Not served yet
-        public string DeviceTokenGet(string AccessCode, string UserName) => NotAvailable;
-        public string EmailErrorToAdmin(string AccessCode, string Message) => NotAvailable;
-        public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
-        public RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName) => new RewardsDetails { ReturnMessage = NotAvailable };
-        public string GetUserName(string AccessCode, string MemberID) => NotAvailable;
     }
 }
