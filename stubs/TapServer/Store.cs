@@ -78,23 +78,6 @@ namespace TapServer
         public bool Status { get; set; } = true;
     }
 
-    // A member's income report: the bonuses earned in one commission run
-    public class CommissionEntry
-    {
-        public long CommissionID { get; set; }
-        public long HeaderID { get; set; }
-        public string UserName { get; set; }
-        public DateTime CommissionDate { get; set; }
-        public int Referrals { get; set; }
-        public decimal ReferralBonus { get; set; }
-        public decimal InfinityBonus { get; set; }
-        public decimal MatrixBonus { get; set; }
-        public decimal CycleBonus { get; set; }
-        public decimal RoyaltyBonus { get; set; }
-        public decimal TaxAmount { get; set; }
-        public int RewardPoints { get; set; }
-    }
-
     // A UniMatrix account: a member's place in the matrix, under its upline's account
     public class MatrixEntry
     {
@@ -146,7 +129,7 @@ namespace TapServer
         public List<Balance> Balances { get; set; } = new List<Balance>();
         public List<Transaction> Transactions { get; set; } = new List<Transaction>();
         public List<HelpEntry> Help { get; set; } = new List<HelpEntry>();
-        public List<CommissionEntry> Commissions { get; set; } = new List<CommissionEntry>();
+        public Dictionary<string, List<syviRel.Commission>> Commissions { get; set; } = new Dictionary<string, List<syviRel.Commission>>();  // user name -> income reports
         public List<MatrixEntry> Matrix { get; set; } = new List<MatrixEntry>();
         public List<QueueEntry> Queue { get; set; } = new List<QueueEntry>();
         public List<SentEmail> SentEmails { get; set; } = new List<SentEmail>();
@@ -199,6 +182,11 @@ namespace TapServer
             transaction.TransactionID = Transactions.Count == 0 ? 1 : Transactions.Max(t => t.TransactionID) + 1;
             Transactions.Add(transaction);
             return transaction;
+        }
+
+        public List<syviRel.Commission> CommissionsOf(string userName)
+        {
+            return Commissions.TryGetValue(userName, out var list) ? list : new List<syviRel.Commission>();
         }
 
         public IEnumerable<Transaction> TransactionsOf(string userName)

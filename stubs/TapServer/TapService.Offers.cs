@@ -21,24 +21,9 @@ namespace TapServer
                 if (member == null) return new OffersList { ReturnMessage = MemberNotFound };
 
                 var list = store.Offers
-                    .Where(o => (OfferType == 0 || o.OfferType == OfferType) && o.OfferID > LastOfferID)
+                    .Where(o => (OfferType == 0 || (short)o.OfferType == OfferType) && o.OfferID > LastOfferID)
                     .OrderBy(o => o.OfferID)
                     .Take(MaxCount)
-                    .Select(o => new selleRel.LibraryDataOfferDetails
-                    {
-                        OfferID = o.OfferID,
-                        OfferType = (selleRel.LibraryDataOfferType)o.OfferType,
-                        OfferTitle = o.OfferTitle,
-                        Description = o.Description,
-                        OfferURL = o.OfferURL,
-                        Currency = o.Currency,
-                        ListPrice = o.ListPrice,
-                        OfferPrice = o.OfferPrice,
-                        DatePosted = o.DatePosted,
-                        DateExpiry = o.DateExpiry,
-                        IconURL = o.IconURL,
-                        ImageURL = o.ImageURL
-                    })
                     .ToArray();
                 return new OffersList
                 {
@@ -109,18 +94,6 @@ namespace TapServer
                     .Where(l => (LinkType == 0 || l.LinkType == LinkType) && l.LinkID > LastLinkID)
                     .OrderBy(l => l.LinkID)
                     .Take(MaxCount)
-                    .Select(l => new ExternalLink
-                    {
-                        LinkID = l.LinkID,
-                        LinkType = l.LinkType,
-                        LinkTitle = l.LinkTitle,
-                        Description = l.Description,
-                        LinkURL = l.LinkURL,
-                        ReferrerID = l.ReferrerID,
-                        DatePosted = l.DatePosted,
-                        IconURL = l.IconURL,
-                        ImageURL = l.ImageURL
-                    })
                     .ToArray();
                 return new ExternalLinks { ReturnMessage = list.Length == 0 ? "404: No links found." : Success, LinksExternal = list };
             }

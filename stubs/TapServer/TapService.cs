@@ -114,8 +114,7 @@ namespace TapServer
                 UniMatrixAccounts = member.UniMatrixActivated ? 1 : 0,
                 UniMatrixDownlines = downline.Count(m => m.UniMatrixActivated),
                 UniMatrixRootID = member.MatrixID,
-                TotalEarnings = store.Commissions.Where(c => string.Equals(c.UserName, member.UserName, StringComparison.OrdinalIgnoreCase))
-                    .Sum(c => c.ReferralBonus + c.InfinityBonus + c.MatrixBonus + c.CycleBonus + c.RoyaltyBonus - c.TaxAmount),
+                TotalEarnings = store.CommissionsOf(member.UserName).Sum(c => c.NetAmount),
                 UniMatrixQueuedCount = store.Queue.Count(q => string.Equals(q.UserName, member.UserName, StringComparison.OrdinalIgnoreCase))
             };
         }
@@ -272,7 +271,7 @@ namespace TapServer
             }
         }
 
-        // The member's income reports in a date range, the newest first; the net amount is the bonuses less the tax
+        // The member's income reports in a date range, the newest first
         public CommissionReport GetCommissionReport(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd)
         {
             if (Denied(AccessCode)) return new CommissionReport { ReturnMessage = InvalidAccessCode };
@@ -281,25 +280,9 @@ namespace TapServer
                 var member = store.FindMember(UserName);
                 if (member == null) return new CommissionReport { ReturnMessage = MemberNotFound };
 
-                var list = store.Commissions
-                    .Where(c => string.Equals(c.UserName, member.UserName, StringComparison.OrdinalIgnoreCase))
+                var list = store.CommissionsOf(member.UserName)
                     .Where(c => c.CommissionDate >= DateStart && c.CommissionDate <= DateEnd)
                     .OrderByDescending(c => c.CommissionDate)
-                    .Select(c => new Commission
-                    {
-                        CommissionID = c.CommissionID,
-                        HeaderID = c.HeaderID,
-                        CommissionDate = c.CommissionDate,
-                        Referrals = c.Referrals,
-                        ReferralBonus = c.ReferralBonus,
-                        InfinityBonus = c.InfinityBonus,
-                        MatrixBonus = c.MatrixBonus,
-                        CycleBonus = c.CycleBonus,
-                        RoyaltyBonus = c.RoyaltyBonus,
-                        TaxAmount = c.TaxAmount,
-                        NetAmount = c.ReferralBonus + c.InfinityBonus + c.MatrixBonus + c.CycleBonus + c.RoyaltyBonus - c.TaxAmount,
-                        RewardPoints = c.RewardPoints
-                    })
                     .ToArray();
                 return new CommissionReport { ReturnMessage = Success, CommissionHeaders = list };
             }

@@ -93,7 +93,7 @@ namespace CalvoMex.Tests
             lock (store)
                 for (int id = 11; id <= 16; id++)
                 {
-                    store.Offers.Add(new Offer { OfferID = id, OfferType = 1, OfferTitle = "Course " + id, Description = "", OfferURL = "http://courses.example/" + id, Currency = "MXN" });
+                    store.Offers.Add(new() { OfferID = id, OfferTitle = "Course " + id, Description = "", OfferURL = "http://courses.example/" + id, Currency = "MXN", IconURL = "" });
                     store.OfferSubscriptions.Add(new OfferSubscription { UserName = "maria", OfferID = id });
                 }
             using (var phone = Phone.OnMain("maria", "Maria123"))
