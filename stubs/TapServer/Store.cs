@@ -177,11 +177,16 @@ namespace TapServer
             return balance;
         }
 
-        public Transaction AddTransaction(Transaction transaction)
+        // Posts a transaction now: its points and cash move the member's balance with its merchant,
+        // and it goes into the member's history
+        public void Post(Transaction transaction)
         {
+            var balance = BalanceOf(transaction.UserName, transaction.MerchantID);
+            balance.RewardPoints += transaction.RewardPoints;
+            balance.CashRebates += transaction.CashAmount;
+            transaction.TransactionDate = DateTime.Now;
             transaction.TransactionID = Transactions.Count == 0 ? 1 : Transactions.Max(t => t.TransactionID) + 1;
             Transactions.Add(transaction);
-            return transaction;
         }
 
         public List<syviRel.Commission> CommissionsOf(string userName)

@@ -54,16 +54,13 @@ namespace TapServer
                 if (!member.UniMatrixActivated || subscriptions.Count >= MaxFreeOffers)
                 {
                     if (RewardPoints < OfferRewardPoints) return "402: This offer takes " + OfferRewardPoints + " Reward Points.";
-                    var wallet = store.BalanceOf(member.UserName, Store.WalletMerchantID);
-                    if (wallet.RewardPoints < OfferRewardPoints) return "402: You do not have enough Reward Points.";
+                    if (store.BalanceOf(member.UserName, Store.WalletMerchantID).RewardPoints < OfferRewardPoints) return "402: You do not have enough Reward Points.";
 
                     points = OfferRewardPoints;
-                    wallet.RewardPoints -= points;
-                    store.AddTransaction(new Transaction
+                    store.Post(new Transaction
                     {
                         UserName = member.UserName,
                         TransactionType = Store.RewardPointsTransaction,
-                        TransactionDate = DateTime.Now,
                         MerchantID = Store.WalletMerchantID,
                         Currency = member.Currency,
                         RewardPoints = -points,

@@ -119,16 +119,12 @@ namespace TapServer
                 decimal cash = PointsToDeduct / Store.PointsPerConversion * Store.ConversionCash(member.Currency);
                 if (AmountToCredit != cash) return "400: The amount to credit does not match the conversion rate.";
 
-                var wallet = store.BalanceOf(member.UserName, Store.WalletMerchantID);
-                if (wallet.RewardPoints < PointsToDeduct) return "402: You do not have enough Points to convert.";
+                if (store.BalanceOf(member.UserName, Store.WalletMerchantID).RewardPoints < PointsToDeduct) return "402: You do not have enough Points to convert.";
 
-                wallet.RewardPoints -= PointsToDeduct;
-                wallet.CashRebates += cash;
-                store.AddTransaction(new Transaction
+                store.Post(new Transaction
                 {
                     UserName = member.UserName,
                     TransactionType = Store.PointsConversionTransaction,
-                    TransactionDate = DateTime.Now,
                     MerchantID = Store.WalletMerchantID,
                     Currency = member.Currency,
                     CashAmount = cash,
@@ -154,15 +150,12 @@ namespace TapServer
                 decimal minimum = Store.MinimumWithdrawal(member.Currency);
                 if (Amount < minimum) return "400: The minimum you can withdraw is " + member.Currency + " " + minimum.ToString("N");
 
-                var wallet = store.BalanceOf(member.UserName, Store.WalletMerchantID);
-                if (wallet.CashRebates < Amount) return "402: You don't have enough balance for the requested amount!";
+                if (store.BalanceOf(member.UserName, Store.WalletMerchantID).CashRebates < Amount) return "402: You don't have enough balance for the requested amount!";
 
-                wallet.CashRebates -= Amount;
-                store.AddTransaction(new Transaction
+                store.Post(new Transaction
                 {
                     UserName = member.UserName,
                     TransactionType = Store.WithdrawTransaction,
-                    TransactionDate = DateTime.Now,
                     MerchantID = Store.WalletMerchantID,
                     Currency = member.Currency,
                     CashAmount = -Amount,
@@ -192,18 +185,11 @@ namespace TapServer
 
                 var from = store.BalanceOf(sender.UserName, MerchantID);
                 if (from.RewardPoints < RewardPoints || from.CashRebates < CashRebates) return "402: You don't have enough balance for the amounts entered!";
-                var to = store.BalanceOf(recipient.UserName, MerchantID);
 
-                from.RewardPoints -= RewardPoints;
-                from.CashRebates -= CashRebates;
-                to.RewardPoints += RewardPoints;
-                to.CashRebates += CashRebates;
-                var now = DateTime.Now;
-                store.AddTransaction(new Transaction
+                store.Post(new Transaction
                 {
                     UserName = sender.UserName,
                     TransactionType = Store.CashSentTransaction,
-                    TransactionDate = now,
                     MerchantID = MerchantID,
                     Currency = merchant.Currency,
                     CashAmount = -CashRebates,
@@ -212,11 +198,10 @@ namespace TapServer
                     MemberID = recipient.MemberID,
                     MemberName = recipient.MemberName
                 });
-                store.AddTransaction(new Transaction
+                store.Post(new Transaction
                 {
                     UserName = recipient.UserName,
                     TransactionType = Store.CashReceivedTransaction,
-                    TransactionDate = now,
                     MerchantID = MerchantID,
                     Currency = merchant.Currency,
                     CashAmount = CashRebates,

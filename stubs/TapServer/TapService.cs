@@ -334,13 +334,10 @@ namespace TapServer
                     if (balance.RewardPoints + RewardPoints < 0 || balance.CashRebates + CashRebates < 0) return "402: Insufficient balance.";
                 }
 
-                balance.RewardPoints += RewardPoints;
-                balance.CashRebates += CashRebates;
-                store.AddTransaction(new Transaction
+                store.Post(new Transaction
                 {
                     UserName = member.UserName,
                     TransactionType = Store.RewardPointsTransaction,
-                    TransactionDate = DateTime.Now,
                     MerchantID = MerchantID,
                     UserID = UserID,
                     Currency = Currency,
