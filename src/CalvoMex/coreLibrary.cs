@@ -124,8 +124,6 @@ namespace CalvoMex
                 case coreObjects.enumTransactionType.VoucherDeductionTax: return "Voucher Tax";
                 case coreObjects.enumTransactionType.WithdrawCharge: return "Withdrawal Charge";
                 case coreObjects.enumTransactionType.UplineUnimatrixFrontliner: return "UniMatrix Frontliner Bonus";
-                case coreObjects.enumTransactionType.RewardPoints: return "Reward Points";
-                case coreObjects.enumTransactionType.PointsConversion: return "Points Conversion";
                 default: return "Transaction";
             }
         }

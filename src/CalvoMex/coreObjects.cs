@@ -19,9 +19,7 @@ namespace CalvoMex
             CashReceived = 12,
             VoucherDeductionTax = 13,
             WithdrawCharge = 14,
-            UplineUnimatrixFrontliner = 15,
-            RewardPoints = 16,
-            PointsConversion = 17
+            UplineUnimatrixFrontliner = 15
         }
     }
 }

@@ -22,7 +22,7 @@ namespace TapServer
         public const short WithdrawTransaction = 6;             // enumTransactionType.WithdrawPurchase
         public const short CashSentTransaction = 11;
         public const short CashReceivedTransaction = 12;
-        public const short PointsConversionTransaction = 17;
+        public const short PointsConversionTransaction = 17;    // a type the app has no name for
         public const int PointsPerConversion = 5000;
         public const decimal WithdrawalFee = 0.05M;
 

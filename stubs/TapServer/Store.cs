@@ -118,7 +118,7 @@ namespace TapServer
     public partial class Store
     {
         public const int WalletMerchantID = 1;
-        public const short RewardPointsTransaction = 16;
+        public const short RewardPointsTransaction = 16;    // a merchant's credit or debit, or points spent on an offer: a type the app has no name for
         public const short CashPurchaseTransaction = 4;
 
         public string AccessCode { get; set; }

@@ -23,7 +23,7 @@ namespace CalvoMex.Tests
                 phone.Do("tap Date_IconEnd");
                 phone.Do("date 2017-01-31");
                 var screen = phone.Do("tap Date_IconSearch");
-                Assert.Contains("row 0: JAN | 25 | WED | icon_walletup | Reward Points | MXN 5.00  |  40 Points | Coffee and cake", screen);
+                Assert.Contains("row 0: JAN | 25 | WED | icon_walletup | Transaction | MXN 5.00  |  40 Points | Coffee and cake", screen);
                 Assert.Contains("row 1: JAN | 20 | FRI | icon_walletup | Cash Purchase | MXN 75.50  |  0 Points | Wallet top-up", screen);
                 screen = phone.Do("pick TransactionHistory_ListView 0");
                 Assert.Contains("TransactionHistory_Name TextView \"Cafe Maria\"", screen);
