@@ -13,7 +13,6 @@ namespace TapServer
         const string Success = "000: Success.";
         const string InvalidAccessCode = "401: Invalid access code.";
         const string MemberNotFound = "404: Member not found.";
-        const string NotAvailable = "501: Not available.";
 
         readonly Store store;
 
@@ -115,8 +114,7 @@ namespace TapServer
                 UniMatrixAccounts = member.UniMatrixActivated ? 1 : 0,
                 UniMatrixDownlines = downline.Count(m => m.UniMatrixActivated),
                 UniMatrixRootID = member.MatrixID,
-                TotalEarnings = store.Commissions.Where(c => string.Equals(c.UserName, member.UserName, StringComparison.OrdinalIgnoreCase))
-                    .Sum(c => c.ReferralBonus + c.InfinityBonus + c.MatrixBonus + c.CycleBonus + c.RoyaltyBonus - c.TaxAmount),
+                TotalEarnings = store.CommissionsOf(member.UserName).Sum(c => c.NetAmount),
                 UniMatrixQueuedCount = store.Queue.Count(q => string.Equals(q.UserName, member.UserName, StringComparison.OrdinalIgnoreCase))
             };
         }
@@ -273,7 +271,7 @@ namespace TapServer
             }
         }
 
-        // The member's income reports in a date range, the newest first; the net amount is the bonuses less the tax
+        // The member's income reports in a date range, the newest first
         public CommissionReport GetCommissionReport(string AccessCode, string UserName, DateTime DateStart, DateTime DateEnd)
         {
             if (Denied(AccessCode)) return new CommissionReport { ReturnMessage = InvalidAccessCode };
@@ -282,25 +280,9 @@ namespace TapServer
                 var member = store.FindMember(UserName);
                 if (member == null) return new CommissionReport { ReturnMessage = MemberNotFound };
 
-                var list = store.Commissions
-                    .Where(c => string.Equals(c.UserName, member.UserName, StringComparison.OrdinalIgnoreCase))
+                var list = store.CommissionsOf(member.UserName)
                     .Where(c => c.CommissionDate >= DateStart && c.CommissionDate <= DateEnd)
                     .OrderByDescending(c => c.CommissionDate)
-                    .Select(c => new Commission
-                    {
-                        CommissionID = c.CommissionID,
-                        HeaderID = c.HeaderID,
-                        CommissionDate = c.CommissionDate,
-                        Referrals = c.Referrals,
-                        ReferralBonus = c.ReferralBonus,
-                        InfinityBonus = c.InfinityBonus,
-                        MatrixBonus = c.MatrixBonus,
-                        CycleBonus = c.CycleBonus,
-                        RoyaltyBonus = c.RoyaltyBonus,
-                        TaxAmount = c.TaxAmount,
-                        NetAmount = c.ReferralBonus + c.InfinityBonus + c.MatrixBonus + c.CycleBonus + c.RoyaltyBonus - c.TaxAmount,
-                        RewardPoints = c.RewardPoints
-                    })
                     .ToArray();
                 return new CommissionReport { ReturnMessage = Success, CommissionHeaders = list };
             }
@@ -352,13 +334,10 @@ namespace TapServer
                     if (balance.RewardPoints + RewardPoints < 0 || balance.CashRebates + CashRebates < 0) return "402: Insufficient balance.";
                 }
 
-                balance.RewardPoints += RewardPoints;
-                balance.CashRebates += CashRebates;
-                store.AddTransaction(new Transaction
+                store.Post(new Transaction
                 {
                     UserName = member.UserName,
                     TransactionType = Store.RewardPointsTransaction,
-                    TransactionDate = DateTime.Now,
                     MerchantID = MerchantID,
                     UserID = UserID,
                     Currency = Currency,
@@ -486,12 +465,5 @@ namespace TapServer
                 return new HelpDetails { ReturnMessage = Success, Title = help.Title, Description = help.Description };
             }
         }
-
-        // Not served yet
-        public string DeviceTokenGet(string AccessCode, string UserName) => NotAvailable;
-        public string EmailErrorToAdmin(string AccessCode, string Message) => NotAvailable;
-        public string GetMemberID(string AccessCode, string UserName) => NotAvailable;
-        public RewardsDetails GetRewardsTransaction(string AccessCode, int TransactionID, string UserName) => new RewardsDetails { ReturnMessage = NotAvailable };
-        public string GetUserName(string AccessCode, string MemberID) => NotAvailable;
     }
 }

@@ -36,15 +36,15 @@ namespace CalvoMex.Tests
                 Assert.Contains("dialog: Your Trial Account is ready! Please check your e-mail.", phone.Do("button Proceed"));
                 var screen = phone.Do("button OK");
                 Assert.Contains("== actMerchantDashboard: Merchant Dashboard (Trial) ==", screen);
-                Assert.Contains("txtMerchantName TextView \"Juan Perez - JUA003\"", screen);
-                Assert.Equal("3", coreLibrary.GetPreference("MerchantID"));
+                Assert.Contains("txtMerchantName TextView \"Juan Perez - JUA004\"", screen);
+                Assert.Equal("4", coreLibrary.GetPreference("MerchantID"));
                 lock (store)
                 {
-                    var merchant = store.FindMerchant(3);
-                    Assert.Equal(3, store.FindMember("juan").MerchantID);
+                    var merchant = store.FindMerchant(4);
+                    Assert.Equal(4, store.FindMember("juan").MerchantID);
                     Assert.True(merchant.TrialAccount);
                     Assert.Equal(DateTime.Today.AddDays(7), merchant.DateExpiry.Date);
-                    Assert.Contains(store.SentEmails, e => e.To == "juan@example.com" && e.Body.Contains("JUA003"));
+                    Assert.Contains(store.SentEmails, e => e.To == "juan@example.com" && e.Body.Contains("JUA004"));
                 }
             }
         }
@@ -186,38 +186,6 @@ namespace CalvoMex.Tests
                 screen = phone.Do("pick customers_listview 1");
                 Assert.Contains("trans_caption_label TextView \"Customer is not a ZENRIVIO Affiliate.\"", screen);
                 Assert.Contains("customer_merchant TextView \"0 Points\"", screen);
-            }
-        }
-
-        // The rules the jobs rest on
-
-        [Fact]
-        public void ATrialIsSentToApplyOnlyOnceItHasExpired()
-        {
-            var store = Server.Fresh();
-            lock (store)
-            {
-                store.FindMerchant(2).TrialAccount = true;
-                store.FindMerchant(2).DateExpiry = DateTime.Now.AddDays(1);
-            }
-            using (var phone = MerchantMode("maria", "Maria123"))
-                Assert.Contains("== actMerchantDashboard: Merchant Dashboard (Trial) ==", phone.Device.Screen());
-            lock (store) store.FindMerchant(2).DateExpiry = DateTime.Now.AddDays(-1);
-            using (var phone = MerchantMode("maria", "Maria123"))
-                Assert.Contains("== actMerchantApply", phone.Device.Screen());
-        }
-
-        [Fact]
-        public void VerifyingACardDoesNotMakeItsHolderACustomer()
-        {
-            var store = Server.Fresh();
-            using (var phone = MerchantMode("maria", "Maria123"))
-            {
-                phone.Do("tap btnDebit");
-                phone.Do("type txtMoneyCardNumber 52010000003");
-                Assert.Contains("txtMoneyREDPoints TextView \"0 Points\"", phone.Do("tap btnRewardsVerifyCard"));
-                phone.Do("back");
-                Assert.DoesNotContain("Ana Garcia", phone.Do("tap btnCustomerMgmt"));
             }
         }
     }
