@@ -237,7 +237,7 @@ namespace Android.Host
                 switch (verb)
                 {
                     case "tap": Run(() => { if (!ShownView(arg).PerformClick()) error = arg + " does nothing"; }); break;
-                    case "type": Run(() => { if (ShownView(arg) is Android.Webkit.WebView w) w.FollowLink(rest); else ((TextView)View(arg)).Text = rest ?? ""; }); break;
+                    case "type": Run(() => { var v = ShownView(arg); if (v is Android.Webkit.WebView w) w.FollowLink(rest); else ((TextView)v).Text = rest ?? ""; }); break;
                     case "ime": Run(() => ((TextView)View(arg)).PerformEditorAction(Android.Views.InputMethods.ImeAction.Search)); break;
                     case "pick": Run(() => ((AdapterView)View(arg)).PerformItemClick(int.Parse(rest))); break;
                     case "menu": Run(() => MenuItem(Resources.IdOf("id", arg))); break;
@@ -252,8 +252,9 @@ namespace Android.Host
                     case "file": Run(() => File(tail)); break;
                     case "broadcast": Run(() => Broadcast(WithExtras(new Intent(arg), rest))); break;
                     case "start":
-                        if (!Exposed(AppType(arg))) error = arg + " is not open to other apps: only the launcher or an activity with an intent filter is";
-                        else Run(() => StartActivity(WithExtras(new Intent(Application, AppType(arg)), rest), null, -1));
+                        var activity = AppType(arg);
+                        if (!Exposed(activity)) error = arg + " is not open to other apps: only the launcher or an activity with an intent filter is";
+                        else Run(() => StartActivity(WithExtras(new Intent(Application, activity), rest), null, -1));
                         break;
                     case "show": break;
                     default: error = "unknown command: " + verb; break;
