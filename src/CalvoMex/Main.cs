@@ -218,6 +218,11 @@ namespace CalvoMex
             {
                 myCredentials = getLoginCompletedEventArgs.Result;
             }
+            else
+            {
+                myCredentials.MemberID = "";
+                myCredentials.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {
@@ -226,6 +231,13 @@ namespace CalvoMex
 
                 TextView txtSecurityQuestionl = FindViewById<TextView>(Resource.Id.txtPassSecurityQuestion);
                 txtSecurityQuestionl.Text = myCredentials.SecurityQuestion;
+
+                if (myCredentials.MemberID == "")
+                {
+                    TextView txtAlertMessage = FindViewById<TextView>(Resource.Id.txtPassAlertMessage);
+                    txtAlertMessage.Visibility = ViewStates.Visible;
+                    txtAlertMessage.Text = myCredentials.ReturnMessage.Remove(0, 5);
+                }
             });
         }
     }

@@ -123,6 +123,11 @@ namespace CalvoMex
 			{
 				myCredentials = getLoginCompletedEventArgs.Result;
 			}
+			else
+			{
+				myCredentials.MemberID = "";
+				myCredentials.ReturnMessage = "999: Connection error. Please try again.";
+			}
 
 			RunOnUiThread(() => {
 				allowMenuActions = true;

@@ -30,6 +30,10 @@ namespace CalvoMex.Tests
                 phone.Do("type txtForgotSecurityAnswer firulais");
                 Assert.Contains("txtForgotResult TextView \"j***@example.com\"", phone.Do("tap btnProceed"));
                 lock (store) Assert.Contains(store.SentEmails, e => e.To == "juan@example.com" && e.Body.Contains("Juan123"));
+                phone.Do("back");
+                phone.Do("tap txtForgotPassword");
+                Server.Stop();
+                Assert.Contains("txtLoginError TextView \"Connection error. Please try again.\"", phone.Do("tap btnNext"));
             }
         }
 
