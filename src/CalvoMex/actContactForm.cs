@@ -74,7 +74,7 @@ namespace CalvoMex
                 else
                 {
                     // Send only to email apps
-                    var emailIntent = new Intent(Android.Content.Intent.ActionSendto, Android.Net.Uri.Parse("mailto:" + email));
+                    var emailIntent = new Intent(Android.Content.Intent.ActionSendto, Android.Net.Uri.Parse("mailto:support@example.com"));
                     emailIntent.PutExtra(Android.Content.Intent.ExtraSubject, txtSubjectValue.Text);
                     emailIntent.PutExtra(Android.Content.Intent.ExtraText, txtMessageValue.Text);
 

@@ -136,6 +136,12 @@ namespace CalvoMex.Tests
                 Assert.Contains("intent: android.intent.action.CALL tel:+15555550100", phone.Do("tap btnContactCall"));
                 Assert.Contains("http://www.vendor.example/app", phone.Do("tap btnContactWebsite"));
                 Assert.Contains("http://facebook.com/example.page", phone.Do("tap btnContactFacebook"));
+                phone.Do("back");
+                phone.Do("menu menuLogout");
+                phone.Do("button Yes");
+                phone.Do("menu contactus");
+                phone.Do("type txtMessageValue Where is my card?");
+                Assert.Contains("for android.intent.action.SENDTO mailto:support@example.com", phone.Do("tap btnContactSubmit"));
             }
         }
 
