@@ -64,6 +64,8 @@ namespace CalvoMex
 			ImageView btnCameraPhoto = FindViewById<ImageView>(Resource.Id.btnCameraPhoto);
 			btnCameraPhoto.Click += (object sender, EventArgs e) => {
 				Intent intent_camera_photo = new Intent (MediaStore.ActionImageCapture);
+				bitmapPath = Android.Net.Uri.FromFile (new Java.IO.File (GetExternalFilesDir (null), Guid.NewGuid () + ".jpg"));
+				intent_camera_photo.PutExtra (MediaStore.ExtraOutput, bitmapPath);
 				StartActivityForResult (intent_camera_photo, 2);
 			};
 
@@ -172,7 +174,7 @@ namespace CalvoMex
 				panelPhotoOptions.Visibility = ViewStates.Gone;
 				panelPhotoCapture.Visibility = ViewStates.Visible;
 
-				var uri = data.Data;
+				var uri = (requestCode == 2) ? bitmapPath : data.Data;
 
 				Picasso.With(this).Load(uri).Resize(160, 160).CenterCrop().Into(imagePhotoCapture);
 

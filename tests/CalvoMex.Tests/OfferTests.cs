@@ -182,6 +182,11 @@ namespace CalvoMex.Tests
                 Assert.True(File.Exists(cancelled));
                 lock (store) Assert.Equal("", store.FindMember("juan").ProfilePhoto);
 
+                phone.Do("back");
+                phone.Do("tap editProfilePhoto");
+                phone.Do("tap btnCameraPhoto");
+                Assert.Contains("image_capture ImageView \"bitmap 160x160\"", phone.Do("file " + cancelled));
+                Assert.Contains("btnCameraPhoto", phone.Do("tap btnPhotoCancel"));
                 Assert.Contains("intent: android.media.action.IMAGE_CAPTURE", phone.Do("tap btnCameraPhoto"));
                 Assert.Contains("image_capture ImageView \"bitmap 160x160\"", phone.Do("file " + chosen));
                 phone.Do("tap btnPhotoSave");

@@ -45,6 +45,14 @@ namespace Android.Content
 
         public ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => Device.Current.Preferences(name);
 
+        /// <summary>The app's folder on shared storage (in the device's data folder), made if missing.</summary>
+        public Java.IO.File GetExternalFilesDir(string type)
+        {
+            var dir = Path.Combine(Device.Current.DataDir, "external", PackageName, "files", type ?? "");
+            Directory.CreateDirectory(dir);
+            return new Java.IO.File(dir);
+        }
+
         public virtual void StartActivity(Intent intent) => Device.Current.StartActivity(intent, null, -1);
 
         public virtual void StartService(Intent intent) => Device.Current.StartService(intent);

@@ -27,7 +27,7 @@ namespace Android.Host
         readonly List<(Activity owner, PopupWindow popup)> popups = new List<(Activity, PopupWindow)>();
         readonly Dictionary<string, SharedPreferences> preferences = new Dictionary<string, SharedPreferences>();
         readonly List<string> messages = new List<string>();
-        (Activity caller, int code)? pendingResult;
+        (Activity caller, int code, Intent intent)? pendingResult;
 
         public Looper Looper { get; } = new Looper();
         public Assembly App { get; }
@@ -108,7 +108,7 @@ namespace Android.Host
             if (intent.Type == null || !typeof(Activity).IsAssignableFrom(intent.Type))
             {
                 messages.Add("intent: " + Describe(intent));
-                if (requestCode >= 0) pendingResult = (caller, requestCode);
+                if (requestCode >= 0) pendingResult = (caller, requestCode, intent);
                 return;
             }
             Post(() =>
@@ -297,10 +297,26 @@ namespace Android.Host
         }
 
         /// <summary>The picture chosen in the camera or gallery app, handed back to the asking screen as a
-        /// copy that app owns in the device's data folder, as a phone's gallery does.</summary>
+        /// copy that app owns in the device's data folder, as a phone's gallery does. The camera, as
+        /// Android's does, writes the picture to the location the screen gave it (EXTRA_OUTPUT) and hands
+        /// back no address; given none, it hands back only a small bitmap in the extra "data".</summary>
         void File(string path)
         {
             if (pendingResult == null) throw new InvalidOperationException("no app is waiting for a file");
+            var asked = pendingResult.Value.intent;
+            if (asked.Action == Android.Provider.MediaStore.ActionImageCapture)
+            {
+                var answer = new Intent();
+                if (asked.Extras.Get(Android.Provider.MediaStore.ExtraOutput) is Android.Net.Uri output)
+                    System.IO.File.Copy(path, output.Path, true);
+                else
+                {
+                    var picture = Android.Graphics.BitmapFactory.DecodeFile(path);
+                    answer.Extras.Put("data", Android.Graphics.Bitmap.CreateScaledBitmap(picture, 160, Math.Max(1, picture.Height * 160 / picture.Width), true));
+                }
+                AnswerOutside(Result.Ok, answer);
+                return;
+            }
             var copy = Path.Combine(DataDir, "gallery", Path.GetFileName(path));
             Directory.CreateDirectory(Path.GetDirectoryName(copy));
             System.IO.File.Copy(path, copy, true);
@@ -312,7 +328,7 @@ namespace Android.Host
         /// <summary>The other app (camera, gallery, chooser) answers the screen that asked it.</summary>
         void AnswerOutside(Result result, Intent data)
         {
-            var (caller, code) = pendingResult.Value;
+            var (caller, code, _) = pendingResult.Value;
             pendingResult = null;
             caller.DoActivityResult(code, result, data);
         }

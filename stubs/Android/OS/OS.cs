@@ -56,7 +56,7 @@ namespace Android.Runtime
 
 namespace Android.Net
 {
-    public class Uri : Java.Lang.Object
+    public class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
         readonly string text;
         Uri(string text) { this.text = text; }
@@ -85,6 +85,7 @@ namespace Android.Provider
     public static class MediaStore
     {
         public const string ActionImageCapture = "android.media.action.IMAGE_CAPTURE";
+        public const string ExtraOutput = "output";
     }
 
     public static class Telephony { }
