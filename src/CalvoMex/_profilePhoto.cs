@@ -39,6 +39,11 @@ namespace CalvoMex
 			base.OnSaveInstanceState(outState);
 		}
 
+		protected override void OnDestroy() {
+			Cleanup();
+			base.OnDestroy();
+		}
+
 		static Task<Bitmap> DecodeBitmapAsync(string path, int desiredWidth, int desiredHeight) {
 			return Task.Factory.StartNew(() => {
 				BitmapFactory.Options options = new BitmapFactory.Options { InJustDecodeBounds = true };

@@ -100,6 +100,7 @@ namespace CalvoMex {
           true);
           categoryID = 0;
           showingHelpCategories = true;
+          onCloseTopicEndActivity = false;
           _client.GetHelpListAsync(coreLibrary.AccessCodeAPI(), categoryID);
 
         };

@@ -12,7 +12,7 @@ namespace CalvoMex
     [Activity]
     public class actWebViewer : ListActivity
     {
-        static WebView web_view;
+        WebView web_view;
 
         protected override void OnCreate(Bundle bundle)
         {
