@@ -119,6 +119,10 @@ namespace CalvoMex
             {
                 rewardsDetails = getRewardsDetailsCompletedEventArgs.Result;
             }
+            else
+            {
+                rewardsDetails.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {

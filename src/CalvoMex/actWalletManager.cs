@@ -79,6 +79,10 @@ namespace CalvoMex
 			{
 				myWallet = getWalletCompletedEventArgs.Result;
 			}
+			else
+			{
+				myWallet.ReturnMessage = "999: Connection error. Please try again.";
+			}
 
 			RunOnUiThread(()=>{
 				string returnFlag = myWallet.ReturnMessage.Substring(0,3);
@@ -136,6 +140,10 @@ namespace CalvoMex
 			{
 				merchantList = getMerchantPointsCompletedEventArgs.Result;
 			}
+			else
+			{
+				merchantList.ReturnMessage = "999: Connection error. Please try again.";
+			}
 
 			RunOnUiThread(()=>{
 				allowMenuActions = true;
@@ -163,7 +171,7 @@ namespace CalvoMex
 				} 
 				else 
 				{
-					noMerchant.Text = "You have not transacted with any merchant.";
+					noMerchant.Text = returnFlag == "999" ? merchantList.ReturnMessage.Remove (0, 5) : "You have not transacted with any merchant.";
 					noMerchant.Visibility = ViewStates.Visible;
 					merchantListView.Visibility = ViewStates.Gone;
 				}

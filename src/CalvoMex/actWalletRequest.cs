@@ -151,6 +151,10 @@ namespace CalvoMex
             {
                 myRewardsDetails = getRewardsDetailsCompletedEventArgs.Result;
             }
+            else
+            {
+                myRewardsDetails.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {

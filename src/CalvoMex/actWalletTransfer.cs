@@ -116,6 +116,10 @@ namespace CalvoMex
             {
                 myMerchantList = getMerchantPointsCompletedEventArgs.Result;
             }
+            else
+            {
+                myMerchantList.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {
@@ -155,9 +159,9 @@ namespace CalvoMex
                 }
                 else
                 {
-                    // No results found
+                    // No results found, or the connection failed
                     var dialog = new AlertDialog.Builder(this);
-                    dialog.SetTitle("You have no merchant transaction yet.");
+                    dialog.SetTitle(returnCode == "999" ? myMerchantList.ReturnMessage.Remove(0, 5) : "You have no merchant transaction yet.");
                     dialog.SetPositiveButton("OK", (EventHandler<DialogClickEventArgs>)null);
                     var alertDialog = dialog.Create();
                     alertDialog.SetCanceledOnTouchOutside(false);

@@ -49,6 +49,9 @@ namespace CalvoMex.Tests
                     Assert.IsType<actWalletManager>(phone.Device.Top);
                 }
                 Assert.Contains("== actMain", phone.Do("menu action_home"));
+                Server.Stop();
+                phone.Do("tap btnUserTools");
+                Assert.Contains("toast: Connection error. Please try again.", phone.Do("tap imgPW"));
             }
         }
 
@@ -127,6 +130,9 @@ namespace CalvoMex.Tests
                 var screen = phone.Do("tap btnConvertPoints");
                 Assert.Contains("txtWalletConvertMsg TextView \"You do not have enough Points to convert.\"", screen);
                 Assert.DoesNotContain("btnWalletConvert Button", screen);
+                phone.Do("back");
+                Server.Stop();
+                Assert.Contains("txtWalletConvertMsg TextView \"Connection error. Please try again.\"", phone.Do("tap btnConvertPoints"));
             }
         }
 
@@ -225,6 +231,9 @@ namespace CalvoMex.Tests
                 phone.Do("type txtWalletTransferCode 3333");
                 phone.Do("tap btnWalletTransferSave");
                 Assert.Contains("labelWalletTransferMessage TextView \"Invalid security code.\"", phone.Do("button Proceed"));
+                phone.Do("back");
+                Server.Stop();
+                Assert.Contains("dialog: Connection error. Please try again.", phone.Do("tap btnNumbers"));
             }
             Assert.Equal((40, 5.00M), (BalanceOf(store, "juan", 2).RewardPoints, BalanceOf(store, "juan", 2).CashRebates));
             lock (store) Assert.DoesNotContain(store.Balances, b => b.UserName == "ana" && b.MerchantID == 2);
