@@ -98,7 +98,7 @@ namespace CalvoMex
 			var spinner = (Spinner)sender;
 			this.PayoutAccountType = coreLibrary.PayoutAccountGetValue((string)spinner.GetItemAtPosition (e.Position));
 
-			PayoutAccountPresetFields (this.PayoutAccountType, null, false);
+			PayoutAccountPresetFields (this.PayoutAccountType, (this.PayoutAccountType == myWalletAccount.AccountType) ? myWalletAccount : null, false);
 		}
 
 		private void PayoutAccountPresetFields(short accountType, syviRel.WalletAccount myWalletAccount, Boolean setValues)
