@@ -174,6 +174,12 @@ namespace CalvoMex
 			RunOnUiThread(()=>{
 				allowMenuActions = true;
 				coreLibrary.ShowPreloader (FindViewById<RelativeLayout> (Resource.Id.relMainContainer), FindViewById<RelativeLayout> (Resource.Id.layout_preloader), false);
+				if (getWalletAccountEventArgs.Error != null || getWalletAccountEventArgs.Cancelled) 
+				{
+					TextView errorMsg = FindViewById<TextView> (Resource.Id.errorMsg);
+					errorMsg.Text = "Connection error. Please try again.";
+					errorMsg.Visibility = ViewStates.Visible;
+				}
 				spinner.SetSelection (adapter.GetPosition (coreLibrary.PayoutAccountGetText (myWalletAccount.AccountType)));
 				PayoutAccountType = myWalletAccount.AccountType;
 

@@ -115,7 +115,13 @@ namespace CalvoMex
             {
                 allowMenuActions = true;
                 coreLibrary.ShowPreloader(FindViewById<RelativeLayout>(Resource.Id.divPreloaderOuter), FindViewById<RelativeLayout>(Resource.Id.divPreloaderInner), false);
-                if (myWalletAccount.AccountID == 0)
+                if (getWalletAccountEventArgs.Error != null || getWalletAccountEventArgs.Cancelled == true)
+                {
+                    var labelWalletWithdrawMessage = FindViewById<TextView>(Resource.Id.labelWalletWithdrawMessage);
+                    labelWalletWithdrawMessage.Text = "Connection error. Please try again.";
+                    labelWalletWithdrawMessage.Visibility = ViewStates.Visible;
+                }
+                else if (myWalletAccount.AccountID == 0)
                 {
                     var dialog = new AlertDialog.Builder(this);
                     dialog.SetTitle("You have not assigned a Payout Account.");

@@ -148,9 +148,9 @@ namespace CalvoMex
                             CashRebates = myMerchantList.merchantPoints[intLoop].CashRebates,
                             Currency = myMerchantList.merchantPoints[intLoop].Currency,
                             CardNumber = myMerchantList.merchantPoints[intLoop].CardNumber,
-                            MemberID = myMerchantList.merchantPoints[intLoop].Currency,
-                            UserName = myMerchantList.merchantPoints[intLoop].CardNumber,
-                            MemberName = myMerchantList.merchantPoints[intLoop].CardNumber
+                            MemberID = myMerchantList.merchantPoints[intLoop].MemberID,
+                            UserName = myMerchantList.merchantPoints[intLoop].UserName,
+                            MemberName = myMerchantList.merchantPoints[intLoop].MemberName
                         });
                     }
                     // create the adapter and add it to the row view
