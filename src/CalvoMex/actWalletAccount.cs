@@ -98,7 +98,7 @@ namespace CalvoMex
 			var spinner = (Spinner)sender;
 			this.PayoutAccountType = coreLibrary.PayoutAccountGetValue((string)spinner.GetItemAtPosition (e.Position));
 
-			PayoutAccountPresetFields (this.PayoutAccountType, null, false);
+			PayoutAccountPresetFields (this.PayoutAccountType, (this.PayoutAccountType == myWalletAccount.AccountType) ? myWalletAccount : null, false);
 		}
 
 		private void PayoutAccountPresetFields(short accountType, syviRel.WalletAccount myWalletAccount, Boolean setValues)
@@ -174,6 +174,12 @@ namespace CalvoMex
 			RunOnUiThread(()=>{
 				allowMenuActions = true;
 				coreLibrary.ShowPreloader (FindViewById<RelativeLayout> (Resource.Id.relMainContainer), FindViewById<RelativeLayout> (Resource.Id.layout_preloader), false);
+				if (getWalletAccountEventArgs.Error != null || getWalletAccountEventArgs.Cancelled) 
+				{
+					TextView errorMsg = FindViewById<TextView> (Resource.Id.errorMsg);
+					errorMsg.Text = "Connection error. Please try again.";
+					errorMsg.Visibility = ViewStates.Visible;
+				}
 				spinner.SetSelection (adapter.GetPosition (coreLibrary.PayoutAccountGetText (myWalletAccount.AccountType)));
 				PayoutAccountType = myWalletAccount.AccountType;
 

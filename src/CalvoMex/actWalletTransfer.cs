@@ -116,6 +116,10 @@ namespace CalvoMex
             {
                 myMerchantList = getMerchantPointsCompletedEventArgs.Result;
             }
+            else
+            {
+                myMerchantList.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {
@@ -144,9 +148,9 @@ namespace CalvoMex
                             CashRebates = myMerchantList.merchantPoints[intLoop].CashRebates,
                             Currency = myMerchantList.merchantPoints[intLoop].Currency,
                             CardNumber = myMerchantList.merchantPoints[intLoop].CardNumber,
-                            MemberID = myMerchantList.merchantPoints[intLoop].Currency,
-                            UserName = myMerchantList.merchantPoints[intLoop].CardNumber,
-                            MemberName = myMerchantList.merchantPoints[intLoop].CardNumber
+                            MemberID = myMerchantList.merchantPoints[intLoop].MemberID,
+                            UserName = myMerchantList.merchantPoints[intLoop].UserName,
+                            MemberName = myMerchantList.merchantPoints[intLoop].MemberName
                         });
                     }
                     // create the adapter and add it to the row view
@@ -155,9 +159,9 @@ namespace CalvoMex
                 }
                 else
                 {
-                    // No results found
+                    // No results found, or the connection failed
                     var dialog = new AlertDialog.Builder(this);
-                    dialog.SetTitle("You have no merchant transaction yet.");
+                    dialog.SetTitle(returnCode == "999" ? myMerchantList.ReturnMessage.Remove(0, 5) : "You have no merchant transaction yet.");
                     dialog.SetPositiveButton("OK", (EventHandler<DialogClickEventArgs>)null);
                     var alertDialog = dialog.Create();
                     alertDialog.SetCanceledOnTouchOutside(false);
