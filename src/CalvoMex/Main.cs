@@ -375,6 +375,10 @@ namespace CalvoMex
             {
                 incomeReports = getCommissionReportCompletedEventArgs.Result;
             }
+            else
+            {
+                incomeReports.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {
@@ -542,6 +546,10 @@ namespace CalvoMex
             if (getUniLineTreeCompletedEventArgs.Error == null && !getUniLineTreeCompletedEventArgs.Cancelled)
             {
                 uniLineTree = getUniLineTreeCompletedEventArgs.Result;
+            }
+            else
+            {
+                uniLineTree.ReturnMessage = "999: Connection error. Please try again.";
             }
 
             RunOnUiThread(() =>

@@ -124,6 +124,8 @@ namespace CalvoMex
 
 			if (getAffiliatessCompletedEventArgs.Error == null && !getAffiliatessCompletedEventArgs.Cancelled) {
 				membersAffiliates = getAffiliatessCompletedEventArgs.Result;
+			} else {
+				membersAffiliates.ReturnMessage = "999: Connection error. Please try again.";
 			}
 
 			RunOnUiThread(() => {
@@ -199,7 +201,7 @@ namespace CalvoMex
 		}
 
 		private void DisplayDownlineSummary(syviRel.Affiliates memberProfile, object sender){
-			View filterView = LayoutInflater.Inflate (Resource.Layout.Summary, (ViewGroup)FindViewById (Resource.Id.layAffiliates), true);
+			View filterView = LayoutInflater.Inflate (Resource.Layout.Summary, (ViewGroup)FindViewById (Resource.Id.layAffiliates), false);
 
 			filterView.FindViewById<TextView> (Resource.Id.txtProfileMemberName).Text = memberProfile.MemberName;
 			filterView.FindViewById<TextView> (Resource.Id.txtProfileUserName).Text = memberProfile.UserName;

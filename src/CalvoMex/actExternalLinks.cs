@@ -100,6 +100,10 @@ namespace CalvoMex
             {
                 myResult = getExternalLinksCompletedEventArgs.Result;
             }
+            else
+            {
+                myResult.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {

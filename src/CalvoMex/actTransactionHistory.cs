@@ -169,6 +169,10 @@ namespace CalvoMex
             {
                 notifications = getNotificationsCompletedEventArgs.Result;
             }
+            else
+            {
+                notifications.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {

@@ -193,6 +193,10 @@ namespace CalvoMex
             {
                 uniMatrixTree = getUniMatrixTreeCompletedEventArgs.Result;
             }
+            else
+            {
+                uniMatrixTree.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {

@@ -150,6 +150,9 @@ namespace CalvoMex.Tests
                 Assert.Contains("txt_referrerID TextView \"Not Required.\"", phone.Do("pick list_info 1"));
                 Assert.DoesNotContain("customer_info_layout", phone.Do("up"));
                 Assert.Contains("actMain", phone.Do("up"));
+                Server.Stop();
+                phone.Do("tap btnUserTools");
+                Assert.Contains("caption_label TextView \"No other Money Making Program at this moment.\"", phone.Do("tap imgLO"));
             }
         }
 

@@ -35,6 +35,10 @@ namespace CalvoMex.Tests
                 phone.Do("tap Date_IconEnd");
                 phone.Do("date 2017-02-10");
                 Assert.Contains("TransactionHistory_Empty TextView \"No transactions found.\"", phone.Do("tap Date_IconSearch"));
+                Server.Stop();
+                phone.Do("back");
+                phone.Do("tap btnUserTools");
+                Assert.Contains("TransactionHistory_Empty TextView \"No transactions found.\"", phone.Do("tap imgTH"));
             }
         }
 
@@ -49,6 +53,9 @@ namespace CalvoMex.Tests
                 Assert.Contains("row 1: male_user | Luis Torres | Queue ID: 2 | Matrix ID: 1002 | Jan 12", screen);
                 Assert.Contains("row 7: male_user | - | (vacant)", screen);
                 Assert.DoesNotContain("row 8:", screen);
+                Server.Stop();
+                phone.Do("back");
+                Assert.Contains("toast: Connection error. Please try again.", phone.Do("tap btnUserQueue"));
             }
         }
 
@@ -74,6 +81,10 @@ namespace CalvoMex.Tests
                 phone.Do("tap iconDatePickerStart");
                 phone.Do("date 2017-02-05");
                 Assert.Contains("toast: End Date can not be earlier than Start Date.", phone.Do("tap iconFilterDateRange"));
+                Server.Stop();
+                phone.Do("back");
+                phone.Do("tap btnUserTools");
+                Assert.Contains("txtIncomeNotice TextView \"You have no Income Report.\"", phone.Do("tap imgCH"));
             }
         }
 
@@ -96,6 +107,8 @@ namespace CalvoMex.Tests
                 Assert.Contains("lblUserName TextView \"maria\"", phone.Do("tap iconSearchSelf"));
                 Assert.Contains("txtProfileTotalReferrals TextView \"1\"", phone.Do("tap txtItemDesc"));
                 Assert.DoesNotContain("-- popup --", phone.Do("tap btnProfileClose"));
+                Server.Stop();
+                Assert.Contains("toast: Connection error. Please try again.", phone.Do("pick lvDownline 0"));
             }
         }
 
@@ -116,6 +129,8 @@ namespace CalvoMex.Tests
                 Assert.Contains("UniMatrixTree_RootNode_Description TextView \"luis  |  ID: 1002\"", phone.Do("ime SearchUserName"));
                 phone.Do("type SearchUserName nobody");
                 Assert.Contains("toast: Member not found in your UniMatrix.", phone.Do("tap IconSearchUserName"));
+                Server.Stop();
+                Assert.Contains("toast: Connection error. Please try again.", phone.Do("tap IconNavigateTop"));
             }
         }
     }
