@@ -104,8 +104,8 @@ namespace CalvoMex
                     string packageName = this.ApplicationInfo.PackageName;
                     string deviceVersion = this.ApplicationContext.PackageManager.GetPackageInfo(packageName, 0).VersionName;
 
-                    decimal decServerVersion = Convert.ToDecimal(serverVersion);
-                    decimal decDeviceVersion = Convert.ToDecimal(deviceVersion);
+                    Version decServerVersion = new Version(serverVersion);
+                    Version decDeviceVersion = new Version(deviceVersion);
                     
                     if(decDeviceVersion < decServerVersion)
                     {
@@ -147,6 +147,10 @@ namespace CalvoMex
                     {
                         Toast.MakeText(this, "No update available.", ToastLength.Long).Show();
                     }
+                }
+                else
+                {
+                    Toast.MakeText(this, returnMsg.Remove(0, 5), ToastLength.Long).Show();
                 }
             });
         }

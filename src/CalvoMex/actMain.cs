@@ -36,6 +36,7 @@ namespace CalvoMex
         private int visitorCount;
 
         private View viewSummary;
+        private EventHandler clickHandlerCloseButton;
 
         private bool allowMenuActions;
 
@@ -144,7 +145,7 @@ namespace CalvoMex
         {
             if (allowMenuActions == true)
             {
-                if (item.ItemId == Resource.Id.menuProfile)
+                if (item.ItemId == Resource.Id.menuProfile && viewSummary != null)
                 {
                     PopupWindow popupWindow = new PopupWindow(viewSummary, ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent, true);
 
@@ -153,11 +154,13 @@ namespace CalvoMex
                     backgroundDimmer.Visibility = ViewStates.Visible;
 
                     var Close = viewSummary.FindViewById<ImageView>(Resource.Id.close);
-                    Close.Click += (senderClose, argsClose) =>
+                    Close.Click -= clickHandlerCloseButton;
+                    clickHandlerCloseButton = (senderClose, argsClose) =>
                     {
                         popupWindow.Dismiss();
                         backgroundDimmer.Visibility = ViewStates.Gone;
                     };
+                    Close.Click += clickHandlerCloseButton;
 
                     //Attach the listener to the root layout
                     var popupPageListener = new OnDismissListener(
@@ -614,6 +617,10 @@ namespace CalvoMex
                 }
                 else
                 {
+                    //Unblock access
+                    allowMenuActions = true;
+                    coreLibrary.ShowPreloader(FindViewById<RelativeLayout>(Resource.Id.backgroundDimmer), FindViewById<RelativeLayout>(Resource.Id.preloader), false);
+
                     Toast.MakeText(this, memberProfile.ReturnMessage != null ? memberProfile.ReturnMessage.Remove(0, 5) : "Connection error. Please try again.", ToastLength.Long).Show();
                 }
 
@@ -654,8 +661,8 @@ namespace CalvoMex
                     //Get Current version
                     string AppCurrentVersion = this.ApplicationContext.PackageManager.GetPackageInfo(nameApp, 0).VersionName;
 
-                    decimal dec_AppNewVersion = Convert.ToDecimal(appNewVersion);
-                    decimal dec_AppCurrentVersion = Convert.ToDecimal(AppCurrentVersion);
+                    Version dec_AppNewVersion = new Version(appNewVersion);
+                    Version dec_AppCurrentVersion = new Version(AppCurrentVersion);
 
                     //Compare
                     if (dec_AppCurrentVersion < dec_AppNewVersion)
@@ -680,13 +687,13 @@ namespace CalvoMex
                             try
                             {
                                 uri = Android.Net.Uri.Parse("market://details?id=" + nameApp);
+                                StartActivity(new Intent(Intent.ActionView, uri));
                             }
-                            catch
+                            catch (Android.Content.ActivityNotFoundException)
                             {
                                 uri = Android.Net.Uri.Parse("https://play.google.com/store/apps/details?id=" + nameApp);
+                                StartActivity(new Intent(Intent.ActionView, uri));
                             }
-
-                            StartActivity(new Intent(Intent.ActionView, uri));
                         };
 
                         //Remind Me Later

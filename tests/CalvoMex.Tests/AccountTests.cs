@@ -71,6 +71,9 @@ namespace CalvoMex.Tests
                 Assert.Contains("toast: No update available.", phone.Do("tap btnCheckUpdate"));
                 lock (store) store.AppVersion = "1.5";
                 Assert.Contains("dialog: ZENRIVIO version 1.5 is now available.", phone.Do("tap btnCheckUpdate"));
+                phone.Do("button Remind Me Later");
+                lock (store) store.AppVersion = "1.0.1";
+                Assert.Contains("dialog: ZENRIVIO version 1.0.1 is now available.", phone.Do("tap btnCheckUpdate"));
             }
         }
 

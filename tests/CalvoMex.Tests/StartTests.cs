@@ -107,6 +107,13 @@ namespace CalvoMex.Tests
                     Assert.Contains("330 REWARD POINTS", screen);
                     Assert.Contains("You have 1 transaction today.", screen);
                 }
+                lock (store) store.Members.Remove(store.FindMember("juan"));
+                using (var again = new Phone(phone.DataDir))
+                {
+                    again.Start();
+                    Assert.True(again.WaitFor<actMain>());
+                    Assert.Contains("dialog: Are you sure you want to log out?", again.Do("menu menuLogout"));
+                }
             }
         }
 
@@ -117,6 +124,9 @@ namespace CalvoMex.Tests
             lock (store) store.AppVersion = "1.5";
             using (var phone = new Phone())
                 Assert.Contains("dialog: ZENRIVIO version 1.5 is now available.", phone.LogIn("juan", "Juan123"));
+            lock (store) store.AppVersion = "1.0.1";
+            using (var phone = new Phone())
+                Assert.Contains("dialog: ZENRIVIO version 1.0.1 is now available.", phone.LogIn("juan", "Juan123"));
         }
 
         [Fact]
