@@ -101,7 +101,7 @@ namespace CalvoMex
                 DateTime _date = DateTime.Today;
 
                 DatePickerDialog datePicker = new DatePickerDialog(this, OnDateSet, _date.Year, _date.Month - 1, _date.Day);
-                datePicker.DatePicker.MinDate = _date.Millisecond;
+                datePicker.DatePicker.MaxDate = new DateTimeOffset(_date).ToUnixTimeMilliseconds();
 
                 datePicker.Show();
             };

@@ -245,7 +245,7 @@ namespace CalvoMex
 				FindViewById<TextView>(Resource.Id.txtMoMaAddDetailsDateValue).Text = detailsDateLogged.ToLongDateString();
 				FindViewById<EditText>(Resource.Id.txtDetailsAmountValue).Text = "0.00";     
 
-				FindViewById<Button>(Resource.Id.btnMoMaDetailsEditGo).Visibility = ViewStates.Visible;
+				FindViewById<Button>(Resource.Id.btnMoMaDetailsEditDelete).Visibility = ViewStates.Gone;
 
 				FindViewById<RelativeLayout>(Resource.Id.panelMoMaDetailsList).Visibility = ViewStates.Gone;
 				FindViewById<ScrollView>(Resource.Id.panelMoMaDetailsEditAmount).Visibility = ViewStates.Visible;
@@ -654,6 +654,8 @@ namespace CalvoMex
 			view.Model.PlotAreaBorderThickness = new OxyThickness(1);
 			view.Model.PlotAreaBorderColor = OxyColors.LightSlateGray;
 
+			view.Model.Axes.Add(new LinearAxis { Position = AxisPosition.Bottom, Minimum = minX, Maximum = maxX });
+
 			foreach (Axis item in view.Model.Axes)
 			{	
 				item.IsPanEnabled = false;
@@ -935,6 +937,10 @@ namespace CalvoMex
 			{
 				returnMsg = getCategoriesCompletedEventArgs.Result;
 			}
+			else
+			{
+				returnMsg.CategoriesList = new Category[0];
+			}
 
 			RunOnUiThread(() =>
 			{
@@ -970,6 +976,11 @@ namespace CalvoMex
 			{
 				momaDetails = detailsListCompletedEventArgs.Result;
 			}
+			else
+			{
+				momaDetails.ReturnMessage = "999: Connection error. Please try again.";
+				momaDetails.MoMaDetailsList = new LibraryDataMoMaDetails[0];
+			}
 
 			RunOnUiThread(() => {
                 TextView txtMoMaDetailsListEmpty = FindViewById<TextView>(Resource.Id.txtMoMaDetailsListEmpty);
@@ -987,7 +998,7 @@ namespace CalvoMex
 				Dictionary<decimal, decimal> chartExpenses = new Dictionary<decimal, decimal>();
 
 				var minX = (decimal)datePickerStart.DayOfYear;
-				var maxX = (decimal)datePickerEnd.DayOfYear;
+				var maxX = minX + (datePickerEnd.Date - datePickerStart.Date).Days;
 
 				for (int i=(int)minX; i<=((int)maxX); i++)
 				{
@@ -1029,7 +1040,7 @@ namespace CalvoMex
 						{
 							decimal tryValue1 = 0;
 							decimal value1 = momaDetails.MoMaDetailsList[i].Amount;
-							decimal key1 = (decimal)momaDetails.MoMaDetailsList[i].DateEntry.DayOfYear;
+							decimal key1 = minX + (momaDetails.MoMaDetailsList[i].DateEntry.Date - datePickerStart.Date).Days;
 
 							if (chartIncome.ContainsKey(key1))
 							{
@@ -1043,7 +1054,7 @@ namespace CalvoMex
 						{
 							decimal tryValue1 = 0;
 							decimal value1 = momaDetails.MoMaDetailsList[i].Amount;
-							decimal key1 = (decimal)momaDetails.MoMaDetailsList[i].DateEntry.DayOfYear;
+							decimal key1 = minX + (momaDetails.MoMaDetailsList[i].DateEntry.Date - datePickerStart.Date).Days;
 
 							if (chartExpenses.ContainsKey(key1))
 							{
@@ -1094,7 +1105,7 @@ namespace CalvoMex
 			FindViewById<TextView>(Resource.Id.txtMoMaAddDetailsDateValue).Text = detailItem.DateEntry.ToLongDateString();
 			FindViewById<EditText>(Resource.Id.txtDetailsAmountValue).Text = detailItem.Amount.ToString("N");     
 
-			FindViewById<Button>(Resource.Id.btnMoMaDetailsEditGo).Visibility = ViewStates.Visible;
+			FindViewById<Button>(Resource.Id.btnMoMaDetailsEditDelete).Visibility = ViewStates.Visible;
 
 			FindViewById<RelativeLayout>(Resource.Id.panelMoMaDetailsList).Visibility = ViewStates.Gone;
 			FindViewById<ScrollView>(Resource.Id.panelMoMaDetailsEditAmount).Visibility = ViewStates.Visible;

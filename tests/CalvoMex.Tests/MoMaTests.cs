@@ -57,6 +57,11 @@ namespace CalvoMex.Tests
                 lock (store) Assert.Contains(store.MoMaAccounts, a => a.MemberID == "100002" && a.AccountName == "Savings" && a.Currency == "MXN" && a.Balance == 1500m);
                 Assert.Contains("toast: Only Paid Subscribers can create multiple MoMa Accounts.", phone.Do("tap momaAccountCreateButton"));
                 Assert.DoesNotContain("panelMoMaHeaderCreate", phone.Do("show"));
+
+                Server.Stop();
+                phone.Do("pick momaAccountListView 0");
+                Assert.True(phone.WaitFor<actMoMaDetails>());
+                Assert.Contains("txtMoMaDetailsListEmpty TextView \"No entries in this date range.\"", phone.Do("show"));
             }
         }
 
@@ -73,6 +78,7 @@ namespace CalvoMex.Tests
                 screen = phone.Do("tap btnMoMaDetailsAdd");
                 Assert.Contains("lblMoMaAddDetailsTitle TextView \"Add Transaction\"", screen);
                 Assert.Contains("btnMoMaDetailsEditGo Button \"SAVE\"", screen);
+                Assert.DoesNotContain("btnMoMaDetailsEditDelete", screen);
                 phone.Do("tap rbAddDetailsExpense");
                 phone.Do("pick spinnerMoMaDetailsCategory 2");
                 phone.Do("type txtDetailsDescriptionValue Electricity");
@@ -84,6 +90,11 @@ namespace CalvoMex.Tests
                 Assert.Contains("dialog: Your transaction has been saved.", phone.Do("tap btnMoMaDetailsEditGo"));
                 Assert.Contains("row 0: JAN | 20 | FRI | expense | MXN 450.00 | Electricity | Bills", phone.Do("button OK"));
                 lock (store) Assert.Contains(store.MoMaEntries, e => e.AccountID == 1 && e.CategoryID == 5 && !e.isIncome && e.Amount == 450m && e.DateEntry == new DateTime(2017, 1, 20));
+
+                Server.Stop();
+                screen = phone.Do("tap btnDatePickerGo");
+                Assert.Contains("txtMoMaDetailsListEmpty TextView \"No entries in this date range.\"", screen);
+                Assert.DoesNotContain("Electricity", screen);
             }
         }
 
@@ -126,6 +137,17 @@ namespace CalvoMex.Tests
                 Assert.Contains("LineSeries: (1, 0) (2, 0) (3, 0) (4, 0) (5, 12000) (6, 0)", screen);
                 Assert.Contains("LineSeries: (1, 0) (2, 0) (3, 0) (4, 0) (5, 350.5) (6, 0) (7, 0) (8, 0) (9, 0) (10, 120) (11, 0)", screen);
                 Assert.DoesNotContain("listMoMaDetails", screen);
+
+                phone.Do("tap POSTabMenuMoMaListButton");
+                phone.Do("tap btnDatePickerFrom");
+                phone.Do("date 2016-12-25");
+                phone.Do("tap btnDatePickerTo");
+                phone.Do("date 2017-01-10");
+                phone.Do("tap btnDatePickerGo");
+                screen = phone.Do("tap POSTabMenuMoMaChartButton");
+                Assert.Contains("LineSeries: (360, 0) (361, 0)", screen);
+                Assert.Contains("(370, 0) (371, 12000) (372, 0)", screen);
+                Assert.Contains("(371, 350.5) (372, 0) (373, 0) (374, 0) (375, 0) (376, 120)", screen);
             }
         }
 

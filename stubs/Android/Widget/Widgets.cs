@@ -357,6 +357,7 @@ namespace Android.Widget
     public class DatePicker : View
     {
         public long MinDate { get; set; }
+        public long MaxDate { get; set; }
         public DateTime DateTime { get; set; }
         public int Year => DateTime.Year;
         public int Month => DateTime.Month - 1;
