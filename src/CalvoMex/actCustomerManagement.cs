@@ -104,6 +104,8 @@ namespace CalvoMex
 
 			if (getCustomerListCompletedEventArgs.Error == null && !getCustomerListCompletedEventArgs.Cancelled) {
 				myResult = getCustomerListCompletedEventArgs.Result;
+			} else {
+				myResult.ReturnMessage = "999: Connection error. Please try again.";
 			}
 
 			RunOnUiThread (() => 
@@ -141,6 +143,7 @@ namespace CalvoMex
 					statusListView.ItemClick += OnListItemClick;
 
 				} else {
+					textStatusCaptionLabel.Text = (ReturnMessage == "999") ? myResult.ReturnMessage.Remove (0, 5) : "You have no customers yet.";
 					textStatusCaptionLabel.Visibility = ViewStates.Visible;
 					statusListView.Visibility = ViewStates.Gone;
 				}
@@ -229,6 +232,8 @@ namespace CalvoMex
 
 			if (getRewardsDetailsCompletedEventArgs.Error == null && !getRewardsDetailsCompletedEventArgs.Cancelled) {
 				myResult = getRewardsDetailsCompletedEventArgs.Result;
+			} else {
+				myResult.ReturnMessage = "999: Connection error. Please try again.";
 			}
 
 			RunOnUiThread (() => 
@@ -263,6 +268,8 @@ namespace CalvoMex
 
 			if (getRewardsHistoryCompletedEventArgs.Error == null && !getRewardsHistoryCompletedEventArgs.Cancelled) {
 				myResult = getRewardsHistoryCompletedEventArgs.Result;
+			} else {
+				myResult.ReturnMessage = "999: Connection error. Please try again.";
 			}
 
 			RunOnUiThread (() => 
@@ -310,7 +317,7 @@ namespace CalvoMex
 					transListView.Adapter = new RewardsAdapter (this, rewardItems);
 
 				} else {
-					textStatCaptionLabel.Text = "Customer has no recent transaction.";
+					textStatCaptionLabel.Text = (ReturnMessage == "999") ? myResult.ReturnMessage.Remove (0, 5) : "Customer has no recent transaction.";
 					textStatCaptionLabel.Visibility = ViewStates.Visible;
 					transListView.Visibility = ViewStates.Gone;
 				}

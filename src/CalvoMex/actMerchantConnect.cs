@@ -98,7 +98,7 @@ namespace CalvoMex
 
 		public override bool OnOptionsItemSelected(IMenuItem item)
 		{
-			if (item.ItemId == Android.Resource.Id.Home) {
+			if (item.ItemId == Android.Resource.Id.Home && this.allowMenuActions) {
 				Finish ();
 			}
 			return base.OnOptionsItemSelected(item);

@@ -230,7 +230,8 @@ namespace CalvoMex
 					listView.Adapter = new RewardsAdapter (this, tableItems);
 
 				} else {
-					noHistory.Text = "You have no transaction today.";
+					noHistory.Text = checkResult == "000" ? "You have no transaction today." :
+						(rewardsHistory.ReturnMessage != null ? rewardsHistory.ReturnMessage.Remove (0, 5) : "Connection error. Please try again.");
 					noHistory.Visibility = Android.Views.ViewStates.Visible;
 					listView.Visibility = Android.Views.ViewStates.Gone;
 

@@ -232,11 +232,12 @@ namespace CalvoMex
 
 
                     listView.Adapter = new RewardsAdapter(this, tableItems);
+                    listView.ItemClick -= OnListItemClick;
                     listView.ItemClick += OnListItemClick;
                 }
                 else
                 {
-                    txtTitle.Text = "You have no recent transaction.";
+                    txtTitle.Text = (returnCode == "000") ? "You have no recent transaction." : (returnMsg.ReturnMessage ?? "999: Connection error. Please try again.").Remove(0, 5);
                     txtTitle.Visibility = ViewStates.Visible;
                     listView.Visibility = ViewStates.Gone;
                 }

@@ -186,6 +186,14 @@ namespace CalvoMex.Tests
                 screen = phone.Do("pick customers_listview 1");
                 Assert.Contains("trans_caption_label TextView \"Customer is not a ZENRIVIO Affiliate.\"", screen);
                 Assert.Contains("customer_merchant TextView \"0 Points\"", screen);
+                phone.Do("back");
+                Server.Stop();
+                screen = phone.Do("pick customers_listview 0");
+                Assert.Contains("customer_desc TextView \"Unable to get balances. Try again.\"", screen);
+                Assert.Contains("trans_caption_label TextView \"Connection error. Please try again.\"", screen);
+                phone.Do("back");
+                phone.Do("back");
+                Assert.Contains("status_caption_label TextView \"Connection error. Please try again.\"", phone.Do("tap btnCustomerMgmt"));
             }
         }
     }
