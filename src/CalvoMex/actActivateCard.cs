@@ -315,6 +315,10 @@ namespace CalvoMex
             {
                 myCardDetails = getCardDetailsCompletedEventArgs.Result;
             }
+            else
+            {
+                myCardDetails.ReturnMessage = "999: Connection error. Please try again.";
+            }
 
             RunOnUiThread(() =>
             {
@@ -359,9 +363,15 @@ namespace CalvoMex
 
         void ClientGetAccountDetailsCompleted(object sender, GetAccountDetailsCompletedEventArgs getAccountDetailsCompletedEventArgs)
         {
+            string returnMsg = null;
+
             if (getAccountDetailsCompletedEventArgs.Error == null && !getAccountDetailsCompletedEventArgs.Cancelled)
             {
                 myAccountDetails = getAccountDetailsCompletedEventArgs.Result;
+            }
+            else
+            {
+                returnMsg = "999: Connection error. Please try again.";
             }
 
             RunOnUiThread(() =>
@@ -372,6 +382,11 @@ namespace CalvoMex
                     FindViewById<RelativeLayout>(Resource.Id.pnlPreloader)
                 );
                 TextView lblVerifyAccount = FindViewById<TextView>(Resource.Id.lblVerifyAccount);
+                if (returnMsg != null)
+                {
+                    lblVerifyAccount.Text = returnMsg.Remove(0, 5);
+                    return;
+                }
                 if(userNameBeingValidated == "MEMBER")
                 {
                     if (myAccountDetails.MemberID != null && myAccountDetails.MemberID != "")
@@ -398,7 +413,7 @@ namespace CalvoMex
                 }
                 else if(userNameBeingValidated == "SPONSOR")
                 {
-                    if(myAccountDetails.MemberID != null && myAccountDetails.MemberID == "")
+                    if(myAccountDetails.MemberID == null || myAccountDetails.MemberID == "")
                     {
                         lblVerifyAccount.Text = "The Inviter User Name you entered does not exist.";
                         return;
@@ -491,6 +506,8 @@ namespace CalvoMex
                 if (returnMsg.Substring(0, 3) != "000")
                 {
                     lblVerifyCode.Text = returnMsg.Remove(0, 5);
+                    FindViewById<Button>(Resource.Id.btnSkip).Visibility = FindViewById<Button>(Resource.Id.btnBack).Visibility = ViewStates.Visible;
+                    coreLibrary.ViewSwitcher(FindViewById<LinearLayout>(Resource.Id.lltEmailVerification), FindViewById<LinearLayout>(Resource.Id.lltPhotoVerification), false, true);
                     return;
                 }
 

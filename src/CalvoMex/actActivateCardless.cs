@@ -331,6 +331,7 @@ namespace CalvoMex
                 if (returnMsg.Substring(0, 3) != "000")
                 {
                     lblActivateResult.Text = returnMsg.Remove(0, 5);
+                    FindViewById<Button>(Resource.Id.btnSkip).Visibility = FindViewById<Button>(Resource.Id.btnBack).Visibility = ViewStates.Visible;
                     return;
                 }
 
@@ -379,9 +380,15 @@ namespace CalvoMex
 		/// <param name="getAccountDetailsCompletedEventArgs">Get account details completed event arguments.</param>
 		private void ClientGetAccountDetailsCompleted(object sender, GetAccountDetailsCompletedEventArgs getAccountDetailsCompletedEventArgs)
 		{
+			string returnMsg = null;
+
 			if (getAccountDetailsCompletedEventArgs.Error == null && !getAccountDetailsCompletedEventArgs.Cancelled)
 			{
 				myAccountDetails = getAccountDetailsCompletedEventArgs.Result;
+			}
+			else
+			{
+				returnMsg = "999: Connection error. Please try again.";
 			}
 
 			RunOnUiThread(() =>
@@ -391,6 +398,12 @@ namespace CalvoMex
 				coreLibrary.ShowPreloader(FindViewById<RelativeLayout>(Resource.Id.preloader), FindViewById<RelativeLayout>(Resource.Id.preloaderBackground), false);
 
 				TextView lblActivateResult = FindViewById<TextView>(Resource.Id.lblActivateResult);
+
+				if (returnMsg != null)
+				{
+					lblActivateResult.Text = returnMsg.Remove(0, 5);
+					return;
+				}
 
 				if (userNameBeingValidated == "MEMBER")
 				{
@@ -422,7 +435,7 @@ namespace CalvoMex
 				else if (userNameBeingValidated == "SPONSOR")
 				{
 					//process if SPONSOR doesn't exist
-					if (myAccountDetails.MemberID != null && myAccountDetails.MemberID == "")
+					if (myAccountDetails.MemberID == null || myAccountDetails.MemberID == "")
 					{
 						lblActivateResult.Text = "The Inviter User Name you entered does not exist.";
 						return;

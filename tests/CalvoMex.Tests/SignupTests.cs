@@ -118,6 +118,31 @@ namespace CalvoMex.Tests
                 var screen = phone.Do("tap btnValidate");
                 Assert.Contains("This Card has expired!", screen);
                 Assert.Contains("lltCardNumber", screen);
+                Server.Stop();
+                Assert.Contains("lblCardError TextView \"Connection error. Please try again.\"", phone.Do("tap btnValidate"));
+            }
+        }
+
+        [Fact]
+        public void CardActivationShowsAConnectionErrorOnTheStepThatFailed()
+        {
+            Server.Fresh();
+            using (var phone = OnOptions("maria"))
+            {
+                phone.Do("tap btnPaid");
+                phone.Do("type txtCardNumber 52010000011");
+                phone.Do("type txtSecurityCode 5511");
+                phone.Do("tap btnValidate");
+                phone.Do("type txtUserName pepe");
+                phone.Do("type txtPassword Pepe123");
+                phone.Do("type txtLastName ramos");
+                phone.Do("type txtEmail pepe@example.com");
+                phone.Do("type txtCityOfBirth leon");
+                phone.Do("tap btnProceed");
+                Server.Stop();
+                Assert.Contains("lblVerifyCode TextView \"Connection error. Please try again.\"", phone.Do("tap btnSkip"));
+                phone.Do("tap btnBack");
+                Assert.Contains("lblVerifyAccount TextView \"Connection error. Please try again.\"", phone.Do("tap btnProceed"));
             }
         }
 
