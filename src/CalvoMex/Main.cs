@@ -481,14 +481,14 @@ namespace CalvoMex
             FindViewById<TextView>(Resource.Id.lblPointsEarned).Text = listItem.RewardPoints.ToString("#,0");
 
             //Close button
-            Button btnOpenDetails = FindViewById<Button>(Resource.Id.btnClose);
-            btnOpenDetails.Click -= clickHandlerCloseButton;
+            Button btnClose = FindViewById<Button>(Resource.Id.btnClose);
+            btnClose.Click -= clickHandlerCloseButton;
             clickHandlerCloseButton = new EventHandler(delegate (Object senderOpen, EventArgs argsOpen)
             {
                 detailsPanel.Visibility = ViewStates.Invisible;
             });
 
-            btnOpenDetails.Click += clickHandlerCloseButton;
+            btnClose.Click += clickHandlerCloseButton;
         }
     }
 

@@ -53,9 +53,9 @@ namespace CalvoMex
 				int inSampleSize = 1;
 
 				if (height > desiredHeight || width > desiredWidth) {
-					var halfHeight = (int)Math.Round((float)height / (float)desiredHeight);
-					var halfWidth = (int)Math.Round((float)width / (float)desiredWidth);
-					inSampleSize = Math.Min(halfHeight, halfWidth);
+					var heightRatio = (int)Math.Round((float)height / (float)desiredHeight);
+					var widthRatio = (int)Math.Round((float)width / (float)desiredWidth);
+					inSampleSize = Math.Min(heightRatio, widthRatio);
 				}
 				options = new BitmapFactory.Options { InSampleSize = inSampleSize };
 				return BitmapFactory.DecodeFile(path, options);

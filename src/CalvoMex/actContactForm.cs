@@ -50,7 +50,7 @@ namespace CalvoMex
             memberName = Intent.GetStringExtra("MemberName");
 
             Button btnContactSubmit = FindViewById<Button>(Resource.Id.btnContactSubmit);
-            btnContactSubmit.Click += (param1, param2) =>
+            btnContactSubmit.Click += (sender, e) =>
             {
                 TextView txtSubjectValue = FindViewById<TextView>(Resource.Id.txtSubjectValue);
                 TextView txtMessageValue = FindViewById<TextView>(Resource.Id.txtMessageValue);
@@ -86,7 +86,7 @@ namespace CalvoMex
             };
 
             Button btnSMS = FindViewById<Button>(Resource.Id.btnSMS);
-            btnSMS.Click += (param1, param2) =>
+            btnSMS.Click += (sender, e) =>
                 {
                     var uri = Android.Net.Uri.Parse("smsto:+15555550100");
 					var smsIntent = new Intent(Intent.ActionSendto, uri);
@@ -95,7 +95,7 @@ namespace CalvoMex
                 };
 
             Button btnContactCall = FindViewById<Button>(Resource.Id.btnContactCall);
-            btnContactCall.Click += (param1, param2) =>
+            btnContactCall.Click += (sender, e) =>
                 {
                     var uri = Android.Net.Uri.Parse("tel:+15555550100");
                     var call = new Intent(Android.Content.Intent.ActionCall, uri);

@@ -369,7 +369,7 @@ namespace CalvoMex
 
                     //Edit profile photo
                     var iconEditProfilePhoto = FindViewById<ImageView>(Resource.Id.editProfilePhoto);
-                    iconEditProfilePhoto.Click += (param0, param1) => {
+                    iconEditProfilePhoto.Click += (senderOpen, argsOpen) => {
 
                         var actProfilePhoto = new Intent(this, typeof(actProfilePhoto));
                         StartActivity(actProfilePhoto);
@@ -441,17 +441,17 @@ namespace CalvoMex
                     coreLibrary.SavePreference("SponsorUserName", memberProfile.AccountProfile.SponsorUserName);
 
 
-                    //機能 Buttons
+                    //Function Buttons
 
                     var btnUserAffiliates = FindViewById<ImageView>(Resource.Id.btnUserAffiliates);
-                    btnUserAffiliates.Click += (param0, param1) => {
+                    btnUserAffiliates.Click += (senderOpen, argsOpen) => {
 
                         var actAffiliates = new Intent(this, typeof(actAffiliates));
                         StartActivity(actAffiliates);
                     };
 
                     var btnUserReferrals = FindViewById<ImageView>(Resource.Id.btnUserReferrals);
-                    btnUserReferrals.Click += (param0, param1) =>
+                    btnUserReferrals.Click += (senderOpen, argsOpen) =>
                     {
                         Intent actOpen;
                         if (memberProfile.UniMatrixActivated)
@@ -467,7 +467,7 @@ namespace CalvoMex
                     };
 
                     var btnUserQueue = FindViewById<ImageView>(Resource.Id.btnUserQueue);
-                    btnUserQueue.Click += (param0, param1) =>
+                    btnUserQueue.Click += (senderOpen, argsOpen) =>
                     {
                         Intent actOpen;
                         if (memberProfile.UniMatrixActivated)
@@ -545,7 +545,7 @@ namespace CalvoMex
                         };
                         //User Tools - Special Offers
                         var imgSpecialOffers = toolsView.FindViewById<ImageView>(Resource.Id.imgSO);
-                        imgSpecialOffers.Click += (param0, param1) => {
+                        imgSpecialOffers.Click += (senderClose, argsClose) => {
                             popupWindow.Dismiss();
                             backgroundDimmer.Visibility = ViewStates.Gone;
                             Intent actOpen = new Intent(this, typeof(actSpecialOffers));

@@ -91,14 +91,14 @@ namespace CalvoMex
 
 
             ImageView imageview_date_start = pnlDateRange.FindViewById<ImageView>(Resource.Id.imgStartPicker);
-            imageview_date_start.Click += (param1, param2) =>
+            imageview_date_start.Click += (sender, e) =>
             {
                 DatePickerDialog date_Start = new DatePickerDialog(this, OnDateStartSet, datePickerStart.Year, datePickerStart.Month - 1, datePickerStart.Day);
                 date_Start.Show();
             };
 
             ImageView imageview_date_end = pnlDateRange.FindViewById<ImageView>(Resource.Id.imgEndPicker);
-            imageview_date_end.Click += (param1, param2) =>
+            imageview_date_end.Click += (sender, e) =>
             {
                 DatePickerDialog date_End = new DatePickerDialog(this, OnDateEndSet, datePickerEnd.Year, datePickerEnd.Month - 1, datePickerEnd.Day);
                 date_End.Show();
@@ -106,7 +106,7 @@ namespace CalvoMex
 
 
             ImageView imageview_Search = pnlDateRange.FindViewById<ImageView>(Resource.Id.imgDateSearch);
-            imageview_Search.Click += (param1, param2) => {
+            imageview_Search.Click += (sender, e) => {
 
                 if (datePickerStart > datePickerEnd)
                 {

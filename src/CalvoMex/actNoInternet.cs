@@ -60,11 +60,11 @@ namespace CalvoMex
 					FinishAffinity();
 				}
 			} else if (item.ItemId == Resource.Id.action_QRCodeGenerator) {
-				var homepage = new Intent (this, typeof(actQRCodeGenerator));
-				StartActivity (homepage);
+				var qrCodeGeneratorIntent = new Intent (this, typeof(actQRCodeGenerator));
+				StartActivity (qrCodeGeneratorIntent);
 			} else if (item.ItemId == Resource.Id.action_About) {
-				var homepage = new Intent (this, typeof(actAbout));
-				StartActivity (homepage);
+				var aboutIntent = new Intent (this, typeof(actAbout));
+				StartActivity (aboutIntent);
 			} else if (item.ItemId == Resource.Id.action_Close) {
 				FinishAffinity();
 			}

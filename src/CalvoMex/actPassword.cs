@@ -187,12 +187,12 @@ namespace CalvoMex
 					layStepThree.Visibility = ViewStates.Visible;
 
 					var email = myCredentials.Email.Substring(0, 1);
-					int temp = 1;
-					for (; myCredentials.Email.Substring(temp, 1) != "@"; temp++)
+					int atIndex = 1;
+					for (; myCredentials.Email.Substring(atIndex, 1) != "@"; atIndex++)
 					{
 						email = email + "*";
 					}
-					email = email + myCredentials.Email.Substring(temp, myCredentials.Email.Length - temp);
+					email = email + myCredentials.Email.Substring(atIndex, myCredentials.Email.Length - atIndex);
 
 					TextView txtForgotResult = FindViewById<TextView> (Resource.Id.txtForgotResult);
 					txtForgotResult.Text = email;

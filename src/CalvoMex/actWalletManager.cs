@@ -101,19 +101,19 @@ namespace CalvoMex
 					cashBalance.Text = currency + " " + myWallet.CashBalance.ToString ("N");
 
 					ImageView btnWalletConfigure = FindViewById<ImageView> (Resource.Id.btnWalletConfigure);
-					btnWalletConfigure.Click += (object param0, EventArgs param1) => {
+					btnWalletConfigure.Click += (object senderClose, EventArgs argsClose) => {
 						Intent intent_wallet_configure = new Intent (this, typeof(actWalletAccount));
 						base.StartActivity (intent_wallet_configure);
 					};
 
 					ImageView btnAskMoney = FindViewById<ImageView> (Resource.Id.btnAskMoney);
-					btnAskMoney.Click += (object param0, EventArgs param1) => {
+					btnAskMoney.Click += (object senderClose, EventArgs argsClose) => {
 						Intent intent_wallet_request = new Intent (this, typeof(actWalletRequest));
 						base.StartActivity (intent_wallet_request);
 					};
 
 					ImageView btnConvertPoints = FindViewById<ImageView> (Resource.Id.btnConvertPoints);
-					btnConvertPoints.Click += (object param0, EventArgs param1) => {
+					btnConvertPoints.Click += (object senderClose, EventArgs argsClose) => {
 						Intent intent_wallet_convert = new Intent (this, typeof(actWalletConvert));
 						base.StartActivity (intent_wallet_convert);
 					};
