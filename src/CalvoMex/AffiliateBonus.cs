@@ -80,10 +80,10 @@ namespace CalvoMex
             else img.SetImageResource(Resource.Drawable.amcustlogo);
 
             //Level Color
-            RelativeLayout lholder = (RelativeLayout)view.FindViewById<RelativeLayout>(Resource.Id.levelholder);
-            ImageView imgL1 = (ImageView)view.FindViewById<ImageView>(Resource.Id.imgColor1);
-            ImageView imgL2 = (ImageView)view.FindViewById<ImageView>(Resource.Id.imgColor2);
-            ImageView imgL3 = (ImageView)view.FindViewById<ImageView>(Resource.Id.imgColor3);
+            RelativeLayout lholder = view.FindViewById<RelativeLayout>(Resource.Id.levelholder);
+            ImageView imgL1 = view.FindViewById<ImageView>(Resource.Id.imgColor1);
+            ImageView imgL2 = view.FindViewById<ImageView>(Resource.Id.imgColor2);
+            ImageView imgL3 = view.FindViewById<ImageView>(Resource.Id.imgColor3);
 
             RelativeLayout.LayoutParams rlp = (RelativeLayout.LayoutParams)lholder.LayoutParameters;
 

@@ -186,8 +186,7 @@ namespace CalvoMex
 			sendEmailButton.Click -= clickHandlerButtonEmail;
 			clickHandlerButtonEmail= (object senderOpen, EventArgs argsOpen) => 
 			{
-				var emailAddresses = selectedCustomerItem.Email;
-				var uri = Android.Net.Uri.Parse ("mailto:" + emailAddresses);
+				var uri = Android.Net.Uri.Parse ("mailto:" + selectedCustomerItem.Email);
 
 				var intent = new Intent(Intent.ActionSendto, uri);
 				StartActivity(Intent.CreateChooser(intent, "Choose E-mail Client"));

@@ -123,16 +123,16 @@ namespace CalvoMex
 
                     for (int i = 0; i < myResult.LinksExternal.Length; i++)
                     {
-                        var title_Link = (short)myResult.LinksExternal[i].LinkType == 4
+                        var title_Link = myResult.LinksExternal[i].LinkType == 4
                             ? "ANDROID APPLICATION"
-                            : (short)myResult.LinksExternal[i].LinkType == 5
+                            : myResult.LinksExternal[i].LinkType == 5
                                 ? "iOS APPLICATION"
                                 : "OTHER APP / WEB SITE";
                         tableItems.Add(new LinkItem
                         {
                             LinkName = title_Link,
                             LinkID = myResult.LinksExternal[i].LinkID,
-                            LinkType = (short)myResult.LinksExternal[i].LinkType,
+                            LinkType = myResult.LinksExternal[i].LinkType,
                             Title = myResult.LinksExternal[i].LinkTitle,
                             Description = myResult.LinksExternal[i].Description,
                             LinkURL = myResult.LinksExternal[i].LinkURL,
@@ -140,7 +140,7 @@ namespace CalvoMex
                             DatePosted = myResult.LinksExternal[i].DatePosted,
                             IconURL = myResult.LinksExternal[i].IconURL,
                             ImageURL = myResult.LinksExternal[i].ImageURL,
-                            ImageResourceId = (short)myResult.LinksExternal[i].LinkType == 4 ? Resource.Drawable.mdpi_icon_android : Resource.Drawable.mdpi_icon_web
+                            ImageResourceId = myResult.LinksExternal[i].LinkType == 4 ? Resource.Drawable.mdpi_icon_android : Resource.Drawable.mdpi_icon_web
 
                         });
                     }                   

@@ -223,7 +223,7 @@ namespace CalvoMex
 
 		private void AssignActionsToFloatingButton()
 		{
-			int _floatingButtonSize = (int)this.Resources.GetDimensionPixelSize(Resource.Dimension.FloatingButtonSize);
+			int _floatingButtonSize = this.Resources.GetDimensionPixelSize(Resource.Dimension.FloatingButtonSize);
 			Android.Graphics.Outline _outline = new Android.Graphics.Outline();
 			_outline.SetOval(0, 0, _floatingButtonSize, _floatingButtonSize);
 

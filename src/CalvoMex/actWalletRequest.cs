@@ -28,7 +28,7 @@ namespace CalvoMex
             this.SetContentView(Resource.Layout.requestpayout);
 
             // Initialize the Toolbar
-            var toolBar = (Toolbar)FindViewById<Toolbar>(Resource.Id.toolbar);
+            var toolBar = FindViewById<Toolbar>(Resource.Id.toolbar);
             SetActionBar(toolBar);
             ActionBar.Title = "Withdraw Funds";
             ActionBar.SetDisplayHomeAsUpEnabled(true);

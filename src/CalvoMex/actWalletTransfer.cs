@@ -30,7 +30,7 @@ namespace CalvoMex
             SetContentView(Resource.Layout.balancetransfer);
 
             // Initialize the Toolbar
-            var toolBar = (Toolbar)FindViewById<Toolbar>(Resource.Id.toolbar);
+            var toolBar = FindViewById<Toolbar>(Resource.Id.toolbar);
             SetActionBar(toolBar);
             ActionBar.Title = "Balance Transfer";
             ActionBar.SetDisplayHomeAsUpEnabled(true);

@@ -75,8 +75,7 @@ namespace Android.Widget
         public bool PerformEditorAction(ImeAction action)
         {
             if (EditorAction == null) return false;
-            var e = new EditorActionEventArgs(action);
-            EditorAction(this, e);
+            EditorAction(this, new EditorActionEventArgs(action));
             return true;
         }
 
