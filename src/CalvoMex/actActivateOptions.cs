@@ -68,7 +68,7 @@ namespace CalvoMex
 
 		public override bool OnOptionsItemSelected(IMenuItem item)
 		{
-			if (item.ItemId == 16908332)
+			if (item.ItemId == Android.Resource.Id.Home)
 			{//native toolbar back/top button
 				Finish();
 			}

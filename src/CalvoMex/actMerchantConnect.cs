@@ -71,8 +71,8 @@ namespace CalvoMex
 				});
 				AlertDialog dialog = dialogCloseAlert.Create ();
 				dialog.Show ();
-				var positiveButton = dialog.GetButton (-1);
-				var negativeButton = dialog.GetButton (-2);
+				var positiveButton = dialog.GetButton ((int)DialogButtonType.Positive);
+				var negativeButton = dialog.GetButton ((int)DialogButtonType.Negative);
 				positiveButton.Click += delegate (object senderClose, EventArgs argsClose) {
 					dialog.Dismiss();
 					this.allowMenuActions = false;
@@ -131,7 +131,7 @@ namespace CalvoMex
 					});
 					AlertDialog dialog = dialogCloseAlert.Create ();
 					dialog.Show ();
-					var positiveButton = dialog.GetButton (-1);
+					var positiveButton = dialog.GetButton ((int)DialogButtonType.Positive);
 					positiveButton.Click += delegate (object senderClose, EventArgs argsClose) {
 						dialog.Dismiss();
 						coreLibrary.SavePreference("MerchantID",returnMsg.Remove(0,5));
@@ -145,7 +145,7 @@ namespace CalvoMex
 					});
 					AlertDialog dialog = dialogCloseAlert.Create ();
 					dialog.Show ();
-					var positiveButton = dialog.GetButton (-1);
+					var positiveButton = dialog.GetButton ((int)DialogButtonType.Positive);
 					positiveButton.Click += delegate (object senderClose, EventArgs argsClose) {
 						dialog.Dismiss();
 					};

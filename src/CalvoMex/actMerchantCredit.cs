@@ -222,8 +222,8 @@ namespace CalvoMex
 				});
 				AlertDialog dialog = dialogCloseAlert.Create ();
 				dialog.Show ();
-				var positiveButton = dialog.GetButton (-1);
-				var negativeButton = dialog.GetButton (-2);
+				var positiveButton = dialog.GetButton ((int)DialogButtonType.Positive);
+				var negativeButton = dialog.GetButton ((int)DialogButtonType.Negative);
 				positiveButton.Click += delegate (object senderClose, EventArgs argsClose) {
 					dialog.Dismiss();
 					FindViewById<TextView> (Resource.Id.lblSubErrorMessage).Visibility = Android.Views.ViewStates.Gone;
@@ -276,7 +276,7 @@ namespace CalvoMex
 					});
 					AlertDialog dialog = dialogCloseAlert.Create ();
 					dialog.Show ();
-					var positiveButton = dialog.GetButton (-1);
+					var positiveButton = dialog.GetButton ((int)DialogButtonType.Positive);
 					positiveButton.Click += delegate (object senderClose, EventArgs argsClose) {
 
 						dialog.Dismiss();
@@ -293,7 +293,7 @@ namespace CalvoMex
 					});
 					AlertDialog dialog = dialogCloseAlert.Create ();
 					dialog.Show ();
-					var positiveButton = dialog.GetButton (-1);
+					var positiveButton = dialog.GetButton ((int)DialogButtonType.Positive);
 					positiveButton.Click += delegate (object senderClose, EventArgs argsClose) {
 						dialog.Dismiss();
 					};

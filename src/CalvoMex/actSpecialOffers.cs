@@ -135,8 +135,8 @@ namespace CalvoMex
 
 					for (int i = 0; i < offersList.ListOffers.Length; i++){
 
-						var offerTitle = (Int16)offersList.ListOffers [i].OfferType == 1 ? "UDEMY E-LEARNING COURSE" :
-										(Int16)offersList.ListOffers [i].OfferType == 2 ? "DISCOUNTED PRODUCT OR SERVICE" :
+						var offerTitle = offersList.ListOffers [i].OfferType == selleRel.LibraryDataOfferType.ElearningCourse ? "UDEMY E-LEARNING COURSE" :
+										offersList.ListOffers [i].OfferType == selleRel.LibraryDataOfferType.ProductDiscount ? "DISCOUNTED PRODUCT OR SERVICE" :
 										"OTHER SPECIAL OFFER";
 
 						tableItems.Add (new OffersItem {
@@ -156,9 +156,9 @@ namespace CalvoMex
 
 							IconURL 			= offersList.ListOffers [i].IconURL,
 							ImageURL			= offersList.ListOffers [i].ImageURL,
-							ImageResourceId 	= (Int16)offersList.ListOffers [i].OfferType == 1 ? Resource.Drawable.coursespecial :
-													(Int16)offersList.ListOffers [i].OfferType == 2 ? Resource.Drawable.productspecial :
-													(Int16)offersList.ListOffers [i].OfferType == 3 ? Resource.Drawable.productspecial :
+							ImageResourceId 	= offersList.ListOffers [i].OfferType == selleRel.LibraryDataOfferType.ElearningCourse ? Resource.Drawable.coursespecial :
+													offersList.ListOffers [i].OfferType == selleRel.LibraryDataOfferType.ProductDiscount ? Resource.Drawable.productspecial :
+													offersList.ListOffers [i].OfferType == selleRel.LibraryDataOfferType.ServiceDiscount ? Resource.Drawable.productspecial :
 													Resource.Drawable.coursespecial
 						});
 					}//end for
@@ -251,7 +251,7 @@ namespace CalvoMex
 						Android.App.AlertDialog dialog = alert.Create ();
 						dialog.Show ();
 
-						var btnPositive = dialog.GetButton (-1);
+						var btnPositive = dialog.GetButton ((int)DialogButtonType.Positive);
 						btnPositive.Click += delegate (object s, EventArgs args) {
 							dialog.Dismiss();
 							allowMenuActions = false;
@@ -260,7 +260,7 @@ namespace CalvoMex
 							_client.SubscribeOfferAsync(coreLibrary.AccessCodeAPI(), userName, item.OfferID, 0, "Subscription: " + item.Title);
 						};
 
-						var btnNegative = dialog.GetButton (-2);
+						var btnNegative = dialog.GetButton ((int)DialogButtonType.Negative);
 						btnNegative.Click += delegate {
 							dialog.Dismiss();
 						};
@@ -300,7 +300,7 @@ namespace CalvoMex
 					Android.App.AlertDialog dialog = alert.Create ();
 					dialog.Show ();
 
-					var btnPositive = dialog.GetButton (-1);
+					var btnPositive = dialog.GetButton ((int)DialogButtonType.Positive);
 					btnPositive.Click += delegate (object s, EventArgs args) {
 						dialog.Dismiss();
 						allowMenuActions = false;
@@ -310,7 +310,7 @@ namespace CalvoMex
 
 					};
 
-					var btnNegative = dialog.GetButton (-2);
+					var btnNegative = dialog.GetButton ((int)DialogButtonType.Negative);
 					btnNegative.Click += delegate {
 						dialog.Dismiss();
 					};
@@ -353,7 +353,7 @@ namespace CalvoMex
 					Android.App.AlertDialog dialog = alert.Create ();
 					dialog.Show ();
 
-					var btnPositive = dialog.GetButton (-1);
+					var btnPositive = dialog.GetButton ((int)DialogButtonType.Positive);
 					btnPositive.Click += delegate {
 
 						dialog.Dismiss ();
@@ -375,7 +375,7 @@ namespace CalvoMex
 					Android.App.AlertDialog dialog = alert.Create ();
 					dialog.Show ();
 
-					var btnPositive = dialog.GetButton (-1);
+					var btnPositive = dialog.GetButton ((int)DialogButtonType.Positive);
 					btnPositive.Click += delegate {
 						dialog.Dismiss ();
 					};

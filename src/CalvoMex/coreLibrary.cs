@@ -51,8 +51,8 @@ namespace CalvoMex
             BasicHttpBinding binding = new BasicHttpBinding()
             {
                 Name = "basicHttpBinding",
-                MaxBufferSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647
+                MaxBufferSize = int.MaxValue,
+                MaxReceivedMessageSize = int.MaxValue
             };
 
             TimeSpan timeout = new TimeSpan(0, 0, 30);
