@@ -225,7 +225,7 @@ namespace CalvoMex
     //Login button listener
     private void btnLoginOnClick(object sender, EventArgs eventArgs) {
 
-      EditText trtUsername = FindViewById<EditText>(Resource.Id.txtUsername);
+      EditText txtUsername = FindViewById<EditText>(Resource.Id.txtUsername);
       EditText txtPassword = FindViewById<EditText>(Resource.Id.txtPassword);
 
       allowMenuActions = false;
@@ -234,7 +234,7 @@ namespace CalvoMex
               FindViewById<RelativeLayout>(Resource.Id.mainContainer),
               true);
 
-      _client.LoginAsync(coreLibrary.AccessCodeAPI(), trtUsername.Text, txtPassword.Text);
+      _client.LoginAsync(coreLibrary.AccessCodeAPI(), txtUsername.Text, txtPassword.Text);
 
     }
 
@@ -261,17 +261,17 @@ namespace CalvoMex
         if (code == "000")
         {
 
-          string toke = returnMsg.Remove(0, 5);
+          string token = returnMsg.Remove(0, 5);
 
           EditText txtUsername = FindViewById<EditText>(Resource.Id.txtUsername);
 
 
           
-          ISharedPreferences myPrefs = GetSharedPreferences(Resources.GetString(Resource.String.PREFS_NAME), 0);
+          ISharedPreferences myPrefs = GetSharedPreferences(Resources.GetString(Resource.String.PREFS_NAME), FileCreationMode.Private);
 
           ISharedPreferencesEditor editor = myPrefs.Edit();
 
-          coreLibrary.SavePreference("Token", toke);
+          coreLibrary.SavePreference("Token", token);
           coreLibrary.SavePreference("UserName", txtUsername.Text);
 
           editor.Commit();
